@@ -1,0 +1,65 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DalneFen
+{
+	using global::CoDIA.Extension.Frameworks.DataObjects.DataStructures;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Interfaces.Frameworks.DataAccess;
+	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.StandardTechnology;
+	using global::CoDIA.Infrastructure.Logging;
+	
+	/// <summary>
+	/// Only device writability depends on its arguments here; visibility, unit and format are left
+	/// untouched.
+	/// </summary>
+	public class SB_HFCableDetectionOn_1_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDEnumerated16DataObject lDataObject = this.DataObject as EDDEnumerated16DataObject;
+			EDDBitEnumerated16DataObject lStatus = _arguments[0] as EDDBitEnumerated16DataObject;
+			EDDBitEnumerated8DataObject lMode = _arguments[1] as EDDBitEnumerated8DataObject;
+
+			// Offline the parameter is never device-writable; the branch below sets true only when
+			// online.
+			if(!calcInfo.IsParameterOnline(lDataObject))
+			{
+				lDataObject.IsDeviceWritable = false;
+			}
+			// Calculate dependency: Parameter: SB_HFCableDetectionOn_1 start WriteProtection Dependency
+            Log.Debug(this, "Parameter: SB_HFCableDetectionOn_1 start WriteProtection Dependency");
+			calcInfo.CheckArgument(lStatus);
+			// Writing is possible only when neither status bit 256 nor 512 is set; either bit
+			// blocks it.
+			if ((((lStatus.Value & 256) != 256) && ((lStatus.Value & 512) != 512)))
+			{
+				// Calculate dependency: Parameter: SB_HFCableDetectionOn_1 start BlockMode Dependency
+	            Log.Debug(this, "Parameter: SB_HFCableDetectionOn_1 start BlockMode Dependency");
+				calcInfo.CheckArgument(lMode);
+				// At least one of mode bits 8, 16, 32, 64 or 128 must be set, for example a mode
+				// of 0x18 passes and 0x07 does not.
+				if ((((lMode.Value & 128) == 128) || ((lMode.Value & 64) == 64) || ((lMode.Value & 32) == 32) || ((lMode.Value & 16) == 16) || ((lMode.Value & 8) == 8)))
+				{
+					if(!calcInfo.IsParameterOnline(lDataObject))
+					{
+						lDataObject.IsDeviceWritable = false;
+					}
+					else
+					{
+						lDataObject.IsDeviceWritable = true;
+					} 
+				}
+				else
+				{
+					lDataObject.IsDeviceWritable = false;
+				}
+			}
+			else
+			{
+				lDataObject.IsDeviceWritable = false;
+			}
+			// Handling is checked once after every branch has assigned IsDeviceWritable.
+			calcInfo.CheckAttribute(lDataObject, "Handling");
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+	/// <summary>
+	/// Mirrors the selected engineering unit's description into this limit's Unit.
+	/// </summary>
+	public class AI_LoLoAlm_Value_1_GlobalDep : AttributeDependency
+	{
+
+			/// <summary>
+			/// Calculates this instance.
+			/// </summary>
+			public override void DoCalculate(CalcInfo calcInfo)
+			{
+				EDDFloatDataObject NewDataObject1 = this.DataObject as EDDFloatDataObject;
+				EDDEnumerated16DataObject arg0_Unit2 = _arguments[0] as EDDEnumerated16DataObject;
+
+
+				Log.Debug(this,"Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+
+						calcInfo.CheckArgument(arg0_Unit2);
+							EnumListItem currentItem = arg0_Unit2.GetCurrentItem();
+							// If no unit item is selected, Unit is left untouched and an error is
+							// logged with the unit's tag.
+							if (currentItem != null)
+							{
+								NewDataObject1.Unit = currentItem.Description;
+							}
+							else
+							{
+								Log.Error(this, "Current item is null! DataObject: " + arg0_Unit2.Tag);
+							}
+
+				// Unit and Default are reported on both paths.
+				calcInfo.CheckAttribute(NewDataObject1, "Unit");
+				calcInfo.CheckAttribute(NewDataObject1, "Default");
+			}
+	}
+}

@@ -1,0 +1,32 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{	
+	/// <summary>
+	/// Generated class to initialize the properties of the Menu DeviceCheckExpert (554285168_1295858447_1)
+	/// </summary>
+	internal class Offline_DeviceCheckExpert_554285168_1295858447_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+    	/// <summary>
+    	/// Generated method to get the properties of the Menu DeviceCheckExpert (554285168_1295858447_1)
+    	/// </summary>
+    	/// <returns>list of the content items</returns>
+    	public MenuListItem[] GetList()
+    	{
+    		// This menu holds a single page. Its parent id, 1295858447, is the same one that the
+    		// MinMaxValues menu uses.
+    		MenuListItem[] items = new MenuListItem[]{
+			/* MenuListItem** - Defines the menu content. For adding a new menu content the MenuListItem** classes can be used*/		
+			/* 0 */ new MenuMenuListItem("Offline_DeviceCheckExpertPage_1000971847_554285168_1")
+    		};		
+    		// A one-element array is returned.
+    		return items;
+    	}
+
+    }
+
+}

@@ -1,0 +1,37 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+    #region used namespaces
+
+    using CoDIA.Infrastructure;
+    using CoDIA.Infrastructure.Interfaces;
+    using CoDIA.Infrastructure.Localization;
+    using CoDIA.Extension.DataTypes;
+    using CoDIA.Extension.EDDDataTypes;
+    using CoDIA.Extension.EDDDataTypes.Actions;
+    using CoDIA.Extension.EDDDataTypes.Attributes;
+    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using CoDIA.Extension.EDDDataTypes.Events;
+    using CoDIA.Extension.EDDDataTypes.Exceptions;
+    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using CoDIA.Extension.Frameworks.DataObjects;
+    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using CoDIA.Extension.Frameworks.EDDDataObjects;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    #endregion used namespaces
+    /// <summary>
+    /// Groups two nested expert pages, which appear in the order listed.
+    /// </summary>
+    internal class Offline_InterfaceExpert_1883532946_1804321566_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            // One slot is needed for each sub-menu link.
+            MenuListItem[] result = new MenuListItem[2];
+            result[0] = new MenuMenuListItem("Offline_InterfaceExpertPage1_884456267_1883532946_1");
+            result[1] = new MenuMenuListItem("Offline_InterfaceExpertPage2_701973355_1883532946_1");
+
+            return result;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Collection;
+using CoDIA.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+	using System;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	
+	
+	/// <summary>
+	/// Generated class for <c>Offline_PageAnalogInput_187721197_1296874389_5</c> object list.
+	/// </summary>
+	///<source>
+	///<PageAnalogInput PageId="187721197" BmpFileName="" InstanceName="AnalogInputBlockBlockContainer[4]" Index="4">
+	///    <Label Ref="_2088123643" />
+	///    <MenuItems>
+	///        <ParameterMenuListItem Variable="AnalogInputBlockBlockContainer[4].BlockChar.AI_BlockChar_BlockTag_1" />
+	///        <ParameterMenuListItem Variable="AnalogInputBlockBlockContainer[4].AI_Channel_1" />
+	///        <MenuMenuListItem Menu="Offline_Record_Out_2088123610_187721197_5" />
+	///        <ParameterMenuListItem Variable="AnalogInputBlockBlockContainer[4].OutScale.AI_OutScale_UnitsIndex_1" />
+	///        <ColumnbreakMenuListItem />
+	///        <StringMenuListItem ControlType="DisplayHtml" MaxStringLength="0" HelpText="Assigns a measured variable to the AI block." ReadOnly="true">
+	///            <Label FallbackText="Channel" UniqueId="46668746-4e26-1305-06fb-dbf108ee3420" Ref="_3130699058" />
+	///            <Font Bold="true" Italic="false" Underline="true" Width="100" />
+	///            <SourceStrings>
+	///                <String Ref="AnalogInputBlockBlockContainer[4].AI_Channel_1" SourceType="Html" />
+	///            </SourceStrings>
+	///        </StringMenuListItem>
+	///        <StringMenuListItem ControlType="HintParagraph" MaxStringLength="0" ReadOnly="true">
+	///            <HintText FallbackText="Assigns a measured variable to the AI block." UniqueId="4d829473-8651-6c47-57fd-e43a12f23626" Ref="_46826" />
+	///            <Font Bold="false" Italic="false" Underline="false" Width="100" />
+	///            <SourceStrings>
+	///                <String Ref="AnalogInputBlockBlockContainer[4].AI_Channel_1" SourceType="WSReference" />
+	///            </SourceStrings>
+	///        </StringMenuListItem>
+	///    </MenuItems>
+	///    <Label Ref="_2088123643" />
+	///</PageAnalogInput>
+	///</source>
+	internal class Offline_PageAnalogInput_187721197_1296874389_5_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		
+		#region IEDDMenuItemsListProvider Members
+        /// <summary>
+        /// Generated implementation for interface members of interface <c>IEDDMenuItemsListProvider</c>
+        /// </summary>
+        /// <returns>Returns the list of menu items</returns>
+		public MenuListItem[] GetList()
+		{
+			// Last analog input page: the suffix _5 addresses AnalogInputBlockBlockContainer[4].
+			// The parameter paths, the menu reference to Offline_Record_Out_2088123610_187721197_5
+			// and both "Parameters."-prefixed source strings must all agree on that index.
+			// Parameters fill the first column; after the column break come the bold, underlined
+			// channel label and its plain help paragraph. Both string items pass true, as the
+			// source's ReadOnly="true" does, and a maximum length of 0. The resource keys and
+			// unique ids are the same as on the other analog input pages, so editing their text
+			// affects every page.
+			return new MenuListItem[] {
+				new ParameterMenuListItem("AnalogInputBlockBlockContainer[4].BlockChar.AI_BlockChar_BlockTag_1"),
+				new ParameterMenuListItem("AnalogInputBlockBlockContainer[4].AI_Channel_1"),
+				new MenuMenuListItem("Offline_Record_Out_2088123610_187721197_5"),
+				new ParameterMenuListItem("AnalogInputBlockBlockContainer[4].OutScale.AI_OutScale_UnitsIndex_1"),
+				new ColumnbreakMenuListItem(),
+				new StringMenuListItem(
+					MenuListItemAttribute.DisplayHtml, 0, new LocalizedString("DeviceModelResources", "Channel", "46668746-4e26-1305-06fb-dbf108ee3420", "Channel", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), "", true, new [] {"Parameters.AnalogInputBlockBlockContainer[4].AI_Channel_1"}),
+				new StringMenuListItem(
+					MenuListItemAttribute.HintParagraph, 0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "4d829473-8651-6c47-57fd-e43a12f23626", "Assigns a measured variable to the AI block.", "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), "", true, new [] {"Parameters.AnalogInputBlockBlockContainer[4].AI_Channel_1"}),
+			};
+		}
+		#endregion
+	}
+}

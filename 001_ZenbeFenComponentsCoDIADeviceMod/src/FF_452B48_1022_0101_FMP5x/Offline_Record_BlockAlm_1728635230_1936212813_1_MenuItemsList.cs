@@ -1,0 +1,28 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+    /// <summary>
+    /// Lists the block alarm record of the discrete input block at container index 0.
+    /// </summary>
+    internal class Offline_Record_BlockAlm_1728635230_1936212813_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+
+			// The same five field names repeat for every block. Only the container index differs,
+			// so copying a list needs just the index and class suffix changed.
+			return
+			new MenuListItem[]
+			{
+				new ParameterMenuListItem("DiscreteInputBlockBlockContainer[0].BlockAlm.DI_BlockAlm_Unacknowledged_1"),
+				new ParameterMenuListItem("DiscreteInputBlockBlockContainer[0].BlockAlm.DI_BlockAlm_AlarmState_1"),
+				new ParameterMenuListItem("DiscreteInputBlockBlockContainer[0].BlockAlm.DI_BlockAlm_TimeStamp_1"),
+				new ParameterMenuListItem("DiscreteInputBlockBlockContainer[0].BlockAlm.DI_BlockAlm_SubCode_1"),
+				new ParameterMenuListItem("DiscreteInputBlockBlockContainer[0].BlockAlm.DI_BlockAlm_Value_1")
+			};
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Services;
+using CoDIA.BasicDataTypes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeviceModelSourceEntry;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes.EDDDataTypeConverter;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.LocalizationProvider;
+using CoDIA.Extension.Frameworks.DataObjects.Core;
+using CoDIA.Extension.Frameworks.DataObjects.Core.ApplicationModules.UserInterface.UserInterfaceController;
+using CoDIA.Extension.Frameworks.DataObjects.Core.ApplicationModules.Recipe.Atomics.Parameters;
+using CoDIA.Extension.Frameworks.DataObjects.Core.ApplicationModules.Recipe.DeviceParameters;
+using CoDIA.Extension.Frameworks.DataObjects.Core.MethodImplementation;
+using CoDIA.Extension.Frameworks.DataObjects.Core.ApplicationModules.Recipe.ReExpressions;
+using CoDIA.Extension.Frameworks.DataObjects.Core.MethodImplementation.PlugIns;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Interfaces.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+  {
+    /// <summary>
+    /// Lists the grant and deny entries of the GrantDeny record for the analog input block at index
+    /// 2.
+    /// </summary>
+    internal class Offline_Record_GrantDeny_1559636221_804233569_3_MenuItemsList : IEDDMenuItemsListProvider
+      {
+        #region IEDDMenuItemsListProvider Member
+
+        /// <summary>
+        /// Fixed two-entry list, grant before deny; the size and the indices must change together.
+        /// </summary>
+        public MenuListItem[] GetList()
+              {
+                MenuListItem[] uListItems;
+
+                uListItems = new MenuListItem[2];
+
+                // The path goes through the GrantDeny record of block index 2, matching the page
+                // that opens this menu.
+                uListItems[0] = new ParameterMenuListItem(@"AnalogInputBlockBlockContainer[2].GrantDeny.AI_GrantDeny_Grant_1");
+                uListItems[1] = new ParameterMenuListItem(@"AnalogInputBlockBlockContainer[2].GrantDeny.AI_GrantDeny_Deny_1");
+
+                return uListItems;
+              }
+        #endregion
+      }
+  }

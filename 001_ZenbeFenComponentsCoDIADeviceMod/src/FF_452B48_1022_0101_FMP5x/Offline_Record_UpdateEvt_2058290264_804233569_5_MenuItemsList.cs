@@ -1,0 +1,50 @@
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Services;
+using CoDIA.BasicDataTypes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeviceModelSourceEntry;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes.EDDDataTypeConverter;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.LocalizationProvider;
+using CoDIA.Extension.Frameworks.DataObjects.Core;
+using CoDIA.Extension.Frameworks.DataObjects.Core.ApplicationModules.UserInterface.UserInterfaceController;
+using CoDIA.Extension.Frameworks.DataObjects.Core.ApplicationModules.Recipe.Atomics.Parameters;
+using CoDIA.Extension.Frameworks.DataObjects.Core.ApplicationModules.Recipe.DeviceParameters;
+using CoDIA.Extension.Frameworks.DataObjects.Core.MethodImplementation;
+using CoDIA.Extension.Frameworks.DataObjects.Core.ApplicationModules.Recipe.ReExpressions;
+using CoDIA.Extension.Frameworks.DataObjects.Core.MethodImplementation.PlugIns;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Interfaces.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+  {
+    /// <summary>
+    /// The five UpdateEvt fields of the analog input block at index 4.
+    /// </summary>
+    internal class Offline_Record_UpdateEvt_2058290264_804233569_5_MenuItemsList : IEDDMenuItemsListProvider
+      {
+        #region IEDDMenuItemsListProvider Member
+
+        /// <summary>
+        /// The array size of five must follow the number of assignments below.
+        /// </summary>
+        public MenuListItem[] GetList()
+              {
+                MenuListItem[] uListItems;
+
+                uListItems = new MenuListItem[5];
+
+                // All five paths point at block index 4 and must be changed together.
+                uListItems[0] = new ParameterMenuListItem(@"AnalogInputBlockBlockContainer[4].UpdateEvt.AI_UpdateEvt_Unacknowledged_1");
+                uListItems[1] = new ParameterMenuListItem(@"AnalogInputBlockBlockContainer[4].UpdateEvt.AI_UpdateEvt_UpdateState_1");
+                uListItems[2] = new ParameterMenuListItem(@"AnalogInputBlockBlockContainer[4].UpdateEvt.AI_UpdateEvt_TimeStamp_1");
+                uListItems[3] = new ParameterMenuListItem(@"AnalogInputBlockBlockContainer[4].UpdateEvt.AI_UpdateEvt_StaticRevision_1");
+                uListItems[4] = new ParameterMenuListItem(@"AnalogInputBlockBlockContainer[4].UpdateEvt.AI_UpdateEvt_RelativeIndex_1");
+
+                return uListItems;
+              }
+        #endregion
+      }
+  }

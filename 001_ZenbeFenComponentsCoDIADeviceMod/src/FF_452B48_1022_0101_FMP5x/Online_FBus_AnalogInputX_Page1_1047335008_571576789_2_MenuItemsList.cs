@@ -1,0 +1,25 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    /// <summary>
+    /// Same layout as the first analog input page, but every path uses container index 1, so the
+    /// suffix is _2.
+    /// </summary>
+    internal class Online_FBus_AnalogInputX_Page1_1047335008_571576789_2_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] items = new MenuListItem[6];
+            items[0] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[1].BlockChar.AI_BlockChar_BlockTag_1");
+            items[1] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[1].AI_StRev_1");
+            items[2] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[1].AI_TagDesc_1");
+            items[3] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[1].AI_Strategy_1");
+            items[4] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[1].AI_AlertKey_1");
+            // Suffix _2 pairs with container index 1; keep the two in step when copying pages.
+            items[5] = new MenuMenuListItem("Online_Record_ModeBlk_1547812242_1047335008_2");
+            return items;
+        }
+    }
+}

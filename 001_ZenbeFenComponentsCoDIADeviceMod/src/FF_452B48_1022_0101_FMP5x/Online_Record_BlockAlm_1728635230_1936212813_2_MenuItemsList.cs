@@ -1,0 +1,32 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.DDBuiltInDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.DataTypes;
+using CoDIA.BasicDataTypes;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+	/// <summary>
+	/// Menu provider for the block alarm record of the second discrete input block; the "_2" suffix
+	/// pairs with container index 1.
+	/// </summary>
+	class Online_Record_BlockAlm_1728635230_1936212813_2_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			// Array size must match the five assignments below, or unset slots stay null.
+			MenuListItem[] menuItemList = new MenuListItem[5];
+			menuItemList[0] = new ParameterMenuListItem("DiscreteInputBlockBlockContainer[1].BlockAlm.DI_BlockAlm_Unacknowledged_1");
+			menuItemList[1] = new ParameterMenuListItem("DiscreteInputBlockBlockContainer[1].BlockAlm.DI_BlockAlm_AlarmState_1");
+			menuItemList[2] = new ParameterMenuListItem("DiscreteInputBlockBlockContainer[1].BlockAlm.DI_BlockAlm_TimeStamp_1");
+			menuItemList[3] = new ParameterMenuListItem("DiscreteInputBlockBlockContainer[1].BlockAlm.DI_BlockAlm_SubCode_1");
+			menuItemList[4] = new ParameterMenuListItem("DiscreteInputBlockBlockContainer[1].BlockAlm.DI_BlockAlm_Value_1");
+
+
+			return menuItemList;
+		}
+	}
+} //End: namespace FF_452B48_1022_0101_FMP5x

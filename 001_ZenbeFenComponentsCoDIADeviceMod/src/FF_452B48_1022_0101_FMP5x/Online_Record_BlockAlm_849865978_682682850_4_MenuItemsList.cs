@@ -1,0 +1,47 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EddBase;
+using CoDIA.Extension.EDDDataTypes.DataSource;
+using CoDIA.Extension.EDDDataTypes.Enum;
+using CoDIA.Extension.EDDDataTypes.FormatStructures;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Method;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Infrastructure;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.DataTypes.DataSource;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+    /// <summary>
+    /// Shows the five fields of the BlockAlm record for container index 3. The array size of 5 must
+    /// match the highest index plus one.
+    /// </summary>
+    class Online_Record_BlockAlm_849865978_682682850_4_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        /// <summary>
+        /// This method is called to create the menu items of the menu.
+        /// </summary>
+        /// <returns>An array of some EDD ListItems.</returns>
+        public MenuListItem[] GetList()
+        {
+            // create the list
+            MenuListItem[] menuList = new MenuListItem[5];
+            // create the menu items
+            menuList[0] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].BlockAlm.AI_BlockAlm_Unacknowledged_1");
+            // All paths go through the BlockAlm member and end in "_1". A mismatched path is not
+            // detected here.
+            menuList[1] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].BlockAlm.AI_BlockAlm_AlarmState_1");
+            menuList[2] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].BlockAlm.AI_BlockAlm_TimeStamp_1");
+            menuList[3] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].BlockAlm.AI_BlockAlm_SubCode_1");
+            menuList[4] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].BlockAlm.AI_BlockAlm_Value_1");
+            // return the created list
+            return menuList;
+        }
+        #endregion
+    }
+
+}

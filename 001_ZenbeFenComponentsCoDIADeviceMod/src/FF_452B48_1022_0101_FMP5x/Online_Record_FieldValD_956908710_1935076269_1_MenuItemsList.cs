@@ -1,0 +1,38 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+	/// <summary>
+	/// Field value record for container [0]. Status comes before value, as in the PvD and OutD
+	/// lists.
+	/// </summary>
+	internal class Online_Record_FieldValD_956908710_1935076269_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			return new MenuListItem[2]
+			{
+				new ParameterMenuListItem("DiscreteInputBlockBlockContainer[0].FieldValD.DI_FieldValD_Status_1"),
+				new ParameterMenuListItem("DiscreteInputBlockBlockContainer[0].FieldValD.DI_FieldValD_Value_1")
+			};
+		}
+	}
+	/// <summary>
+	/// This file also holds the update event list for container [0], so look here rather than for a
+	/// file named after it.
+	/// </summary>
+	internal class Online_Record_UpdateEvt_494743933_1935076269_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			return new MenuListItem[5]
+			{
+				new ParameterMenuListItem("DiscreteInputBlockBlockContainer[0].UpdateEvt.DI_UpdateEvt_Unacknowledged_1"),
+				new ParameterMenuListItem("DiscreteInputBlockBlockContainer[0].UpdateEvt.DI_UpdateEvt_UpdateState_1"),
+				new ParameterMenuListItem("DiscreteInputBlockBlockContainer[0].UpdateEvt.DI_UpdateEvt_TimeStamp_1"),
+				new ParameterMenuListItem("DiscreteInputBlockBlockContainer[0].UpdateEvt.DI_UpdateEvt_StaticRevision_1"),
+				new ParameterMenuListItem("DiscreteInputBlockBlockContainer[0].UpdateEvt.DI_UpdateEvt_RelativeIndex_1")
+			};
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EddBase;
+using CoDIA.Extension.EDDDataTypes.DataSource;
+using CoDIA.Extension.EDDDataTypes.Enum;
+using CoDIA.Extension.EDDDataTypes.FormatStructures;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Method;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Infrastructure;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.DataTypes.DataSource;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+    /// <summary>
+    /// Shows the LoLoAlm record for container index 3. The array size of 5 must equal the number of
+    /// assigned entries.
+    /// </summary>
+    class Online_Record_LoLoAlm_1257790073_682682850_4_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        /// <summary>
+        /// This method is called to create the menu items of the menu.
+        /// </summary>
+        /// <returns>An array of some EDD ListItems.</returns>
+        public MenuListItem[] GetList()
+        {
+            // create the list
+            MenuListItem[] menuList = new MenuListItem[5];
+            // create the menu items
+            menuList[0] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].LoLoAlm.AI_LoLoAlm_Unacknowledged_1");
+            // The paths follow the same field order as the other alarm records, and only the
+            // record name differs.
+            menuList[1] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].LoLoAlm.AI_LoLoAlm_AlarmState_1");
+            menuList[2] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].LoLoAlm.AI_LoLoAlm_TimeStamp_1");
+            menuList[3] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].LoLoAlm.AI_LoLoAlm_SubCode_1");
+            menuList[4] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].LoLoAlm.AI_LoLoAlm_Value_1");
+            // return the created list
+            return menuList;
+        }
+        #endregion
+    }
+}

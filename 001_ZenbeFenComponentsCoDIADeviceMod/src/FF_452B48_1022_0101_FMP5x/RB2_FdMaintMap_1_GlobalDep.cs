@@ -1,0 +1,56 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.EDDScope.EDDMetaData;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+    /// <summary>
+    /// Block mode in argument 1 controls writability, and the access code in argument 0 controls
+    /// item 0 validity.
+    /// </summary>
+    public class RB2_FdMaintMap_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDBitEnumerated32DataObject RB2_FdMaintMap_1_GlobalDepDataObject = this.DataObject as EDDBitEnumerated32DataObject;
+            EDDEnumerated16DataObject IsDevelopmentAccessForRB2 = this._arguments[0] as EDDEnumerated16DataObject;
+            EDDBitEnumerated8DataObject BlockMode = this._arguments[1] as EDDBitEnumerated8DataObject;
+
+            Log.Debug(this, "Parameter: RB2_FdMaintMap_1 start BlockMode Dependency");
+            calcInfo.CheckArgument(BlockMode);
+
+            // Bits 0x80 to 0x08 each allow writing; with only bits 0x04 to 0x01 set, or zero, it
+            // stays read-only.
+            if((BlockMode.Value & 0x80) == 0x80 || (BlockMode.Value & 0x40) == 0x40 || (BlockMode.Value & 0x20) == 0x20 || (BlockMode.Value & 0x10) == 0x10 || (BlockMode.Value & 0x8) == 0x8)
+            {
+                RB2_FdMaintMap_1_GlobalDepDataObject.IsDeviceWritable = true;
+            }
+            else
+            {
+                RB2_FdMaintMap_1_GlobalDepDataObject.IsDeviceWritable = false;
+            }
+
+            // Handling is reported before the enumeration part runs.
+            calcInfo.CheckAttribute(RB2_FdMaintMap_1_GlobalDepDataObject, StandardEDDAttribute.Handling);
+
+            Log.Debug(this, "Parameter: RB2_FdMaintMap_1 start IsDynamicEnum Dependency: IsDevelopmentAccessForRB2");
+            calcInfo.CheckArgument(IsDevelopmentAccessForRB2);
+
+            // Item 0 appears only when the code is exactly 0x8017.
+            if (IsDevelopmentAccessForRB2.Value == 0x8017)
+            {
+                RB2_FdMaintMap_1_GlobalDepDataObject.SetItemValidity(0, true);
+            }
+            else
+            {
+                RB2_FdMaintMap_1_GlobalDepDataObject.SetItemValidity(0, false);
+            }
+
+            calcInfo.CheckAttribute(RB2_FdMaintMap_1_GlobalDepDataObject, StandardEDDAttribute.EDDEnumerationlist);
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+    using CoDIA.DeviceModel.Tools;
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Services.DataObjects.Implementation;
+
+    /// <summary>
+    /// Sets write access for the ASCII block tag from the block mode only, with no lock check and
+    /// no online check.
+    /// </summary>
+    public class TRDDIAG_BlockChar_BlockTag_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+    {
+    
+        /// <summary>
+        /// Expects the mode byte at _arguments[0]. Any other type becomes null after the cast.
+        /// </summary>
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        {
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject _current = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated8DataObject V26OperationalMode = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated8DataObject;
+            global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: TRDDIAG_BlockChar_BlockTag_1 start BlockMode Dependency");
+            calcInfo.CheckArgument(V26OperationalMode);
+            // If any of mode bits 128 to 8 is set, the tag is writable. For example, 0x88 allows
+            // it, while 0x04 alone does not.
+            if((((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)V26OperationalMode).Value & 128) == 128 || (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)V26OperationalMode).Value & 64) == 64 || (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)V26OperationalMode).Value & 32) == 32 || (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)V26OperationalMode).Value & 16) == 16 || (((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)V26OperationalMode).Value & 8) == 8)
+            {
+                _current.IsDeviceWritable = true;
+            }
+            else
+            {
+                _current.IsDeviceWritable = false;
+            }
+            // Reports the write attribute once, after the branch.
+            calcInfo.CheckAttribute(_current, "Handling");
+        }
+        
+        public TRDDIAG_BlockChar_BlockTag_1_GlobalDep()
+        {
+        }
+    }
+}

@@ -1,0 +1,99 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+{
+    using System;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.BasicDataTypes.ServiceArgumentList;
+    using global::CoDIA.BasicDataTypes.ServiceArguments;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.DeviceTagObject;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Services;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Services.ServiceArguments;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Infrastructure.Logging;
+    using global::ZenbeFen.Components.CoDIA.DeviceApplicationModules.BaseModules;
+
+    /// <summary>
+    /// Parameter manager LE_CT_ActTable_1 changes Parameter LE_CT_ActTable_1
+    /// </summary>
+    public class LE_CT_ActTable_1_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// Perform dependency calculation
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            #region Types in the Scope or template EDDSelPointLT(With Array)
+            //External
+            //  - Arguments of current scope
+            EDDEnumerated16DataObject LE_CT_ActTable_1 = this.DataObject as EDDEnumerated16DataObject;
+            // Indices 0 to 2 must be linearization type, write protection and block mode, in that
+            // order.
+            EDDEnumerated16DataObject LE_CstLinType_1 = _arguments[0] as EDDEnumerated16DataObject;
+            //  - Parameter manager members of current scope
+            EDDBitEnumerated16DataObject LE_CT_WritePrtct_1 = _arguments[1] as EDDBitEnumerated16DataObject;
+            #endregion
+
+
+            #region Changes                            
+            EDDBitEnumerated8DataObject LE_CT_BlockMode_1 = _arguments[2] as EDDBitEnumerated8DataObject;
+            #endregion
+
+            // Dependency description: IsVisible Dependency: IsCstLinTypeCustomTable
+            Log.Debug(this, "IsVisible Dependency: IsCstLinTypeCustomTable");
+            calcInfo.CheckArgument(LE_CstLinType_1);
+
+            // Visible and printable only for linearization type 33171, like the other table
+            // settings.
+            switch (LE_CstLinType_1.Value)
+            {
+                case 33171:
+                    {
+                        ((EDDEnumerated16DataObject)this.DataObject).IsVisible = true;
+                        ((EDDEnumerated16DataObject)this.DataObject).IsPrintable = true;
+                        break;
+                    }
+
+                default:
+                    {
+                        ((EDDEnumerated16DataObject)this.DataObject).IsVisible = false;
+                        ((EDDEnumerated16DataObject)this.DataObject).IsPrintable = false;
+                        break;
+                    }
+            }
+            calcInfo.CheckAttribute(this.DataObject, "Validity");
+
+            // Dependency description: Parameter: LE_CT_ActTable_1 start WriteProtection Dependency
+            Log.Debug(this, "Parameter: LE_CT_ActTable_1 start WriteProtection Dependency");
+            calcInfo.CheckArgument(LE_CT_WritePrtct_1);
+
+            // Bit 256 or bit 512 of the write protection makes this read-only regardless of block
+            // mode.
+            if (((LE_CT_WritePrtct_1.Value & 256) != 256) && ((LE_CT_WritePrtct_1.Value & 512) != 512))
+            {
+                // Dependency description: Parameter: LE_CT_ActTable_1 start BlockMode Dependency
+                Log.Debug(this, "Parameter: LE_CT_ActTable_1 start BlockMode Dependency");
+                calcInfo.CheckArgument(LE_CT_BlockMode_1);
+
+                // With write protection clear, bit 128 of the block mode alone decides
+                // writability; there is no online check here.
+                if ((LE_CT_BlockMode_1.Value & 128) == 128)
+                {
+                    ((EDDEnumerated16DataObject)this.DataObject).IsDeviceWritable = true;
+                }
+                else
+                {
+                    ((EDDEnumerated16DataObject)this.DataObject).IsDeviceWritable = false;
+                }
+            }
+            else
+            {
+                ((EDDEnumerated16DataObject)this.DataObject).IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(this.DataObject, "Handling");
+        }
+    }
+}

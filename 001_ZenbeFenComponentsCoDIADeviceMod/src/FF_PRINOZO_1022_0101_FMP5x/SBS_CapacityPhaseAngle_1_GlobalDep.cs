@@ -1,0 +1,61 @@
+using System.ComponentModel;
+using System.Diagnostics;
+
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Services;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Editor;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.DataObjects.Types.Coordinates;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Editor.Control;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Editor.Criteria;
+using CoDIA.Extension.Frameworks.DataObjects.Frameworks.Editor;
+using CoDIA.Extension.Interfaces.DeviceApplicationModules.BaseApplications;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Dependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EditCriteria;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Utils;
+using CoDIA.Extension.Interfaces.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EnumList;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Interfaces.EDDDataObjects.DataObjects;
+using CoDIA.Extension.DataTypes.ProtocolInfos;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+{
+  /// <summary>
+	///   Parameter: SBS_CapacityPhaseAngle_1
+	/// </summary>
+	public class SBS_CapacityPhaseAngle_1_GlobalDep : AttributeDependency
+	{
+		/// <summary>
+		/// Shows the parameter only for a single measurement-mode value, which is narrower than the
+		/// amplitude rule that accepts two values.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDFloatDataObject dataObjectByMember = this.DataObject as EDDFloatDataObject;
+			EDDEnumerated16DataObject argument = this._arguments[0] as EDDEnumerated16DataObject;
+			Log.Debug(this, "IsVisible Dependency: IsMeasurementModeInterfaceWithCapacity");
+			calcInfo.CheckArgument(argument);
+			// Visibility and printability always change together.
+			if (argument.Value == 32940)
+			{
+				dataObjectByMember.IsVisible = true;
+				dataObjectByMember.IsPrintable = true;
+			}
+			else
+			{
+				dataObjectByMember.IsVisible = false;
+				dataObjectByMember.IsPrintable = false;
+			}
+			// Both flags are reported under the single "Validity" attribute.
+			calcInfo.CheckAttribute(dataObjectByMember, "Validity");
+		}
+	}
+
+}

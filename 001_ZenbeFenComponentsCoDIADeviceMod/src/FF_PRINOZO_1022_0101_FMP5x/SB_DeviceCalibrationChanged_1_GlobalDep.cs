@@ -1,0 +1,58 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+{
+    /// <summary>
+    /// Description of the dependency class 'SB_DeviceCalibrationChanged_1_GlobalDep'.
+    /// </summary>
+    public class SB_DeviceCalibrationChanged_1_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// Executes the dependency as specified in the DBC.
+        /// </summary>
+        /// <param name="calcInfo">calculation framework that determines the calculated attribute, etc.</param>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+			// datatype for each single calculated attribute or write dependency named 'dependantDataobject'
+			EDDEnumerated16DataObject dependantDataobject = this.DataObject as EDDEnumerated16DataObject;
+			
+			//Parameter ('Device clock reset')
+			//DataType: BITENUM
+			EDDBitEnumerated16DataObject parameterA = _arguments[0] as EDDBitEnumerated16DataObject;
+			//Parameter ('Block mode ist active?')
+			//DataType: BITENUM
+			EDDBitEnumerated8DataObject parameterB = _arguments[1] as EDDBitEnumerated8DataObject;
+			// Start of EDM calculation block
+			Log.Debug(this, "Parameter: SB_DeviceCalibrationChanged_1 start WriteProtection Dependency" ); 
+			// The writable flag is derived the same way as for the float parameters: the lock bits
+			// first, then the block mode.
+			calcInfo.CheckArgument( parameterA ); 
+			// Either set lock bit, 0x100 or 0x200, forbids writing regardless of block mode.
+			if ( (parameterA.Value & 0x100) != 0x100 && (parameterA.Value & 0x200) != 0x200 ) 
+			{ 
+				Log.Debug(this, "Parameter: SB_DeviceCalibrationChanged_1 start BlockMode Dependency" ); 
+				calcInfo.CheckArgument( parameterB ); 
+				// Any one of the mode bits 0x80, 0x40, 0x20, 0x10 or 0x08 permits writing.
+				if ((parameterB.Value & 0x80) == 0x80 ||(parameterB.Value & 0x40) == 0x40 ||(parameterB.Value & 0x20) == 0x20 ||(parameterB.Value & 0x10) == 0x10 ||(parameterB.Value & 0x08) == 0x08) 
+				{ 
+					dependantDataobject.IsDeviceWritable = true; 
+				}
+				else
+				{ 
+					dependantDataobject.IsDeviceWritable = false; 
+				} 
+			}
+			else
+			{ 
+				dependantDataobject.IsDeviceWritable = false; 
+			} 
+			// Reported after every branch has assigned the flag.
+			calcInfo.CheckAttribute( dependantDataobject, "Handling" );
+			// End of EDM calculation block
+        }
+    }
+} // end of namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x

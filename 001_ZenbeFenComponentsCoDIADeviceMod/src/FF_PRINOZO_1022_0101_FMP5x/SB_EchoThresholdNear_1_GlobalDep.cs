@@ -1,0 +1,99 @@
+using System.IO;
+
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDD_Bool;
+using CoDIA.Extension.EDDDataTypes.EDD_Enumerated;
+using CoDIA.Extension.EDDDataTypes.EDD_Float;
+using CoDIA.Extension.EDDDataTypes.EDD_Integer;
+using CoDIA.Extension.EDDDataTypes.EDD_String;
+using CoDIA.Extension.EDDDataTypes.EDD_BitEnumerated;
+using CoDIA.Extension.EDDDataTypes.EDD_Packed;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Factory;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Resources;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataTypes.EDD_Enumerated;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Perspective;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.EDDDataTypes.EDD_BitEnumerated;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Packed;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+{
+    /// <summary>
+    /// generated GlobalDependency stub
+    /// <p>
+    /// You should not change this generated class stub except underneath the 
+    /// following comment: <b>Your code starts here</b>
+    /// <p>
+    /// </summary>
+    /// <remarks> 
+    /// <b>File:</b> Generator/SampleProjects/SB_Avg_Damping/SB_EchoThresholdNear_1_GlobalDep.cs <p>
+    /// </remarks> 
+    public class SB_EchoThresholdNear_1_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// update(calcInfo) gets called if the Element gets updated
+        /// <p>
+        /// use checkArgument and checkAttribute to update the Dependency
+        /// <p>
+        /// <b>"Your code starts here"</b> 
+        /// <p>
+        /// </summary>
+        /// <remarks>
+        /// <b>File:</b> Generator/SampleProjects/SB_Avg_Damping/SB_EchoThresholdNear_1_GlobalDep.cs <p>
+        /// </remarks> 
+        /// <param name="calcInfo">to update all dependant attributes</param>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+EDDFloatDataObject result = DataObject as EDDFloatDataObject;
+EDDBitEnumerated16DataObject argument0 = _arguments[0] as EDDBitEnumerated16DataObject;
+EDDBitEnumerated8DataObject argument1 = _arguments[1] as EDDBitEnumerated8DataObject;
+ 
+// An offline parameter is made read-only up front; the same check is repeated below, so an
+// unlocked block cannot turn it back on.
+if (!calcInfo.IsParameterOnline(result))
+{
+    result.IsDeviceWritable = false;
+}
+//WriteProtection Dependency
+Log.Debug(this, "Parameter: SB_EchoThresholdNear_1 start WriteProtection Dependency");
+//check for new values
+calcInfo.CheckArgument(argument0);
+// Both bit 256 and bit 512 must be clear to go on; either one set makes the setting read-only.
+if (((argument0.Value & 256) != 256)&&((argument0.Value & 512) != 512))
+{
+//BlockMode Dependency
+Log.Debug(this, "Parameter: SB_EchoThresholdNear_1 start BlockMode Dependency");
+//check for new values
+calcInfo.CheckArgument(argument1);
+// One set bit among 128, 64, 32, 16 and 8 enables writing. For example, a value of 0x10 passes,
+// while 0x07 does not.
+if (((argument1.Value & 128) == 128)||((argument1.Value & 64) == 64)||((argument1.Value & 32) == 32)||((argument1.Value & 16) == 16)||((argument1.Value & 8) == 8))
+{
+// Writing is allowed only while the parameter is online, even when no lock bit is set.
+if (!calcInfo.IsParameterOnline(result))
+{
+    result.IsDeviceWritable = false;
+}
+else
+{
+    result.IsDeviceWritable = true;
+}
+}
+else 
+{
+result.IsDeviceWritable = false;
+}
+}
+else 
+{
+// A lock bit is set, so the block flags are never checked.
+result.IsDeviceWritable = false;
+}
+//update value
+calcInfo.CheckAttribute(result, RuntimeAttributes.Handling);
+    }
+  }
+}

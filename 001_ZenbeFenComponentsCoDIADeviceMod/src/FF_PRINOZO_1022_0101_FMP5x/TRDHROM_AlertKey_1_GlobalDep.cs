@@ -1,0 +1,43 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x {
+    using CoDIA.Extension.Services;
+    using CoDIA.BasicDataTypes;
+    using System.Diagnostics;
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using CoDIA.Extension.EDDDataTypes;
+    using CoDIA.Infrastructure.Logging;
+    using CoDIA.Infrastructure;
+    
+    /// <summary>
+    /// Alert key writability follows the same five mode bits, with no online check.
+    /// </summary>
+    public class TRDHROM_AlertKey_1_GlobalDep : AttributeDependency {
+        
+        public override void DoCalculate(CalcInfo calcInfo) {
+            EDDU8DataObject destinationEDDU8Parameter = this.DataObject as EDDU8DataObject;
+            EDDBitEnumerated8DataObject blockMode_0 = default(EDDBitEnumerated8DataObject);
+            blockMode_0 = (this._arguments[0] as EDDBitEnumerated8DataObject);
+            Log.Debug(this, "Parameter: TRDHROM_AlertKey_1 start BlockMode Dependency");
+            calcInfo.CheckArgument(blockMode_0);
+            // Example: mode 0x20 matches bit 32, so the alert key is writable.
+            if ((((((blockMode_0.Value & 128) 
+                        == 128) 
+                        || ((blockMode_0.Value & 64) 
+                        == 64)) 
+                        || ((blockMode_0.Value & 32) 
+                        == 32)) 
+                        || ((blockMode_0.Value & 16) 
+                        == 16)) 
+                        || ((blockMode_0.Value & 8) 
+                        == 8)) {
+                destinationEDDU8Parameter.IsDeviceWritable = true;
+            }
+            else {
+                destinationEDDU8Parameter.IsDeviceWritable = false;
+            }
+            // The "Handling" attribute is reported on both paths.
+            calcInfo.CheckAttribute(destinationEDDU8Parameter, "Handling");
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+{
+    /// <summary>
+    /// Represents the module version information.
+    /// </summary>
+    internal class VersionInfo
+    {
+        // -----------------------------
+        // Fields
+        // -----------------------------
+
+        /// <summary>
+        /// Represents the version of this module.
+        /// </summary>
+        internal const string ModuleVersion = "1.2.18.4542";
+    }
+}

@@ -1,0 +1,68 @@
+///-------------------------------------------------------------------------------------------------
+// file:  MAO_BlockChar_NextFbToExecute_1_GlobalDep.cs
+//
+// summary:	Implements the mao block character next fb to execute 1 global dep class
+using System.ComponentModel;
+
+using CoDIA.Extension.Frameworks.DataObjects.AxisSystem;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Views;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.WriteProtection;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.WriteProtection;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.AxisSystem;
+using CoDIA.Extension.Frameworks.DataObjects.VisualAssetManagement;
+using CoDIA.Extension.Frameworks.DataObjects.Dependencies.Dependencies;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Validation.Dependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Validation.EDDRules.MinMaxValues;
+
+using CoDIA.Infrastructure.ExceptionHandling;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+{
+	/// <summary>
+	/// Derives writability of this U16 parameter from the block-mode bit field. The online state is
+	/// not consulted here.
+	/// </summary>
+	public class MAO_BlockChar_NextFbToExecute_1_GlobalDep : AttributeDependency
+	{
+
+#region Methods
+
+/// <summary>
+/// Dependency function for PARAMETER MAO_BlockChar_NextFbToExecute_1
+/// <param name="calcInfo"></param>
+/// </summary>
+  #region DoCalculate
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+			var dobjBitEnumU16 = this.DataObject as EDDU16DataObject;
+			var dobjBitEnumU8_0 = _arguments[0] as EDDBitEnumerated8DataObject;
+            CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: MAO_BlockChar_NextFbToExecute_1 start BlockMode Dependency");
+			calcInfo.CheckArgument(dobjBitEnumU8_0);
+			// Any of the five high bits (mask 0xF8) makes it writable. For example, 0x20 gives
+			// true and 0x01 gives false.
+			if((((dobjBitEnumU8_0.Value & 0x80) == 0x80)||((dobjBitEnumU8_0.Value & 0x40) == 0x40)||((dobjBitEnumU8_0.Value & 0x20) == 0x20)||((dobjBitEnumU8_0.Value & 0x10) == 0x10)||((dobjBitEnumU8_0.Value & 0x08) == 0x08)))
+			{
+				dobjBitEnumU16.IsDeviceWritable = true;
+			}
+			else
+			{
+				dobjBitEnumU16.IsDeviceWritable = false;
+			}
+			// Checked after either branch so the handling attribute always reflects the new flag.
+			calcInfo.CheckAttribute(dobjBitEnumU16, "Handling");
+        }
+
+#endregion
+
+
+#endregion
+	}
+}

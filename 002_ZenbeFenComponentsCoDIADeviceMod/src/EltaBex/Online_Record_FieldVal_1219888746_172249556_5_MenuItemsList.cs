@@ -1,0 +1,27 @@
+//INTERNAL_USINGS:MenuItemsList:START
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+//INTERNAL_USINGS:MenuItemsList:END
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+{
+    /// <summary>
+    /// [AnalogInput_X_Page3_172249556.MenuItemsList.Online.Record_FieldVal_1219888746_172249556_5]. This class is a representation of the menu.
+    /// </summary>
+    //---------------------------------------------------------------------------------------------
+    
+    internal class Online_Record_FieldVal_1219888746_172249556_5_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        //INTERNAL_CODE:MenuItemsList:START
+        public MenuListItem[] GetList()
+        {
+            // This is the index-4 copy of the field-value record. Status comes first, then value,
+            // and the size of 2 matches the two filled slots.
+            MenuListItem[] menu = new MenuListItem[2];
+            menu[0] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[4].FieldVal.AI_FieldVal_Status_1");
+            menu[1] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[4].FieldVal.AI_FieldVal_Value_1");
+            return menu;
+        }
+        //INTERNAL_CODE:MenuItemsList:END
+    }
+}

@@ -1,0 +1,32 @@
+//INTERNAL_USINGS:MenuItemsList:START
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+//INTERNAL_USINGS:MenuItemsList:END
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+{
+    /// <summary>
+    /// [AnalogInput_X_Page3_172249556.MenuItemsList.Online.Record_UpdateEvt_2058290264_172249556_4]. This class is a representation of the menu.
+    /// </summary>
+    //---------------------------------------------------------------------------------------------
+    
+    internal class Online_Record_UpdateEvt_2058290264_172249556_4_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        //INTERNAL_CODE:MenuItemsList:START
+        public MenuListItem[] GetList()
+        {
+            // The five update-event fields appear in the order assigned here. The array size of 5
+            // must match the highest index used plus one.
+            MenuListItem[] menu = new MenuListItem[5];
+            // Every path targets container index 3, the same index as the matching field-value
+            // record. Changing one record without the other splits the page across two blocks.
+            menu[0] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].UpdateEvt.AI_UpdateEvt_Unacknowledged_1");
+            menu[1] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].UpdateEvt.AI_UpdateEvt_UpdateState_1");
+            menu[2] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].UpdateEvt.AI_UpdateEvt_TimeStamp_1");
+            menu[3] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].UpdateEvt.AI_UpdateEvt_StaticRevision_1");
+            menu[4] = new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].UpdateEvt.AI_UpdateEvt_RelativeIndex_1");
+            return menu;
+        }
+        //INTERNAL_CODE:MenuItemsList:END
+    }
+}

@@ -1,0 +1,42 @@
+using System.Diagnostics;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.Services;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
+{
+  /// <summary>
+  /// Provides the global dependency for attribute 'Handling' of parameter 'MDO_BlockChar_NextFbToExecute_1'
+  /// </summary>
+  public class MDO_BlockChar_NextFbToExecute_1_GlobalDep : AttributeDependency
+  {
+    /// <summary>
+    /// Calculation of dependency
+    /// </summary>
+    /// <param name="calcInfo"></param>
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+      // The casts use "as", so an unexpected type gives null, which the code below dereferences.
+      EDDU16DataObject value = DataObject as EDDU16DataObject;
+      EDDBitEnumerated8DataObject mode = _arguments[0] as EDDBitEnumerated8DataObject;
+      Log.Debug(this, "Parameter: MDO_BlockChar_NextFbToExecute_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(mode);
+      // Writable exactly when mode & 0xF8 is nonzero, meaning one of bits 3 to 7 is set. For
+      // example, 0x80 gives writable and 0x01 gives read-only. Online state is not consulted here.
+      if((mode.Value & (byte)BIT8.BIT7) == BIT8.BIT7 ||  (mode.Value & (byte)BIT8.BIT6) == BIT8.BIT6 ||  (mode.Value & (byte)BIT8.BIT5) == BIT8.BIT5 ||  (mode.Value & (byte)BIT8.BIT4) == BIT8.BIT4 ||  (mode.Value & (byte)BIT8.BIT3) == BIT8.BIT3)
+          {
+        value.IsDeviceWritable = true;
+        }
+      else
+      {
+        value.IsDeviceWritable = false;
+        }
+        // Evaluates "Handling" after IsDeviceWritable has been set on every path.
+        calcInfo.CheckAttribute(value, "Handling");
+      }
+    }
+}

@@ -1,0 +1,36 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
+{
+  /// <summary>
+  /// Sets device writability from the block mode in the first argument and recomputes it on every
+  /// call.
+  /// </summary>
+  public class MDO_FstateValD2_1_GlobalDep : AttributeDependency
+  {
+    public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+    {
+
+      EDDU8DataObject attribue = this.DataObject as EDDU8DataObject;
+     
+      EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
+      Log.Debug((object) this, "Parameter: MDO_FstateValD2_1 start BlockMode Dependency");
+      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      // Same as (Value & 0xF8) != 0. Example: 0x20 passes and 0x01 fails, because only the five
+      // upper bits count.
+      if ((modeArgument.Value & 128) == 128 ||
+          (modeArgument.Value & 64) == 64 ||
+          (modeArgument.Value & 32) == 32 ||
+          (modeArgument.Value & 16) == 16 ||
+          (modeArgument.Value & 8) == 8)
+        attribue.IsDeviceWritable = true;
+      else
+        attribue.IsDeviceWritable = false;
+      calcInfo.CheckAttribute(attribue, "Handling");
+    }
+  }
+}

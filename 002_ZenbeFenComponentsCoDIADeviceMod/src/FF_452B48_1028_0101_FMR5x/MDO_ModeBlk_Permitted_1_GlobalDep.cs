@@ -1,0 +1,43 @@
+using System.Diagnostics;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.Services;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
+{
+  /// <summary>
+  /// Provides the global dependency for attribute 'Handling' of parameter 'MDO_ModeBlk_Permitted_1'
+  /// </summary>
+  public class MDO_ModeBlk_Permitted_1_GlobalDep : AttributeDependency
+  {
+    /// <summary>
+    /// Calculation of dependency
+    /// </summary>
+    /// <param name="calcInfo"></param>
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+      // Both objects come from "as" casts, so a type other than the expected one leaves null and
+      // fails below.
+      EDDBitEnumerated8DataObject value = DataObject as EDDBitEnumerated8DataObject;
+      EDDBitEnumerated8DataObject mode = _arguments[0] as EDDBitEnumerated8DataObject;
+      Log.Debug(this, "Parameter: MDO_ModeBlk_Permitted_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(mode);
+      // Writable when mode & 0xF8 is nonzero, meaning any of bits 3 to 7 is set. For example, 0x18
+      // gives writable and 0x07 gives read-only. Online state is not consulted.
+      if((mode.Value & (byte)BIT8.BIT7) == BIT8.BIT7 ||  (mode.Value & (byte)BIT8.BIT6) == BIT8.BIT6 ||  (mode.Value & (byte)BIT8.BIT5) == BIT8.BIT5 ||  (mode.Value & (byte)BIT8.BIT4) == BIT8.BIT4 ||  (mode.Value & (byte)BIT8.BIT3) == BIT8.BIT3)
+          {
+        value.IsDeviceWritable = true;
+        }
+      else
+      {
+        value.IsDeviceWritable = false;
+        }
+        // Must follow both branches so that "Handling" reflects the final writability.
+        calcInfo.CheckAttribute(value, "Handling");
+      }
+    }
+}

@@ -1,0 +1,120 @@
+using System;
+using CoDia = global::CoDIA;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.Services;
+using CoDIA.Extension.Services.EDM;
+using ClassCastException = System.InvalidCastException;
+using VariableList = global::CoDIA.Extension.DataTypes.VariableList;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Inheritance;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataObjectBases;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.IDataObject;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Instantiation;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Manager;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Services;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.PropertyProvider;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Collections;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.Inheritance;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.PropertyProvider;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using CoDIA.Exceptions;
+using CoDIA.Exceptions.HelperException;
+using CoDIA.Infrastructure.Logging;
+using System.IO;
+using System.Drawing;
+using CoDIA.Services;
+using CoDIA.Services.PathCatalog;
+using CoDIA.Services.Hart.TransportLayer;
+using CoDIA.Collections;
+using CoDIA.Scoping;
+using CoDIA.Enumerations;
+using CoDIA.Exceptions.EDD.Dependency;
+using CoDIA.Exceptions.EDD;
+using CoDIA.Exceptions.Library;
+using CoDIA.Exceptions.Critical;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
+	/// <summary>
+	/// Parameter Image Dependencies of menu MeasurementAdjustments1 and parameter EmptyDistance
+	/// </summary>
+	public class MeasurementAdjustments1_877382334_1721892083_1_EmptyDistance_Instance_1_Image_GlobalDep : AttributeDependency {
+		/// <summary>
+		/// Picks the illustration for the EmptyDistance page with the same rules as the Empty page.
+		/// Here the not-workbench-not-bypass liquid block comes first, but since the three liquid
+		/// conditions exclude each other, the order does not change the result.
+		/// </summary>
+		public override void DoCalculate(CalcInfo calcInfo){
+			EDDImageDataObject thisDataObject = this.DataObject as EDDImageDataObject;
+			// A plain "as" cast yields null on a type mismatch. The CheckArgument calls below must
+			// run before any Value is read.
+			EDDEnumerated16DataObject eDDEnumerated16DataObject_1 = _arguments[0] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject eDDEnumerated16DataObject_2 = _arguments[1] as EDDEnumerated16DataObject;
+			EDDEnumerated16DataObject eDDEnumerated16DataObject_3 = _arguments[2] as EDDEnumerated16DataObject;
+			calcInfo.CheckArgument(eDDEnumerated16DataObject_1);
+			calcInfo.CheckArgument(eDDEnumerated16DataObject_2);
+			calcInfo.CheckArgument(eDDEnumerated16DataObject_3);
+
+			#region DD Dependency IsMediumLiquidTankTypeNotWorkbenchAndNotBypass Implementation
+			Log.Debug(this, "Dependency:IsMediumLiquidTankTypeNotWorkbenchAndNotBypass started to change image path of page MeasurementAdjustments1_877382334_1721892083_1_EmptyDistance_Instance_1");
+			if(((eDDEnumerated16DataObject_2.Value == 32957) && (eDDEnumerated16DataObject_3.Value != 730)) && (eDDEnumerated16DataObject_3.Value != 32816))
+			{
+				thisDataObject.Path = new LocalizedImageValue("ImageResources", "4_1_Liq_EmptyDistance[1].gif");
+			}
+			#endregion
+
+
+			#region DD Dependency IsMediumTypeLiquidAndTankTypeBypass Implementation
+			Log.Debug(this, "Dependency:IsMediumTypeLiquidAndTankTypeBypass started to change image path of page MeasurementAdjustments1_877382334_1721892083_1_EmptyDistance_Instance_1");
+			if((eDDEnumerated16DataObject_2.Value == 32957) && (eDDEnumerated16DataObject_3.Value == 32816))
+			{
+				thisDataObject.Path = new LocalizedImageValue("ImageResources", "4_1_Liq_Bypass_EmptyDistance[1].gif");
+			}
+			#endregion
+
+
+			#region DD Dependency IsMediumTypeLiquidAndTankTypeWorkbench Implementation
+			Log.Debug(this, "Dependency:IsMediumTypeLiquidAndTankTypeWorkbench started to change image path of page MeasurementAdjustments1_877382334_1721892083_1_EmptyDistance_Instance_1");
+			if((eDDEnumerated16DataObject_2.Value == 32957) && (eDDEnumerated16DataObject_3.Value == 730))
+			{
+				thisDataObject.Path = new LocalizedImageValue("ImageResources", "4_1_Liq_Workbench_EmptyDistance[1].gif");
+			}
+			#endregion
+
+
+			#region DD Dependency IsMediumTypeSolidAndBinTypeNotWorkbench Implementation
+			Log.Debug(this, "Dependency:IsMediumTypeSolidAndBinTypeNotWorkbench started to change image path of page MeasurementAdjustments1_877382334_1721892083_1_EmptyDistance_Instance_1");
+			// The solid choice depends only on the first argument being 734 or not, together with
+			// the second argument being 33080.
+			if((eDDEnumerated16DataObject_1.Value != 734) && (eDDEnumerated16DataObject_2.Value == 33080))
+			{
+				thisDataObject.Path = new LocalizedImageValue("ImageResources", "4_1_Sol_EmptyDistance[1].gif");
+			}
+			#endregion
+
+
+			#region DD Dependency IsMediumTypeSolidAndBinTypeWorkbench Implementation
+			Log.Debug(this, "Dependency:IsMediumTypeSolidAndBinTypeWorkbench started to change image path of page MeasurementAdjustments1_877382334_1721892083_1_EmptyDistance_Instance_1");
+			if((eDDEnumerated16DataObject_1.Value == 734) && (eDDEnumerated16DataObject_2.Value == 33080))
+			{
+				thisDataObject.Path = new LocalizedImageValue("ImageResources", "4_1_Sol_Workbench_EmptyDistance[1].gif");
+			}
+			#endregion
+
+			// If the second argument is neither 32957 nor 33080, no block matches and Path keeps
+			// its earlier value.
+			calcInfo.CheckAttribute(thisDataObject, "Path");
+			Log.Debug(this, "Parameter Image Dependencies of menu MeasurementAdjustments1 and parameter EmptyDistance");
+		}
+
+	}
+}

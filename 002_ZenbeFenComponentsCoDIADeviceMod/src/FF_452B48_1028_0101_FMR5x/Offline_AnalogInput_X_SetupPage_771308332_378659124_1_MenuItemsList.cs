@@ -1,0 +1,40 @@
+using CoDIA;
+using CoDIA.BasicDataTypes;
+using CoDIA.Constants;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Services;
+using CoDIA.Services.ServiceResults;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDMethods;
+using CoDIA.Extension.EDDDataTypes.EDDFunctions;
+using CoDIA.Extension.EDDDataTypes.EDDActions;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDVariableObjects;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
+{
+    // generated class for data model class EDDMenuItemsList, name: Offline_AnalogInput_X_SetupPage_771308332_378659124_1_MenuItemsList
+    internal class Offline_AnalogInput_X_SetupPage_771308332_378659124_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Setup page for the first analog input block, at container index 0. Tag, channel and
+        /// filter time sit in the first column. After the column break, the second column holds a
+        /// bold underlined "Channel" heading followed by plain help text.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            // Both help strings carry the path
+            // "Parameters.AnalogInputBlockBlockContainer[0].AI_Channel_1". It must use the same
+            // index as the parameters, or the help binds to a different block.
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("AnalogInputBlockBlockContainer[0].BlockChar.AI_BlockChar_BlockTag_1"),
+                new ParameterMenuListItem("AnalogInputBlockBlockContainer[0].AI_Channel_1"),
+                new ParameterMenuListItem("AnalogInputBlockBlockContainer[0].AI_PvFtime_1"),
+                new ColumnbreakMenuListItem(MenuGroupLabel.NO_LABEL),
+                new StringMenuListItem(MenuGroupLabel.NO_LABEL, new LocalizedString(@"DeviceModelResources", @"Channel", @"46668946-4e26-1305-06fb-dbf108ee3420", @"Channel", @"Wizard help text"), new Font(isBold: true, isItalic: false, isUnderline: true, size: 100.0, color: System.Drawing.Color.Black, backColor: System.Drawing.Color.Empty), true, @"Parameters.AnalogInputBlockBlockContainer[0].AI_Channel_1"),
+                new StringMenuListItem(MenuGroupLabel.NO_LABEL, new LocalizedString(@"DeviceModelResources", @"ChannelAI_OH", @"4d829673-8651-6c47-57fd-e43a12f23626", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new Font(isBold: false, isItalic: false, isUnderline: false, size: 100.0, color: System.Drawing.Color.Black, backColor: System.Drawing.Color.Empty), true, @"Parameters.AnalogInputBlockBlockContainer[0].AI_Channel_1"),
+            };
+        }
+    }
+}

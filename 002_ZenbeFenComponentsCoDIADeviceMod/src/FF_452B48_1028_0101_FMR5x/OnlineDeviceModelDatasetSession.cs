@@ -1,0 +1,19 @@
+using System;
+using CoDIA.Extension.Frameworks.Services.Services.Framework.CommunicationServiceComponents;
+using CoDIA.Extension.Frameworks.Services.Plugins.Framework.EddAccessServiceComponents;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
+{
+    /// <summary>
+    /// Online dataset session for this device type; parameters are created with the session.
+    /// </summary>
+    public class OnlineDeviceModelDatasetSession : DatasetOnlineMenuContainer
+    {
+        /// <summary>
+        /// The enum value goes through ToString and Enum.Parse back to the same member, so the
+        /// container always starts with NoAttribute; a renamed member breaks the build, not
+        /// runtime.
+        /// </summary>
+        public DatasetParameterContainer Parameters = new DatasetParameterContainer((global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders)Enum.Parse(typeof(global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders), global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders.NoAttribute.ToString()));
+    }
+}

@@ -1,0 +1,104 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
+{
+	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using CoDIA.Infrastructure.Logging;
+	using CoDIA.Extension.Frameworks.DataObjects;
+	using CoDIA.Extension.Frameworks.EDDDataObjects;
+	using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	
+	/// <summary>
+	/// Limits the actual mode's eight items to the modes set in the supported-mode mask in argument
+	/// 0.
+	/// </summary>
+	public  class TRDADVD_ModeBlk_Actual_1_GlobalDep : AttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+        {      
+			EDDBitEnumerated8DataObject TRDADVD_ModeBlk_Actual_1;
+			TRDADVD_ModeBlk_Actual_1 = this.DataObject as EDDBitEnumerated8DataObject;
+			EDDBitEnumerated8DataObject TRDADVD_SupportedBlkMode_1;
+			TRDADVD_SupportedBlkMode_1 = this._arguments[0] as EDDBitEnumerated8DataObject;
+			Log.Debug(this, "Parameter: TRDADVD_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeROut_TrdAdvd");
+			calcInfo.CheckArgument(TRDADVD_SupportedBlkMode_1);
+			// Item i follows bit 1 << i of the supported mask. For example, a mask of 0x99 makes
+			// items 0, 3, 4 and 7 valid.
+			if((TRDADVD_SupportedBlkMode_1.Value &(0x1)) == 0x1)
+			{
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(0, true);
+			}
+			else
+			{
+				// The false branch is needed so that items are invalidated again when the
+				// supported mask shrinks. With a mask of 0, no item is valid.
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(0, false);
+			}			Log.Debug(this, "Parameter: TRDADVD_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeRCas_TrdAdvd");
+			calcInfo.CheckArgument(TRDADVD_SupportedBlkMode_1);
+			if((TRDADVD_SupportedBlkMode_1.Value &(0x2)) == 0x2)
+			{
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(1, true);
+			}
+			else
+			{
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(1, false);
+			}			Log.Debug(this, "Parameter: TRDADVD_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeCas_TrdAdvd");
+			calcInfo.CheckArgument(TRDADVD_SupportedBlkMode_1);
+			if((TRDADVD_SupportedBlkMode_1.Value &(0x4)) == 0x4)
+			{
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(2, true);
+			}
+			else
+			{
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(2, false);
+			}			Log.Debug(this, "Parameter: TRDADVD_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeAuto_TrdAdvd");
+			calcInfo.CheckArgument(TRDADVD_SupportedBlkMode_1);
+			if((TRDADVD_SupportedBlkMode_1.Value &(0x8)) == 0x8)
+			{
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(3, true);
+			}
+			else
+			{
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(3, false);
+			}			Log.Debug(this, "Parameter: TRDADVD_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeMan_TrdAdvd");
+			calcInfo.CheckArgument(TRDADVD_SupportedBlkMode_1);
+			if((TRDADVD_SupportedBlkMode_1.Value &(0x10)) == 0x10)
+			{
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(4, true);
+			}
+			else
+			{
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(4, false);
+			}			Log.Debug(this, "Parameter: TRDADVD_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeLo_TrdAdvd");
+			calcInfo.CheckArgument(TRDADVD_SupportedBlkMode_1);
+			if((TRDADVD_SupportedBlkMode_1.Value &(0x20)) == 0x20)
+			{
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(5, true);
+			}
+			else
+			{
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(5, false);
+			}			Log.Debug(this, "Parameter: TRDADVD_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeIMan_TrdAdvd");
+			calcInfo.CheckArgument(TRDADVD_SupportedBlkMode_1);
+			if((TRDADVD_SupportedBlkMode_1.Value &(0x40)) == 0x40)
+			{
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(6, true);
+			}
+			else
+			{
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(6, false);
+			}			Log.Debug(this, "Parameter: TRDADVD_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeOos_TrdAdvd");
+			calcInfo.CheckArgument(TRDADVD_SupportedBlkMode_1);
+			if((TRDADVD_SupportedBlkMode_1.Value &(0x80)) == 0x80)
+			{
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(7, true);
+			}
+			else
+			{
+				TRDADVD_ModeBlk_Actual_1.SetItemValidity(7, false);
+			}
+			// Called after all eight items are assigned, so the enumeration list is checked in
+			// full.
+			calcInfo.CheckAttribute(TRDADVD_ModeBlk_Actual_1, "EDDEnumerationlist");
+		}
+	}
+}

@@ -1,0 +1,68 @@
+#region Using Directives
+
+using CoDIA.BasicDataTypes;
+using CoDIA.BasicDataTypes.Frameworks.DataObjects;
+using CoDIA.Builder.Services.DataTypes;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.DataTypes.Frameworks.DataObjects.Extensions;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyParts;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.EDDRefLookups.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.EDDRefLookups.Utilities;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Utilities.EDDDependencies;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Objects;
+using Module = CoDIA.Builder.Services.Pallet.Module;
+
+
+#endregion
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
+{
+	/// <summary>
+	/// Same two-part rule as the other block-characteristic parameters. The target mode must have
+	/// one of bits 0x80 to 0x08 set, and the parameter must be online.
+	/// </summary>
+	public class TRDSRVSR_BlockChar_ExecutionPeriod_1_GlobalDep : AttributeDependency
+	{
+		#region Methods
+
+		/////////////////////////////////////////////////////////////////////////////////////////////////
+		/// DoCalculate() method
+		/////////////////////////////////////////////////////////////////////////////////////////////////
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDU32DataObject dependentDataObject = this.DataObject as EDDU32DataObject;
+			EDDBitEnumerated8DataObject blockModeTargetParameter = _arguments[0] as EDDBitEnumerated8DataObject;
+
+			// The offline check is repeated inside the mode branch. The final flag is true only
+			// when both conditions hold, for example mode 0x08 while online.
+			if (!calcInfo.IsParameterOnline(dependentDataObject))
+			{
+				dependentDataObject.IsDeviceWritable = false;
+			}
+			Log.Debug(this, "Parameter: TRDSRVSR_BlockChar_ExecutionPeriod_1 start BlockMode Dependency");
+			calcInfo.CheckArgument(blockModeTargetParameter);
+			if (((blockModeTargetParameter.Value & 0x80) == 0x80) || ((blockModeTargetParameter.Value & 0x40) == 0x40) || ((blockModeTargetParameter.Value & 0x20) == 0x20) || ((blockModeTargetParameter.Value & 0x10) == 0x10) || ((blockModeTargetParameter.Value & 0x08) == 0x08))
+			{
+				// In a permitting mode, writes are still blocked while offline.
+				if (!calcInfo.IsParameterOnline(dependentDataObject))
+				{
+					dependentDataObject.IsDeviceWritable = false;
+				}
+				else
+				{
+					dependentDataObject.IsDeviceWritable = true;
+				}
+			}
+			else
+			{
+				dependentDataObject.IsDeviceWritable = false;
+			}
+			// Called last, after the flag has its final value.
+			calcInfo.CheckAttribute(dependentDataObject, "Handling");
+		}
+		#endregion
+	}
+}

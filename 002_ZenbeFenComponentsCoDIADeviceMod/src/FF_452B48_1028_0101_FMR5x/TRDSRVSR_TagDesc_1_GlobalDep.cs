@@ -1,0 +1,55 @@
+#region Using Directives
+
+using CoDIA.BasicDataTypes;
+using CoDIA.BasicDataTypes.Frameworks.DataObjects;
+using CoDIA.Builder.Services.DataTypes;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.DataTypes.Frameworks.DataObjects.Extensions;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyParts;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.EDDRefLookups.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.EDDRefLookups.Utilities;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Utilities.EDDDependencies;
+using CoDIA.Extension.Interfaces;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Objects;
+using Module = CoDIA.Builder.Services.Pallet.Module;
+
+
+#endregion
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
+{
+	/// <summary>
+	/// Writability follows only the target-mode argument. No online check is applied.
+	/// </summary>
+	public class TRDSRVSR_TagDesc_1_GlobalDep : AttributeDependency
+	{
+		#region Methods
+
+		/////////////////////////////////////////////////////////////////////////////////////////////////
+		/// DoCalculate() method
+		/////////////////////////////////////////////////////////////////////////////////////////////////
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			EDDStringOctetDataObject dependentDataObject = this.DataObject as EDDStringOctetDataObject;
+			EDDBitEnumerated8DataObject blockModeTargetParameter = _arguments[0] as EDDBitEnumerated8DataObject;
+
+			Log.Debug(this, "Parameter: TRDSRVSR_TagDesc_1 start BlockMode Dependency");
+			calcInfo.CheckArgument(blockModeTargetParameter);
+			// True when the mode has any bit from 0x08 upward. For example, 0x10 makes it
+			// writable, and 0x01 does not.
+			if (((blockModeTargetParameter.Value & 0x80) == 0x80) || ((blockModeTargetParameter.Value & 0x40) == 0x40) || ((blockModeTargetParameter.Value & 0x20) == 0x20) || ((blockModeTargetParameter.Value & 0x10) == 0x10) || ((blockModeTargetParameter.Value & 0x08) == 0x08))
+			{
+				dependentDataObject.IsDeviceWritable = true;
+			}
+			else
+			{
+				dependentDataObject.IsDeviceWritable = false;
+			}
+			// Called on both branches, so the attribute change is always reported.
+			calcInfo.CheckAttribute(dependentDataObject, "Handling");
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,66 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+{
+	/// <summary>
+	/// Class which implements the global dependency TRDDIAGR_BlockChar_ExecutionPeriod_1_GlobalDep.
+	/// </summary>
+	public class TRDDIAGR_BlockChar_ExecutionPeriod_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	{
+		/// <summary>
+		/// Method is called to execute the actions defined by the rule. If the necessary
+		/// dynamic attribute values do not exist the method returns and will be called
+		/// later as soon as all dynamic attribiutes are present.
+		/// Hint: A dependency must not change the initialized value, because after the dependency
+		/// calculation it is set back to the initial value.
+		/// </summary>
+		/// <param name="calcInfo">Instance to get all information relevant for the calculation.</param>
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		{
+			// get the DataObject on which the dependency is calculated
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dataObject = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+			// check if the argument exists - if not return and wait for other arguments
+			// argument 0 = BlockMode
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated8DataObject dataObjectArgument0 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated8DataObject;
+			// The parameter is marked read-only while offline before the BlockMode argument is
+			// checked. It therefore keeps that state even if CheckArgument stops the calculation
+			// to wait for BlockMode.
+			if(!calcInfo.IsParameterOnline(dataObject))
+			{
+				dataObject.IsDeviceWritable = false;
+			}
+			// The debug line only traces the start of the BlockMode rule for ExecutionPeriod.
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: TRDDIAGR_BlockChar_ExecutionPeriod_1 start BlockMode Dependency");
+           	// If BlockMode has no value yet, the calculation stops here and is repeated later. The
+           	// mode test never reads a missing argument.
+           	calcInfo.CheckArgument(dataObjectArgument0);
+            // Any bit in 0xF8 (bits 3 to 7) counts as a suitable mode. For example, 0x10 (MAN)
+            // passes and 0x03 fails.
+            if ((dataObjectArgument0.Value & 0x80) == 0x80 || // bit 7 = O/S
+                (dataObjectArgument0.Value & 0x40) == 0x40 || // bit 6 = IMAN
+                (dataObjectArgument0.Value & 0x20) == 0x20 || // bit 5 = LO (Target) 
+                (dataObjectArgument0.Value & 0x10) == 0x10 || // bit 4 = MAN (Target) 
+                (dataObjectArgument0.Value & 0x08) == 0x08)   // bit 3 = AUTO (Target) 
+            {
+				// A suitable mode still needs the parameter to be online before the device accepts
+				// a write of ExecutionPeriod.
+				if(!calcInfo.IsParameterOnline(dataObject))
+				{
+					dataObject.IsDeviceWritable = false;
+				}
+				else
+				{
+					// Writable only when both conditions hold: a suitable mode and online.
+					dataObject.IsDeviceWritable = true;
+				}
+            }
+            else
+			{
+				// Modes limited to bits 0 to 2 keep ExecutionPeriod read-only in every connection
+				// state.
+				dataObject.IsDeviceWritable = false;
+			}
+			// check if the attribute value exists
+			// if not return and wait for other attributes
+			calcInfo.CheckAttribute(dataObject, "Handling");
+		}
+	}
+}

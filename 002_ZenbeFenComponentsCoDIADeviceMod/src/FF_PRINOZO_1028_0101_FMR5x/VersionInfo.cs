@@ -1,0 +1,15 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+{
+    using System;
+
+    /// <summary>
+    /// Version Info
+    /// </summary>
+    internal class VersionInfo
+    {
+        /// <summary>
+        /// Module Version
+        /// </summary>
+        internal const string ModuleVersion = "1.2.18.4542";
+    }
+}
