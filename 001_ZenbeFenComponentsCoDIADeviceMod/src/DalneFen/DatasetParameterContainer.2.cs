@@ -1,4 +1,4 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.DalneFen {
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
   using global::System.ComponentModel;
   using global::System.IO;
   using global::System.Drawing;

@@ -12,7 +12,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.DalneFen
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

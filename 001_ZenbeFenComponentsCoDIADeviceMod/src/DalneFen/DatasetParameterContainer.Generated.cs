@@ -1,6 +1,6 @@
 #pragma warning disable 1591, 0618
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.DalneFen
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	/// <summary>
 	/// A device model wide collection of parameter objects.

@@ -30,7 +30,7 @@ using CoDIA.Frameworks.DeviceApplicationModules.Builder.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.DalneFen
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	/// <summary>
 	/// Dataset All Parameters that are defined for Slot

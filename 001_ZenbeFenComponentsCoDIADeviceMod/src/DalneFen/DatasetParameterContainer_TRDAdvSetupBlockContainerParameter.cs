@@ -18,7 +18,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Instantiator.LateBinder;
-namespace ZenbeFen.Components.CoDIA.DeviceModel.DalneFen
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     /// <summary>
     /// DataSetParameters container

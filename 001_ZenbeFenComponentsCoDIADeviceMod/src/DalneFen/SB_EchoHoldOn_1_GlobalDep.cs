@@ -1,4 +1,4 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.DalneFen
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataStructures;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -14,7 +14,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Enums.DisplayAndEdit;
 using CoDIA.Extension.Frameworks.DataObjects.Enums.Availability;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-namespace ZenbeFen.Components.CoDIA.DeviceModel.DalneFen
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	/// <summary>
 	/// Class representing the dataset parameter container.

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x;
 
 using System;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Infrastructure.Localization;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Infrastructure.Localization;
 
 /// <summary>
 /// Device family: Level Measurement

@@ -1,18 +1,18 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
     using System.Runtime.CompilerServices;
-    using CoDIA.Extension.DataObjects.UserDataObjects;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.UserDataObjects;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Interfaces;
-    using CoDIA.Extension.Services;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using CoDIA.Interfaces.Extensions;
-    using CoDIA.Interfaces.Extensions.ExtensionPoints;
+    using global::CoDIA.Extension.DataObjects.UserDataObjects;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.UserDataObjects;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Interfaces;
+    using global::CoDIA.Extension.Services;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Interfaces.Extensions;
+    using global::CoDIA.Interfaces.Extensions.ExtensionPoints;
     
     /// <summary>
     /// Supplies the fixed parameter list for the menu of the fourth analog input block. Each entry

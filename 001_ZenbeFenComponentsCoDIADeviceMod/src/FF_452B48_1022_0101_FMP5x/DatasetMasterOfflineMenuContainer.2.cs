@@ -1,34 +1,34 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.Autodocumentation;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Autodocumentation;
     
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     
 
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Typed.Interfaces;	
-    using CoDIA.Extension.Frameworks.DataObjects;
-	using CoDIA.Extension.Interfaces;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Typed.Interfaces;	
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+	using global::CoDIA.Extension.Interfaces;
 
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
     
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodBuilder;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constants;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Autodocumentation;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.CommunicationInterface;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodBuilder;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constants;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Autodocumentation;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.CommunicationInterface;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
 	
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.Builder;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.Interfaces;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.Builder;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.Interfaces;
 
-    using CoDIA.Extension.Services.Conversion.Formatter;
+    using global::CoDIA.Extension.Services.Conversion.Formatter;
     
     
     using System.Xml.Serialization;

@@ -2,25 +2,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	using System;
 	
-	using CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes;
 	
-	using CoDIA.Infrastructure;
-	using CoDIA.BasicDataTypes;
+	using global::CoDIA.Infrastructure;
+	using global::CoDIA.BasicDataTypes;
 	
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.DiscreteTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.FloatingPointTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.SignedIntegerTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.StringTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.UnsignedIntegerTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.DiscreteTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.FloatingPointTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.SignedIntegerTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.StringTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.UnsignedIntegerTypes;
     
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.Commands;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Commands;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Commands;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Commands;
     
     public partial class DatasetMasterOfflineMenuContainer : OfflineDeviceModelBase
     {

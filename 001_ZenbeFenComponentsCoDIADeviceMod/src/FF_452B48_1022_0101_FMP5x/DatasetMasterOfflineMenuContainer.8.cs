@@ -2,19 +2,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     using System.Linq.Expressions;
     using System.Xml.Serialization;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Commands;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dataset;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Module;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Parameter;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Containers;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Commands;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dataset;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Module;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Parameter;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Containers;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 
     public partial class DatasetMasterOfflineMenuContainer : OfflineDeviceModelBase

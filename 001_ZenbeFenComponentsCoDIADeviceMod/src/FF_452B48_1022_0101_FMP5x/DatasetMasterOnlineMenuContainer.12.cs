@@ -17,6 +17,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
+    using CoDIA = global::CoDIA;
 /// <summary>
 /// Represents the DatasetMasterOnlineMenuContainer Device Model.
 /// </summary>

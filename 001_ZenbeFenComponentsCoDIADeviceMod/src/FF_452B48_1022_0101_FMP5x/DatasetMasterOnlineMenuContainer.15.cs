@@ -1,6 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 
 	/// <summary>
 	/// Partial class to extend DatasetMasterOnlineMenuContainer

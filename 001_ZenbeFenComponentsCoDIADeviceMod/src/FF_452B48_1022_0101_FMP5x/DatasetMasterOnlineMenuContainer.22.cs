@@ -2,29 +2,29 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     #region Namespace Imports
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.DataTypes.Framework.ValueTypes.Derived;
-    using CoDIA.Extension.DataTypes.Framework.ValueTypes.Generic;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectBinding.RealTime;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ClassBasedDataObjectMetadata;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.MenuTree;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.MenuTree.DeltaVEngineering.EnumSpecificImplementation;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.MenuTree.DeltaVEngineering.ValueTypeSpecificImplementation;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.MenuTree.Experion.ValueTypeSpecificImplementation;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Permissions;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.IEC61804_2.Runtime;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
-    using CoDIA.Infrastructure.ComponentModel;
-    using CW = CoDIA.Extension.Frameworks.DataObjects.CoreValueTypes;
-    using CWP = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.ProfibusPA;
-    using EDD = CoDIA.Extension.Frameworks.EDDDataObjects.CoreValueTypes;
-    using FF = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.DataTypes.Framework.ValueTypes.Derived;
+    using global::CoDIA.Extension.DataTypes.Framework.ValueTypes.Generic;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectBinding.RealTime;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ClassBasedDataObjectMetadata;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.MenuTree;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.MenuTree.DeltaVEngineering.EnumSpecificImplementation;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.MenuTree.DeltaVEngineering.ValueTypeSpecificImplementation;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.MenuTree.Experion.ValueTypeSpecificImplementation;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Permissions;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.IEC61804_2.Runtime;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+    using global::CoDIA.Infrastructure.ComponentModel;
+    using CW = global::CoDIA.Extension.Frameworks.DataObjects.CoreValueTypes;
+    using CWP = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.ProfibusPA;
+    using EDD = global::CoDIA.Extension.Frameworks.EDDDataObjects.CoreValueTypes;
+    using FF = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
     #endregion
     
     public partial class DatasetMasterOnlineMenuContainer : OnlineDeviceModelBase

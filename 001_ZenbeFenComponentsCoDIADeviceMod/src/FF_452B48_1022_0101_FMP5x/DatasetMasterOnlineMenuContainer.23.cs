@@ -9,6 +9,7 @@ using CoDIA.Extension.EDDDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
     public partial class DatasetMasterOnlineMenuContainer : OnlineDeviceModelBase
     {
     #region Attributes

@@ -24,6 +24,7 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
     public partial class DatasetOnlineMenuContainer : OnlineSessionBase
     {
         #region  Member  'CoDIA.Extension.Frameworks.EDDDataObjects.EDDMenu' : 'Container.Online.Level' 

@@ -2,20 +2,21 @@
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-	using CoDIA.Extension.DataTypes.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Container;
-	using CoDIA.Extension.Frameworks.DataObjects.DictionaryClient;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FF;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Dictionary;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Types;
-	using CoDIA.Extension.Interfaces;
-	using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-	using CoDIA.Infrastructure;
+    using CoDIA = global::CoDIA;
+	using global::CoDIA.Extension.DataTypes.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Container;
+	using global::CoDIA.Extension.Frameworks.DataObjects.DictionaryClient;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FF;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Dictionary;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Types;
+	using global::CoDIA.Extension.Interfaces;
+	using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+	using global::CoDIA.Infrastructure;
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{

@@ -22,6 +22,7 @@ using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.Properties
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 

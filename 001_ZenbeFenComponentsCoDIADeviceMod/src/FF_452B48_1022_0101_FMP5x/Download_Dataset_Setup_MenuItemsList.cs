@@ -13,6 +13,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
     /// <summary>
     /// Supplies the fixed set of parameters offered for the setup dataset download. The framework
     /// resolves each entry by its string path at run time, so the compiler does not check the

@@ -13,6 +13,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
     /// <summary>
     /// Provides a menu list with no entries, for places that need a list provider but should offer
     /// nothing.

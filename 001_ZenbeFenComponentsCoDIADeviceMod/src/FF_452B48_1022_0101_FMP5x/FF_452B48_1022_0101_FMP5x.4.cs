@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Infrastructure.Localization;
-    using EDDFont = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Localization;
+    using EDDFont = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     #region ClassRegions
 

@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Infrastructure.Types;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Infrastructure.Types;
     using System.Drawing;
     
     

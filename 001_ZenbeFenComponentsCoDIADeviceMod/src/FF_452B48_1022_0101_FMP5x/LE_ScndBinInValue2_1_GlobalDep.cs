@@ -1,14 +1,15 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
   using System;
   using System.ComponentModel;
   using System.Diagnostics;
-  using CoDIA.BasicDataTypes;
-  using CoDIA.Extension.EDDDataTypes.ListItem;
-  using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-  using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-  using CoDIA.Infrastructure.Logging;
+  using global::CoDIA.BasicDataTypes;
+  using global::CoDIA.Extension.EDDDataTypes.ListItem;
+  using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+  using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+  using global::CoDIA.Infrastructure.Logging;
   
   /// <summary>
   /// Sets unit, range, visibility, writability and display decimals of the float value from its

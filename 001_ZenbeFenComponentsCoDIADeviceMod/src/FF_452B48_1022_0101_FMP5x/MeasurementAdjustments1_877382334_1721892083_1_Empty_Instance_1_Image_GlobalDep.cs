@@ -12,6 +12,7 @@ using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
     /// <summary>
     /// Dependency Set the right Image Path depending on probe type and kind of vessel. 
     /// </summary> 

@@ -1,5 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
     ///<summary>
     /// Exported DataObject
     /// Original DataObject DDName: DeviceCheckExpertPage_1000971847_554285168_1

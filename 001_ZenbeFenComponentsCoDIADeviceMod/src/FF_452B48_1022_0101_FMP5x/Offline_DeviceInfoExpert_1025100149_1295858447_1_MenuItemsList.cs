@@ -1,5 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
     ///<summary>
     /// Exported DataObject
     /// Original DataObject DDName: DeviceInfoExpert_1025100149_1295858447_1

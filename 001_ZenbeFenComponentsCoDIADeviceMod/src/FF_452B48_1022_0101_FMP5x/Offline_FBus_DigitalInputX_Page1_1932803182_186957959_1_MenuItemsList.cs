@@ -2,21 +2,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     #region used namespaces
 
-    using CoDIA.Infrastructure;
-    using CoDIA.Infrastructure.Interfaces;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.Actions;
-    using CoDIA.Extension.EDDDataTypes.Attributes;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.Events;
-    using CoDIA.Extension.EDDDataTypes.Exceptions;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Infrastructure.Interfaces;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.Actions;
+    using global::CoDIA.Extension.EDDDataTypes.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.Events;
+    using global::CoDIA.Extension.EDDDataTypes.Exceptions;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     #endregion used namespaces
     /// <summary>

@@ -2,11 +2,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	using System.Drawing;
 
-	using CoDIA.Infrastructure.Localization;
-	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.BasicDataTypes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.BasicDataTypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 	/// <summary>
 	/// LevelInterfaceSetupPage_67194486_809068640_1 : MenuItemsList

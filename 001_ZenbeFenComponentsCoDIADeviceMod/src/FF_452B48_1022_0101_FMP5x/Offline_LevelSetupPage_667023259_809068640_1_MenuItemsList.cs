@@ -7,6 +7,7 @@ using CoDIA.BasicDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
     /// <summary>
     /// Offline level setup page laid out in three columns: parameters, illustration, then help
     /// texts tied to those parameters.

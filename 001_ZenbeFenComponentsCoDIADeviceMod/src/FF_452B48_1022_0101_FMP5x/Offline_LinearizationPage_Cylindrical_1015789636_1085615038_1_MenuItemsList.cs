@@ -1,5 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
     ///<summary>
     /// Exported DataObject
     /// Original DataObject DDName: LinearizationPage_Cylindrical_1015789636_1085615038_1

@@ -7,6 +7,7 @@ using System.Drawing;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
+    using CoDIA = global::CoDIA;
     /// <summary>
     /// Supplies the offline simulation page in three columns: the two simulation parameters, a
     /// picture, then help texts for those parameters.

@@ -16,6 +16,7 @@ using CoDIA.Services;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
     /// <summary>
     /// Wizard header for the output-settings step. It shows progress, a title, and then the step's
     /// submenu.

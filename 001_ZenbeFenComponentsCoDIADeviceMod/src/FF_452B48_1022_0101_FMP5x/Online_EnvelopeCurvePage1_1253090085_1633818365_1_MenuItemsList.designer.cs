@@ -9,6 +9,7 @@ using System.CodeDom.Compiler;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
 	[GeneratedCode("DataObject Designer", "16.7.0.0")]
 	internal class Online_EnvelopeCurvePage1_1253090085_1633818365_1_MenuItemsList : IEDDMenuItemsListProvider
 	{

@@ -5,6 +5,7 @@ using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
     /// <summary>MenuItemsList Online_InfoPage2_672599193_1414535467_1</summary>
     internal class Online_InfoPage2_672599193_1414535467_1_MenuItemsList : IEDDMenuItemsListProvider
     {

@@ -6,6 +6,7 @@ using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
     /// <summary>MenuItemsList Online_LevelSetupPage_667023259_809068640_1</summary>
     internal class Online_LevelSetupPage_667023259_809068640_1_MenuItemsList : IEDDMenuItemsListProvider
     {

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Services;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Services;
     
     
     /// <summary>

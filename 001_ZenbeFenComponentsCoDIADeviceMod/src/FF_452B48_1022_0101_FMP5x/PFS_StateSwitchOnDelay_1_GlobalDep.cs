@@ -6,6 +6,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
    	/// <summary>
    	/// Decides visibility and device writability of the delay parameter; unit and range are not
    	/// changed here.

@@ -8,6 +8,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
    	/// <summary>
    	/// Recomputes unit, range, visibility and device writability of this float parameter whenever
    	/// one of its eleven arguments changes.

@@ -9,9 +9,10 @@ using CoDIA.Infrastructure.Logging.Interfaces;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-using CoDIA.Extension.EDDDataTypes.Enumeration;
-using CoDIA.Extension.EDDDataTypes.FF_452B48.EnumerationConstants._1022._152;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA = global::CoDIA;
+using global::CoDIA.Extension.EDDDataTypes.Enumeration;
+using global::CoDIA.Extension.EDDDataTypes.FF_452B48.EnumerationConstants._1022._152;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 
 /// <summary>

@@ -2,11 +2,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
   using System.ComponentModel;
   using System.Diagnostics;
-  using CoDIA.BasicDataTypes;
-  using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-  using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-  using CoDIA.Infrastructure.Logging;
+  using global::CoDIA.BasicDataTypes;
+  using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+  using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+  using global::CoDIA.Infrastructure.Logging;
   
   /// <summary>
   /// Writability only; this parameter has no visibility rule.

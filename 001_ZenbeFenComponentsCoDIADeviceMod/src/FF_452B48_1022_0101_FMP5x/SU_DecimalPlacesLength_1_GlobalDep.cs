@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-    using CoDIA.DeviceModel.Tools;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Services.DataObjects.Implementation;
+    using global::CoDIA.DeviceModel.Tools;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Services.DataObjects.Implementation;
 
     /// <summary>
     /// Sets whether this enumerated parameter may be written to the device, from the write lock in

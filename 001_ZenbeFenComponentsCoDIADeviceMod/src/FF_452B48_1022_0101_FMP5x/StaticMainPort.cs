@@ -23,6 +23,7 @@ using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
   [RequiredService("HostData", typeof(IBaseSubscriptionServer))]
   [RequiredService("Messaging", typeof(IMessagingServer))]
   [DynamicRequiredService("Communication", typeof(ITransactionManagementServer))]

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Logging;
 
     /// <summary>
     /// AttributeDependency class for the GlobalDependency TRDSUP_UpdateEvt_Unacknowledged_1_GlobalDep.

@@ -13,7 +13,7 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.Services;
 using CoDIA.Extension.Services;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
   /// <summary>
   /// For the upper scale endpoint, copies the selected unit text, opens the edit range and allows

@@ -12,7 +12,7 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.Services;
 using CoDIA.Extension.Services;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
   /// <summary>
   /// Makes the scale unit selection writable to the device only when mode bit 128 is set in the

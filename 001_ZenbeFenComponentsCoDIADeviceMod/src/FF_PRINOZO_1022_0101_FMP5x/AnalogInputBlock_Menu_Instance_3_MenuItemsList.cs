@@ -1,6 +1,6 @@
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x {
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
     /// <summary>
     /// Menu contents for the analog input block held at index 2 of AnalogInputBlockBlockContainer,
     /// the third instance since the container is indexed from zero. Every path in this list points

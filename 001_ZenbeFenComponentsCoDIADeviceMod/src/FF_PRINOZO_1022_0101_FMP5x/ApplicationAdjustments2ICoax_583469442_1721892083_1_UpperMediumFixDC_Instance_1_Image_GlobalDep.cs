@@ -23,8 +23,9 @@ using System.Runtime.CompilerServices;
 using CoDIA.Extension.Frameworks.DataObjects.MenuItems;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
 	/// <summary>
 	/// Picks the upper medium picture for the coax variant of this page from two arguments: the
 	/// first must equal 33302 and the second selects flooded or partially filled.

@@ -23,8 +23,9 @@ using System.Runtime.CompilerServices;
 using CoDIA.Extension.Frameworks.DataObjects.MenuItems;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
 	/// <summary>
 	/// Counterpart of the coax picture rule: it applies only when the first argument is not 33302,
 	/// so for each value exactly one of the two rules can set an image.

@@ -3,7 +3,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Infrastructure.Localization;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	/// <summary>
 	/// Supplies the error description bits for the TRD1 block.

@@ -3,7 +3,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Infrastructure.Localization;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	/// <summary>
 	/// Supplies the sixteen block error flags, one per bit of a 16-bit value, so the tool can label

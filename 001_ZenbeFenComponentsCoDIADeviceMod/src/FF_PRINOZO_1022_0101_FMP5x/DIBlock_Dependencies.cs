@@ -7,7 +7,7 @@ using CoDIA.Extension.Interfaces.Frameworks.Types.StandardTypes;
 using CoDIA.Infrastructure.Logging;
 using System.Diagnostics;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 /// <summary>
 /// Sets device writability of this simulate value from the block mode held in argument 0. It is

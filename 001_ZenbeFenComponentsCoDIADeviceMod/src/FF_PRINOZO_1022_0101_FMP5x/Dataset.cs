@@ -1,12 +1,12 @@
- namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-   using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-   using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-   using CoDIA.Extension.Frameworks.DataObjects;
-   using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-   using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
-   using CoDIA.Extension.Services;
-   using CoDIA.Services;
+   using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+   using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+   using global::CoDIA.Extension.Frameworks.DataObjects;
+   using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+   using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects;
+   using global::CoDIA.Extension.Services;
+   using global::CoDIA.Services;
     
      
     /// <summary>
@@ -16,7 +16,7 @@
     public class Dataset : DataObjectContainerDatasetBase
     {
         /// <summary>
-        /// Initializes a new instance of the <see cref="ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x.Dataset"/> class.
+        /// Initializes a new instance of the <see cref="ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.Dataset"/> class.
         /// </summary>
         public Dataset() : base(new OfflineDeviceModelDataset())
         {

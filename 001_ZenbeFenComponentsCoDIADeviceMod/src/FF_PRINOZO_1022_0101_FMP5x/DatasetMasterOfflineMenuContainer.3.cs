@@ -30,7 +30,7 @@ using CoDIA.Extension.Memory;
 using CoDIA.Infrastructure.Service;
 using CoDIA.Extension.Services;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	public partial class DatasetMasterOfflineMenuContainer : OfflineDeviceModelBase
 	{
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
 			SensorsPage_108147532_1804321566_1_Image_Attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", "Sens_out_com_PP_FP.gif");
 			// The dependency class decides the picture at run time. It is re-evaluated when the
 			// parameters named below change.
-			System.Type SensorsPage_108147532_1804321566_1_Image_Dependency = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x.SensorsPage_108147532_1804321566_1_Image_GlobalDep);
+			System.Type SensorsPage_108147532_1804321566_1_Image_Dependency = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.SensorsPage_108147532_1804321566_1_Image_GlobalDep);
 			// If the fieldbus type parameter is missing from this list, the picture does not
 			// follow changes to that setting.
 			string[] SensorsPage_108147532_1804321566_1_Image_depentNames = new string[] {"Parameters.TRDExpertBlockContainer.STD_FieldbusType_1"};
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
 			// Dynamic path. The file named here is only the starting picture until the dependency
 			// selects one for the configured probe type.
 			ApplicationAdjustments2IC_191118134_1721892083_1_UpperMediumFixDC_Instance_1_Image_Attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", "2_2IC_IntCap_Coax_UpperMedium.gif");
-			System.Type ApplicationAdjustments2IC_191118134_1721892083_1_UpperMediumFixDC_Instance_1_Image_Dependency = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x.ApplicationAdjustments2IC_191118134_1721892083_1_UpperMediumFixDC_Instance_1_Image_GlobalDep);
+			System.Type ApplicationAdjustments2IC_191118134_1721892083_1_UpperMediumFixDC_Instance_1_Image_Dependency = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.ApplicationAdjustments2IC_191118134_1721892083_1_UpperMediumFixDC_Instance_1_Image_GlobalDep);
 			// The dependency listens to the probe type in the advanced setup block. The visibility
 			// condition below uses a different parameter in the setup block.
 			string[] ApplicationAdjustments2IC_191118134_1721892083_1_UpperMediumFixDC_Instance_1_Image_depentNames = new string[] {"Parameters.TRDAdvSetupBlockContainer.SB_AntennaProbeType_1"};

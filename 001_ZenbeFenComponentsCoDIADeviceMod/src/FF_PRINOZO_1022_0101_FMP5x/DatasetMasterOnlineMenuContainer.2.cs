@@ -1,20 +1,21 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x {
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
+    using CoDIA = global::CoDIA;
     using com.pepperl_fuchs.decom.codia.extension.frameworks.eddobjectframework;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.Common.Logging;
-    using CoDIA.Extension.Frameworks.DataObjects.ChangeDependencyGraph;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Interface;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
-    using CoDIA.Infrastructure.Interfaces;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Extension.Interface;
-    using CoDIA.Extension.Frameworks.DataObjects.Extension;
-    using CoDIA.Extension.Interfaces;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.ExtensionFactoryData;
-    using CoDIA.Extension.Frameworks.Common.Extensions;
-    using CoDIA.Extension.Frameworks.Common.ObjectFrameworks;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.Common.Logging;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ChangeDependencyGraph;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Interface;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+    using global::CoDIA.Infrastructure.Interfaces;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Extension.Interface;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Extension;
+    using global::CoDIA.Extension.Interfaces;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.ExtensionFactoryData;
+    using global::CoDIA.Extension.Frameworks.Common.Extensions;
+    using global::CoDIA.Extension.Frameworks.Common.ObjectFrameworks;
     
     
     public partial class DatasetMasterOnlineMenuContainer : CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.OnlineDeviceModelBase {

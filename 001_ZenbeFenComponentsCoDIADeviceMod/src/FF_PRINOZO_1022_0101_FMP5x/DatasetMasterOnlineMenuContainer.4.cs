@@ -1,25 +1,25 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-    using CoDIA.Infrastructure;
-    using CoDIA.Infrastructure.Types;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Types;
-    using CoDIA.Extension.Frameworks.DataObjects.Types;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.DataObjectActions;
-    using CoDIA.Extension.Interfaces.DataObjects.Interfaces;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.Services;
-    using IApplicationInfo = CoDIA.Extension.Services.IApplicationInfo;
-    using CoDIA.Frameworks.DeviceApplicationModuleBuilder.Interfaces;
-    using CoDIA.Services;
-    using CoDIA.Infrastructure;
-    using CoDIA.Extension.Frameworks.ProtocolAndDomainSpecific;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Infrastructure.Types;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Types;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Types;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectActions;
+    using global::CoDIA.Extension.Interfaces.DataObjects.Interfaces;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.Services;
+    using IApplicationInfo = global::CoDIA.Extension.Services.IApplicationInfo;
+    using global::CoDIA.Frameworks.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Services;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Extension.Frameworks.ProtocolAndDomainSpecific;
     public partial class DatasetMasterOnlineMenuContainer : OnlineDeviceModelBase
     {
         /// <summary>
@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
             {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute(@"ImageResources", @"4_3b_Liq_Level.gif"),
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x.MeasurementAdjustments3b_1727287334_1721892083_1_PrimLevOut_Val_Instance_1_Image_GlobalDep), @"Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1", @"Parameters.TRDAdvSetupBlockContainer.SB_MediumType_1"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.MeasurementAdjustments3b_1727287334_1721892083_1_PrimLevOut_Val_Instance_1_Image_GlobalDep), @"Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1", @"Parameters.TRDAdvSetupBlockContainer.SB_MediumType_1"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(@"Parameters.TRDSetupBlockContainer.PrimLevOut.LE_PrimLevOut_Val_1")
             };
             return ret0;
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
             {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute(@"ImageResources", @"Sens_out_com_PP_FP_sensdiag.gif"),
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x.SensorPropertiesPage2_1792558265_764212595_1_Image_GlobalDep), @"Parameters.TRDExpertBlockContainer.STD_FieldbusType_1")
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.SensorPropertiesPage2_1792558265_764212595_1_Image_GlobalDep), @"Parameters.TRDExpertBlockContainer.STD_FieldbusType_1")
             };
             return ret0;
         }
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
             {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute(@"ImageResources", @"Sens_out_com_PP_FP_envelope.gif"),
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x.MappingExpertPage2_1795635104_2137844394_1_Image_GlobalDep), @"Parameters.TRDExpertBlockContainer.STD_FieldbusType_1")
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.MappingExpertPage2_1795635104_2137844394_1_Image_GlobalDep), @"Parameters.TRDExpertBlockContainer.STD_FieldbusType_1")
             };
             return ret0;
         }
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
             {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute(@"ImageResources", @"Sens_out_com_PP_FP_info_dist.gif"),
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x.DistancePage1_1832404728_1288760303_1_Image_GlobalDep), @"Parameters.TRDExpertBlockContainer.STD_FieldbusType_1")
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.DistancePage1_1832404728_1288760303_1_Image_GlobalDep), @"Parameters.TRDExpertBlockContainer.STD_FieldbusType_1")
             };
             return ret0;
         }

@@ -15,7 +15,7 @@ using CoDIAConstants = CoDIA.Extension.Frameworks.DataObjects.Constants;
 
 
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     public partial class DatasetMasterOnlineMenuContainer : OnlineDeviceModelBase
     {

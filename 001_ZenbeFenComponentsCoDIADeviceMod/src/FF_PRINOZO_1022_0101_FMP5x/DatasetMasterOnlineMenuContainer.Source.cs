@@ -1,17 +1,18 @@
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-    using CoDIA.Frameworks.DeviceApplicationModules;
-    using CoDIA.Infrastructure.Messaging;
-    using CoDIA.Extension.Interfaces;
-    using CoDIA.Extension.Services;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.BasicDataTypes.EDD;
-    using DO = CoDIA.Extension.Frameworks.DataObjects.DataObjects;
-    using DD = CoDIA.Extension.Frameworks.DataObjects.DataTypes;
-    using EX = CoDIA.Extension.Frameworks.DataObjects.Exceptions;
+    using CoDIA = global::CoDIA;
+    using global::CoDIA.Frameworks.DeviceApplicationModules;
+    using global::CoDIA.Infrastructure.Messaging;
+    using global::CoDIA.Extension.Interfaces;
+    using global::CoDIA.Extension.Services;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.BasicDataTypes.EDD;
+    using DO = global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
+    using DD = global::CoDIA.Extension.Frameworks.DataObjects.DataTypes;
+    using EX = global::CoDIA.Extension.Frameworks.DataObjects.Exceptions;
     using System.Runtime.CompilerServices;
     public partial class DatasetMasterOnlineMenuContainer : CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.OnlineDeviceModelBase
     {

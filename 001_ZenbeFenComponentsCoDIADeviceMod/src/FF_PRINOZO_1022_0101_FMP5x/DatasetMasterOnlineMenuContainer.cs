@@ -8,7 +8,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x {
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
     public partial class DatasetMasterOnlineMenuContainer : OnlineDeviceModelBase {
 
         /// <summary>

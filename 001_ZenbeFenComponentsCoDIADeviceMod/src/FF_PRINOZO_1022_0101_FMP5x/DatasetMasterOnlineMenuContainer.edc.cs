@@ -1,6 +1,6 @@
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     using System.CodeDom.Compiler;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;

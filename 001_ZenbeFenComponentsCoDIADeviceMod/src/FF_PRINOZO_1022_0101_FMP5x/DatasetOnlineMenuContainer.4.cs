@@ -6,7 +6,7 @@ using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	public partial class DatasetOnlineMenuContainer : OnlineSessionBase
 	{
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] SensorPropertiesPage3_1169835129_764212595_1_Image_Attrs()
 		{
-			return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(),new DynamicEDDImagePathAttribute(@"ImageResources", @"Sens_out_com_PP_FP_sensdiag.gif"),new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x.SensorPropertiesPage3_1169835129_764212595_1_Image_GlobalDep), new string[] {"Parameters.TRDExpertBlockContainer.STD_FieldbusType_1"})};
+			return new DataObjectDecoratorAttributeBase[]{new NoConstraintsAttribute(),new DynamicEDDImagePathAttribute(@"ImageResources", @"Sens_out_com_PP_FP_sensdiag.gif"),new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.SensorPropertiesPage3_1169835129_764212595_1_Image_GlobalDep), new string[] {"Parameters.TRDExpertBlockContainer.STD_FieldbusType_1"})};
 		}
 		private static DataObjectDecoratorAttributeBase[] ApplicationAdjustments1_1173744216_1721892083_1_Progress_Image_Attrs()
 		{

@@ -22,7 +22,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Services;
 using CoDIA.Services;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
   public partial class DatasetOnlineMenuContainer : OnlineSessionBase
   {

@@ -11,7 +11,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.ObjectModel.StandardClasses;
 using CoDIA.Infrastructure;
 using CoDIA.Services.Consts;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     public partial class DatasetOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.OnlineSessionBase
     {

@@ -1,7 +1,7 @@
 using System;
 
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
    #region 'CoDIA' Type: 'DatasetParameterContainer'
    				/// <summary>

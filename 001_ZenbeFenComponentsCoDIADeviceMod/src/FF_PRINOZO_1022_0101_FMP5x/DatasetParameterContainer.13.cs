@@ -18,7 +18,7 @@ using System.Runtime.CompilerServices;
 using System.Resources;
 
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {	
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{

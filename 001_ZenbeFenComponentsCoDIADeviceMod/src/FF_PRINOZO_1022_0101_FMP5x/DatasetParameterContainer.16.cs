@@ -23,7 +23,7 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.FFH1;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

@@ -19,8 +19,9 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes.BinaryValueAccess;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.Transformation;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		public partial class TRDHistoROMBlockContainerParameter : CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.BlockContainerBase

@@ -1,6 +1,6 @@
 #pragma warning disable 1591, 1634, 1635
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	using System;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;

@@ -34,7 +34,7 @@ using CoDIA.Extension.Services.Frameworks.DataDictionary;
 using CoDIA.Extension.Services.Frameworks.DataObjects;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     /// <summary>
     /// This class is the root parameter container

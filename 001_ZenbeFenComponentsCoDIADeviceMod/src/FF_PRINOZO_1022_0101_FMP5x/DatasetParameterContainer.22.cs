@@ -16,7 +16,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Services.Containers;
 using CoDIA.Infrastructure;
 using CoDIA.Services.ResourceAccess;
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

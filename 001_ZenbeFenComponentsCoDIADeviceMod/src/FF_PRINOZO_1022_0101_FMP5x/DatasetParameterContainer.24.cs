@@ -10,7 +10,7 @@ using CoDIA.Extension.Frameworks.DataObjects.IntegerDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.OctetStringDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.StringDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.TimeValueDataObjects;
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {

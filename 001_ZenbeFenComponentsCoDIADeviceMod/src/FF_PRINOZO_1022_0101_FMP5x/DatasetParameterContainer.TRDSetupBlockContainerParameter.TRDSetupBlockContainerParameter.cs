@@ -19,7 +19,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.EDDMethods;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Methods;
 using CoDIA.Extension.Frameworks.DataObjects.Collections;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	public partial class DatasetParameterContainer
 	{

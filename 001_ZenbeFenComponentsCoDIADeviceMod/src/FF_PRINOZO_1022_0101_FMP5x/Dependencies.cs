@@ -24,7 +24,7 @@ using CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDD.Parts;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDD;
 using CoDIA.Extension.Frameworks.DataObjects.EDD.Parts;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     /// <summary>
     /// FMP5x Dependency (Attribute).

@@ -12,7 +12,7 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     /// <summary>
     /// Picks the help image for the Length entry on the DeviceInformation3 page, choosing the

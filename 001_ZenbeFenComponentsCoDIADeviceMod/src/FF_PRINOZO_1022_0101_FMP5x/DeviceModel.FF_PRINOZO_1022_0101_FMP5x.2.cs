@@ -34,7 +34,7 @@ using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Logging;
 
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
     {
         /// <summary>
         /// Dependency that recomputes whether RB2_WriteAlm_Unacknowledged_1 is device-writable each

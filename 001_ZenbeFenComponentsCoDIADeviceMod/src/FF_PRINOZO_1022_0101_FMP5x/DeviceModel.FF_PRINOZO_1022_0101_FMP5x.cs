@@ -10,7 +10,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataProviderFactory;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using ObjectType = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ObjectType;
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	public partial class DatasetOnlineMenuContainer: OnlineSessionBase
 	{

@@ -5,7 +5,7 @@ using CoDIA.Infrastructure.AsynchronousExecution;
 using Implementation = CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using System;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     /// <summary>
     /// This port serves data access and subscription while offline. It needs the DataSync service

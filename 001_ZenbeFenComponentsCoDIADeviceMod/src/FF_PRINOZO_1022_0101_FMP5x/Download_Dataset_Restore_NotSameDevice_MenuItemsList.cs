@@ -1,4 +1,4 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x {
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
     /// <summary>
     /// The global:: prefix is required on every CoDIA type name in this file. Inside the namespace
     /// ZenbeFen.Components.CoDIA..., a bare "CoDIA" would bind to the enclosing

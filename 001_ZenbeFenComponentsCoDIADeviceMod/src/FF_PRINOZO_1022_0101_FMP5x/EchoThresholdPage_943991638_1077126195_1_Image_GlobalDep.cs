@@ -7,8 +7,9 @@ using CoDIA.Infrastructure.Logging;
 
 #endregion
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
   /// <summary>
   /// Sets the page picture from the fieldbus argument; values 1, 2 and 3 all give the same file,
   /// and other values keep the current path.

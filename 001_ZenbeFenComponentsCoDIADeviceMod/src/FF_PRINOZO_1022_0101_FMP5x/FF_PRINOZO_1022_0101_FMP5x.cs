@@ -7,7 +7,7 @@ using CoDIA.Infrastructure.Localization;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	/// <summary>
 	/// Page for block index 1, which is the "_2" page: the menu suffix runs one ahead of the

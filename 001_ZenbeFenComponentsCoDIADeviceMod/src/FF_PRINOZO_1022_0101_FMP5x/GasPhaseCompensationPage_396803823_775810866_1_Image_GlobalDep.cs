@@ -23,8 +23,9 @@ using System.Runtime.CompilerServices;
 using CoDIA.Extension.Frameworks.DataObjects.MenuItems;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
 	/// <summary>
 	/// Picks the illustration for this page from the fieldbus type in the first argument; values
 	/// outside 1 to 3 leave the path untouched.

@@ -10,7 +10,7 @@ using CoDIA.Extension.Frameworks.DataObjects;
 
 
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     public class TRDEXP_ModeBlk_Normal_1_GlobalDep : AttributeDependency
     {

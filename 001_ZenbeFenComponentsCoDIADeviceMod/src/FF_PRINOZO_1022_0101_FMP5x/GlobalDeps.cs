@@ -16,7 +16,7 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDD;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.CommandObjects;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	/// <summary>Part1 Dependency onupdating value</summary>
 	public class SB_LineMappingX_Part1_1_GlobalDep : AttributeDependency

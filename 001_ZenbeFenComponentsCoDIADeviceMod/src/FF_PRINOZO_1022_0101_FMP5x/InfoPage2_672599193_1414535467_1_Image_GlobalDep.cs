@@ -23,8 +23,9 @@ using System.Runtime.CompilerServices;
 using CoDIA.Extension.Frameworks.DataObjects.MenuItems;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
 	/// <summary>
 	/// Chooses the distance information picture for this page when the fieldbus value is 1, 2 or 3;
 	/// other values keep the current path.

@@ -7,8 +7,9 @@ using CoDIA.Infrastructure.Logging;
 
 #endregion
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
   /// <summary>
   /// Picks the picture for this page from the fieldbus argument; with value 1, 2 or 3 the path is
   /// replaced, and any other value leaves it as it was.

@@ -5,7 +5,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
 using System.Drawing;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     /// <summary>
     /// The diagnostics page lists current and previous condition with their timestamps and

@@ -6,7 +6,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	#region Class Online_MeasurementAdjustments4_1456579008_1721892083_1_MenuItemsList
 

@@ -9,7 +9,7 @@ using CoDIA.Infrastructure;
 using CoDIA.Services;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x {
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
     /// <summary>
     /// Offline session for this device model: the parameter set and the menus inherited from the
     /// base class are held in memory, so settings can be viewed and edited with no device

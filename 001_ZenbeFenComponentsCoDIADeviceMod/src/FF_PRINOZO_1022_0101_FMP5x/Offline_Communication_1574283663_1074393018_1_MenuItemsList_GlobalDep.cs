@@ -13,7 +13,7 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     /// <summary>
     /// This is the offline version of the Communication rule, with indices shifted down by two from

@@ -7,8 +7,9 @@ using CoDIA.Infrastructure.Logging;
 
 #endregion
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
   /// <summary>
   /// Checks that the argument exists but changes no items, so the offline interface menu keeps its
   /// default visibility whatever the mode.

@@ -7,8 +7,9 @@ using CoDIA.Infrastructure.Logging;
 
 #endregion
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
   /// <summary>
   /// Offline copy of the online linearization rule, using the same type codes and the same item
   /// positions 1 to 6; changes must be made to both copies.

@@ -20,7 +20,7 @@ using CoDIA.Services.DynamicComponents.Naming.Identification.DescriptiveIdentifi
 using CoDIA.Services.DynamicComponents.Naming.Identification.DescriptiveIdentifier.EDD.DynamicIdentification.Internal.Identifiers.ValueReferences.Setpoint;
 using CoDIA.Services.DynamicComponents.Naming.Identification.DescriptiveIdentifier.EDD.DynamicIdentification.Internal.Identifiers.ValueReferences.Side;
 using CoDIA.Extension.Services.EDDProvider;
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x {
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
 /// <summary>
 /// Offline wrapper for analog input instance 1; it opens the matching analog input page.
 /// </summary>

@@ -22,7 +22,7 @@ using System.Runtime.CompilerServices;
 using CoDIA.Extension.Frameworks.DataObjects.MenuItems;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	/// <summary>
 	/// Makes item 10 of the online coax menu never printable, on every calculation and with no

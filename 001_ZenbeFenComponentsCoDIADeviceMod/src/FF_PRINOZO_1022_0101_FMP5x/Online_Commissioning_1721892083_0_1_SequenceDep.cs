@@ -7,7 +7,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	public partial class Online_Commissioning_1721892083_0_1_SequenceDep : SequenceRule
 	{

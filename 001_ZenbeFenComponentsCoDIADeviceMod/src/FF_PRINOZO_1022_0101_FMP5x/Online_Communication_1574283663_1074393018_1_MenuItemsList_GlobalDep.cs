@@ -13,7 +13,7 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     /// <summary>
     /// Shows or hides the online Communication menu entries by instance count. Items 3 to 7 follow

@@ -6,7 +6,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Id;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Alarm;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 #region CLASS: Online_Record_LoAlm_979294251_682682850_1_MenuItemsList
 /// <summary>

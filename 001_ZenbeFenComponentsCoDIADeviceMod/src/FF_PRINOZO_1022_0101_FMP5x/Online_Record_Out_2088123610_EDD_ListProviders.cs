@@ -6,7 +6,7 @@ using CoDIA.Infrastructure.ErrorHandling;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Services.Core.NameResource;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     /// <summary>
     /// Out record of the first analog input block. The suffix _1 maps to container index [0], so

@@ -1,9 +1,9 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-	using CoDIA.Infrastructure.Logging;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Infrastructure.Logging;
 
 	/// <summary>
 	/// Has to be implemented in Code

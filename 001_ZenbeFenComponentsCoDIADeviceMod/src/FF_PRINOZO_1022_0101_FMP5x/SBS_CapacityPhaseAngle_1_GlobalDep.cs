@@ -25,7 +25,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Interfaces.EDDDataObjects.DataObjects;
 using CoDIA.Extension.DataTypes.ProtocolInfos;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
   /// <summary>
 	///   Parameter: SBS_CapacityPhaseAngle_1

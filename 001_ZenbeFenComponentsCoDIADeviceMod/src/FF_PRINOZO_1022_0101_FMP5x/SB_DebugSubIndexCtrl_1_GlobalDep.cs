@@ -1,7 +1,7 @@
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Logging;
- namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x {
+ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
  /// <summary>
  /// U16 parameter handled exactly like the other write-protection-only rules: _arguments[0] is the
  /// protection bits, _arguments[1] the block mode bits. IsVisible and IsPrintable are never set

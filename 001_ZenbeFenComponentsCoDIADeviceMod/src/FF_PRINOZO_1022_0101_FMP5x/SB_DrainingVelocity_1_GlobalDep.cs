@@ -1,4 +1,4 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     using System;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
     using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Infrastructure.Logging;
-    using ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x;
+    using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x;
     
     /// <summary>Dependency for SB_DrainingVelocity_1</summary>
     public class SB_DrainingVelocity_1_GlobalDep : AttributeDependency

@@ -19,7 +19,7 @@ using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.EDDDataTypes.EDD_BitEnumerated;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Packed;
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     /// <summary>
     /// generated GlobalDependency stub

@@ -1,21 +1,21 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	using System;
 
-	using CoDIA.BasicDataTypes;
+	using global::CoDIA.BasicDataTypes;
 
-	using CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
 
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Dependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Dependencies;
 
-	using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
-	using CoDIA.Infrastructure.Logging;
+	using global::CoDIA.Infrastructure.Logging;
 
-	using CoDIA.Extension.EDDDataTypes.TypeDefinitions.VariableList;
+	using global::CoDIA.Extension.EDDDataTypes.TypeDefinitions.VariableList;
 
 	/// <summary>
 	/// Sets unit, edit range, display and edit format, visibility, printability and writability of

@@ -1,7 +1,7 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	
 	
 	/// <summary>

@@ -1,7 +1,7 @@
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Logging;
- namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x {
+ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
  /// <summary>
  /// Decides visibility, printability and device writability of one float parameter from three
  /// arguments: _arguments[0] is the measurement mode, _arguments[1] the write-protection bits,

@@ -7,8 +7,9 @@ using CoDIA.Infrastructure.Logging;
 
 #endregion
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
+    using CoDIA = global::CoDIA;
   /// <summary>
   /// Picks the output-switch picture for this page; the bus check comes before the HART check here,
   /// but both set the same file, so order does not matter.

@@ -1,13 +1,13 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x {
-    using CoDIA.Extension.Services;
-    using CoDIA.BasicDataTypes;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
+    using global::CoDIA.Extension.Services;
+    using global::CoDIA.BasicDataTypes;
     using System.Diagnostics;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Infrastructure.Logging;
-    using CoDIA.Infrastructure;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Infrastructure;
     
     /// <summary>
     /// Actual mode never changes writability here; it only enables or disables its eight list

@@ -1,7 +1,7 @@
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Logging;
- namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x {
+ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
  /// <summary>
  /// U32 parameter with the same block-mode-only rule: _arguments[0] is the block mode bits.
  /// Protection bits are not read and visibility is left unchanged.

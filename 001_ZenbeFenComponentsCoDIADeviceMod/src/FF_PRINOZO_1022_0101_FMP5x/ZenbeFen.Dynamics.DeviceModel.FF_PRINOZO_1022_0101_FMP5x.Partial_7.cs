@@ -35,7 +35,7 @@ using CoDIA.Extension.Services.DataAccess.NHibernate.Persistence;
 using CoDIA.Extension.Services.DataAccess.NHibernate.Validation;
 using CoDIA.Extension.Services.Utility;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1022_0101_FMP5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     /// <summary>
     /// This is a Partial Class to the Generated Code Completing

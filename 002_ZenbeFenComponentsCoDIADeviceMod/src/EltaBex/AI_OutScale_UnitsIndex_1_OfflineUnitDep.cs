@@ -19,7 +19,7 @@ using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.EventDelegatio
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Services.Frameworks.Touch.NamedEntities;
 using CoDIA.Frameworks.Common.Printing;
-namespace ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	/// <summary>
 	/// Dependency rule on a unit-code parameter (DataObject). When that code changes offline, the

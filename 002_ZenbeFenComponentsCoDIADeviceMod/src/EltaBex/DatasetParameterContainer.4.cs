@@ -11,7 +11,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BlockContainer = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.BlockContainerBase;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{

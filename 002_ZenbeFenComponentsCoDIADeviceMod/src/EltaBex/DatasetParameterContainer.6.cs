@@ -10,7 +10,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	#region Container for "DatasetParameterContainer"
 

@@ -1,5 +1,5 @@
 using CoDIA.BasicDataTypes;using CoDIA.Extension.EDDDataTypes.ListItem;using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;using CoDIA.Infrastructure.Localization;using System.Drawing;using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
-namespace  ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+namespace  ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 /// <summary>
 /// Offline page for the digital input alarms. The entries before the column break fill the first

@@ -21,8 +21,9 @@ using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Validation.Dependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Validation.EDDRules.MinMaxValues;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using CoDIA = global::CoDIA;
 	/// <summary>
 	/// Sets unit, range, display/edit format and device writability of this float parameter from
 	/// three arguments: a format selector, a unit enumeration and a write-protection bit field.

@@ -23,8 +23,9 @@ using CoDIA.Extension.Frameworks.DataObjects.Validation.EDDRules.MinMaxValues;
 
 using CoDIA.Infrastructure.ExceptionHandling;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using CoDIA = global::CoDIA;
 	/// <summary>
 	/// Derives writability of this U16 parameter from the block-mode bit field. The online state is
 	/// not consulted here.

@@ -21,8 +21,9 @@ using CoDIA.Extension.Frameworks.DataObjects.Dependencies.Dependencies;
 
 using CoDIA.Infrastructure.ExceptionHandling;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using CoDIA = global::CoDIA;
 	/// <summary>
 	/// Derives device writability of this U16 parameter from the block-mode bit field.
 	/// </summary>

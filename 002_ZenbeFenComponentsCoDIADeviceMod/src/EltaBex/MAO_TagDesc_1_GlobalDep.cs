@@ -23,8 +23,9 @@ using CoDIA.Extension.Frameworks.DataObjects.Validation.EDDRules.MinMaxValues;
 
 using CoDIA.Infrastructure.ExceptionHandling;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using CoDIA = global::CoDIA;
 	/// <summary>
 	/// Derives writability of this octet-string parameter from the block-mode bit field alone.
 	/// </summary>

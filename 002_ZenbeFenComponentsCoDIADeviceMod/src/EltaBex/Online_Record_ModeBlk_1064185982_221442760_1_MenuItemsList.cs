@@ -3,8 +3,9 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 //INTERNAL_USINGS:MenuItemsList:END
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using CoDIA = global::CoDIA;
     /// <summary>
     /// [MultipleDiscreteOutputX_Page1_221442760_1600565161.MenuItemsList.Online.Record_ModeBlk_1064185982_221442760_1]. This class is a representation of the menu.
     /// </summary>

@@ -3,8 +3,9 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 //INTERNAL_USINGS:MenuItemsList:END
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using CoDIA = global::CoDIA;
     /// <summary>
     /// [AnalogInput_X_Page3_172249556.MenuItemsList.Online.Record_UpdateEvt_2058290264_172249556_5]. This class is a representation of the menu.
     /// </summary>

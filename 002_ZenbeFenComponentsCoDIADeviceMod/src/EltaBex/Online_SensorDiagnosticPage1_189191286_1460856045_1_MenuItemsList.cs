@@ -4,8 +4,9 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.BasicDataTypes;
 //INTERNAL_USINGS:MenuItemsList:END
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using CoDIA = global::CoDIA;
     /// <summary>
     /// [ExpertFMRBlock.MenuItemsList.Online.SensorDiagnosticPage1_189191286_1460856045_1]. This class is a representation of the menu.
     /// </summary>

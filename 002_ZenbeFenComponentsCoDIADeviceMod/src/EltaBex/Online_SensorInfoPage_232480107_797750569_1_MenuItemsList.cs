@@ -4,8 +4,9 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.BasicDataTypes;
 //INTERNAL_USINGS:MenuItemsList:END
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using CoDIA = global::CoDIA;
     /// <summary>
     /// [TRDServiceInfoBlock.MenuItemsList.Online.SensorInfoPage_232480107_797750569_1]. This class is a representation of the menu.
     /// </summary>

@@ -8,8 +8,9 @@ using CoDIA.BasicDataTypes;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 //INTERNAL_USINGS:MenuItemsList:END
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.EltaBex
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using CoDIA = global::CoDIA;
     /// <summary>
     /// [Wizard.MenuItemsList.Online.AdditionalSettings4bSolid_227262580_1721892083_1]. This class is a representation of the menu.
     /// </summary>

@@ -2,6 +2,7 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using CoDIA = global::CoDIA;
     /// <summary>
     /// Sets visibility, printing and device writability of this float parameter from two input
     /// selectors, a write-protection bit set and a block mode bit set. Arguments are read by

@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Infrastructure.Logging;
 
     /// <summary>Holds the attribute dependency of DIAG_CalculationMode_1.</summary>
     public class DIAG_CalculationMode_1_GlobalDep : AttributeDependency

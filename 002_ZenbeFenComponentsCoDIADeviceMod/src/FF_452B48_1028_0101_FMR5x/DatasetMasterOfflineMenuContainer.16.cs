@@ -1,16 +1,16 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
-  using CoDIA.Extension.Frameworks.DataObjects.Framework;
-  using CoDIA.Extension.EDDDataTypes;
-  using CoDIA.Extension.Frameworks.DataObjects;
-  using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
-  using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-  using CoDIA.Extension.Frameworks.DataObjects.UIObjects;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+  using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+  using global::CoDIA.Extension.EDDDataTypes;
+  using global::CoDIA.Extension.Frameworks.DataObjects;
+  using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+  using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+  using global::CoDIA.Extension.Frameworks.DataObjects.UIObjects;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
   /// <summary>
   /// This class describes offline menu

@@ -3,24 +3,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using CoDIA.BasicDataTypes;
-	using CoDIA.Extension.DataTypes;
-	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Constants;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataTypeImplementation;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.DataObjects.EDDDataTypeImplementation;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.Framework;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Services;
-	using CoDIA.Infrastructure;
-	using CoDIA.Infrastructure.EDD;
+	using global::CoDIA.BasicDataTypes;
+	using global::CoDIA.Extension.DataTypes;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Constants;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataTypeImplementation;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.EDDDataTypeImplementation;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.Framework;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Services;
+	using global::CoDIA.Infrastructure;
+	using global::CoDIA.Infrastructure.EDD;
 
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 
 	public partial class DatasetMasterOfflineMenuContainer : OfflineDeviceModelBase
 	{

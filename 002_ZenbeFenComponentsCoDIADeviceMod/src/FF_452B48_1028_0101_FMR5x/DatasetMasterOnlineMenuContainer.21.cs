@@ -25,6 +25,7 @@ using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using CoDIA = global::CoDIA;
     public partial class DatasetMasterOnlineMenuContainer : CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.OnlineDeviceModelBase
     {
         /// <summary>

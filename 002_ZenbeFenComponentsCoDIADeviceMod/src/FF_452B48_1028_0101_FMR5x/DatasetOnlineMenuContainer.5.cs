@@ -7,6 +7,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
+    using CoDIA = global::CoDIA;
     public partial class DatasetOnlineMenuContainer : OnlineSessionBase
     {
         /// <summary>

@@ -1,35 +1,35 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
-  using CoDIA.Services;
-  using CoDIA.BasicDataTypes;
-  using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+  using global::CoDIA.Services;
+  using global::CoDIA.BasicDataTypes;
+  using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
-  using CoDIA.Extension.Interfaces.Framework;
-  using CoDIA.Extension.Frameworks.DataObjects.Framework;
-  using CoDIA.Extension.DataTypes.Framework;
-  using CoDIA.Extension.Frameworks.BaseModules;
-  using CoDIA.Extension.Frameworks.DataObjects;
-  using CoDIA.Extension.Frameworks.DataObjects.ApplicationSpecific;
-  using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-  using CoDIA.Extension.DataTypes;
-  using CoDIA.Extension.Services;
-  using CoDIA.Extension.Services.ApplicationSpecific;
-  using CoDIA.Extension.DataTypes.ApplicationSpecific;
-  using CoDIA.Extension.Frameworks.Entities.ApplicationSpecific;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+  using global::CoDIA.Extension.Interfaces.Framework;
+  using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+  using global::CoDIA.Extension.DataTypes.Framework;
+  using global::CoDIA.Extension.Frameworks.BaseModules;
+  using global::CoDIA.Extension.Frameworks.DataObjects;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ApplicationSpecific;
+  using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+  using global::CoDIA.Extension.DataTypes;
+  using global::CoDIA.Extension.Services;
+  using global::CoDIA.Extension.Services.ApplicationSpecific;
+  using global::CoDIA.Extension.DataTypes.ApplicationSpecific;
+  using global::CoDIA.Extension.Frameworks.Entities.ApplicationSpecific;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
-  using CoDIA.Extension.Frameworks.EDDCachingMechanism.CachingPrimitives;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+  using global::CoDIA.Extension.Frameworks.EDDCachingMechanism.CachingPrimitives;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
-  using CoDIA.Extension.EDDDataTypes;
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+  using global::CoDIA.Extension.EDDDataTypes;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 
-  using CoDIA.Extension.Interfaces;
-  using CoDIA.Components.DD.Model;
+  using global::CoDIA.Extension.Interfaces;
+  using global::CoDIA.Components.DD.Model;
 
-  using CoDIA.Extension.Frameworks.EDDDataObjects;
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 
   public partial class DatasetOnlineMenuContainer: OnlineSessionBase
   {

@@ -1,35 +1,36 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using CoDIA = global::CoDIA;
     using System;
     using System.Linq;
     using System.ComponentModel;
     
-    using CoDIA.Infrastructure;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Services;
-    using CoDIA.Services.Services;
-    using CoDIA.Extension.Services;
-    using CoDIA.Extension.Services.ResourceService;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Services;
+    using global::CoDIA.Services.Services;
+    using global::CoDIA.Extension.Services;
+    using global::CoDIA.Extension.Services.ResourceService;
     
-    using CoDIA.Extension.ExternalInterfaces.ResourceService;
-    using CoDIA.Extension.Frameworks.DeviceModel.DataObjectContainerManager;
+    using global::CoDIA.Extension.ExternalInterfaces.ResourceService;
+    using global::CoDIA.Extension.Frameworks.DeviceModel.DataObjectContainerManager;
     
-    using CoDIA.Frameworks.DeviceApplicationModules.InternalAccess.BuiltinModules;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.InternalAccess.BuiltinModules;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     
-    using CoDIA.Extension.EDDDataTypes.Attributes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.Constants;
-    using CoDIA.Extension.EDDDataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.EDDDataTypes.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.Constants;
+    using global::CoDIA.Extension.EDDDataObjects.RulesAndDependencies;
     
-    using CoDIA.Extension.Frameworks.DataObjects.Rules;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

@@ -1,12 +1,12 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
-    using CoDIA.BasicDataTypes;
-	using CoDIA.BasicDataTypes.BasicDataTypeImpl;
-	using CoDIA.Extension.EDDDataTypes.List;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Infrastructure.Cachables;
-	using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.BasicDataTypes;
+	using global::CoDIA.BasicDataTypes.BasicDataTypeImpl;
+	using global::CoDIA.Extension.EDDDataTypes.List;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Infrastructure.Cachables;
+	using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// IEDDEnumerationListProviderAttribute for the EnumEntry EWCMode_ENUM16

@@ -1,27 +1,27 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
     using System.Diagnostics;
     using System.ComponentModel;
-    using CoDIA.Extension.Interfaces.Frameworks.Functions;
-    using CoDIA.Extension.Interfaces.Frameworks.Functions.Framework;
-    using CoDIA.Extension.Interfaces.Frameworks.Utilities;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.FieldCommunication;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.Services.Frameworks.Parameters.FieldCommunication;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Events;
-    using CoDIA.Extension.Interfaces.DataSourceFactory;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.DataTypes.FF;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Helpers;
-    using CoDIA.Extension.Interfaces.Devices;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Services;
-    using CoDIA.Extension.Frameworks.DataObjects.Events;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
-    using CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Extension.Interfaces.Frameworks.Functions;
+    using global::CoDIA.Extension.Interfaces.Frameworks.Functions.Framework;
+    using global::CoDIA.Extension.Interfaces.Frameworks.Utilities;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.FieldCommunication;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.Services.Frameworks.Parameters.FieldCommunication;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Events;
+    using global::CoDIA.Extension.Interfaces.DataSourceFactory;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.DataTypes.FF;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Helpers;
+    using global::CoDIA.Extension.Interfaces.Devices;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Services;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Events;
+    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects;
+    using global::CoDIA.Infrastructure.Logging;
 
     #region Class: MAO_ModeBlk_Target_1_GlobalDep
     /// <summary>

@@ -2,7 +2,8 @@
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA = global::CoDIA;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     
     
     /// <summary>

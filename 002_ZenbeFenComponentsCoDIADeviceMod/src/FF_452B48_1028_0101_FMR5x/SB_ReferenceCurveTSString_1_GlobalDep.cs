@@ -2,6 +2,7 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using CoDIA = global::CoDIA;
     /// <summary>
     /// Shows and prints this string only when the reference-curve status has bit 0 set; writability
     /// is not touched.

@@ -2,6 +2,7 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using CoDIA = global::CoDIA;
     /// <summary>
     /// Writability of this byte value follows only the block mode; there is no write-protection or
     /// online check, so any mode bit from 8 to 128 makes it writable.

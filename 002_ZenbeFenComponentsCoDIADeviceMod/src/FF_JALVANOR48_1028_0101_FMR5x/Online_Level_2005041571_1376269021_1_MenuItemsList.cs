@@ -1,4 +1,4 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_JALVANOR48_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
    using global::CoDIA.BasicDataTypes;
    using global::CoDIA.EDDConstants;
@@ -7,7 +7,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_JALVANOR48_1028_0101_FMR5x
    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
    using global::CoDIA.Infrastructure.Localization;
    using global::CoDIA.Services.Localization;
-   using FMR5x_FF_JALVANOR48_1028_0101_v1_2;
 
    /// <summary>
    /// Level node that holds only the level page as a single submenu entry.

@@ -25,7 +25,7 @@ using CoDIA.Extension.Enumerations.DataTypes.Persistence;
 using CoDIA.Extension.Frameworks.DataObjects.Persistence;
 using EDDDataObjNS.Attributes;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	/// <summary>
 	/// Supplies the channels for the multiple discrete output block: uninitialized (0) or channel

@@ -8,7 +8,7 @@ using CoDIA.Extension.Interfaces.Constants;
 using CoDIA.Infrastructure;
 using CoDIA.Extension.DataTypes;
 using System;
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     /// <summary>
     /// Sets write access from the write protection and block mode, then enables or disables

@@ -17,13 +17,13 @@ using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.Services;
 using CoDIA.Frameworks.DeviceApplicationModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.EDDBlocks;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.EDDMethods;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.EDDParameters;
+using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x;
+using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.EDDBlocks;
+using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.EDDMethods;
+using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.EDDParameters;
 using CoDIA.Infrastructure;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     #region Offline Menu Container classes
 

@@ -1,21 +1,22 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
-    using CoDIA.Infrastructure.Fdi;
-    using CoDIA.Infrastructure.Edd;
-    using CoDIA.Infrastructure;
-    using CoDIA.Extension.Edd.Types;
-    using CoDIA.Extension.Frameworks.BaseCommon;
-    using CoDIA.Extension.Frameworks.BaseCommon.CommunicationProtocols;
-    using CoDIA.Extension.Frameworks.BaseCommon.Utilities;
-    using CoDIA.Extension.Frameworks.BaseCommon.Environment;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.CommunicationProtocol;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using CoDIA = global::CoDIA;
+    using global::CoDIA.Infrastructure.Fdi;
+    using global::CoDIA.Infrastructure.Edd;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Extension.Edd.Types;
+    using global::CoDIA.Extension.Frameworks.BaseCommon;
+    using global::CoDIA.Extension.Frameworks.BaseCommon.CommunicationProtocols;
+    using global::CoDIA.Extension.Frameworks.BaseCommon.Utilities;
+    using global::CoDIA.Extension.Frameworks.BaseCommon.Environment;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.CommunicationProtocol;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
     /// <summary>
     /// Container for generated datasets that define the dataset structure of the device.

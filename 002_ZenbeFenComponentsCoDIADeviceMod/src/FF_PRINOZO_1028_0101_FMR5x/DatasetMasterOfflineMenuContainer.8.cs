@@ -17,7 +17,7 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Non_Generic_DataObjects.Values;
 using CoDIA.Frameworks.DeviceApplicationModules;
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 		#region DataTypePrototype DataObjects
 		#region DATA TYPE DataObjects.DatasetMasterOfflineMenuContainer Prototype DataObject

@@ -14,7 +14,7 @@ using CoDIA.Infrastructure;
 using CoDIA.Services;
 using System.Resources;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	public partial class DatasetMasterOnlineMenuContainer : OnlineDeviceModelBase
 	{

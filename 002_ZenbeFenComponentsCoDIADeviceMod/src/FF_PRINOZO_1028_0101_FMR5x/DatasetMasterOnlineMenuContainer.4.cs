@@ -7,7 +7,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	// container with menu for device model FF-PRINOZO-1028_0101_FMR5x
 	// protocol FF

@@ -18,7 +18,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Lookups;
 using CoDIA.Extension.Frameworks.DataObjects.Expressions;
 using CoDIA.Extension.Frameworks.DataObjects.Fragments;
 using CoDIA.Extension.EDDDataTypes;
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     /// <summary>
     /// Generated code in charge of gathering all elements of the Device Model (Configuration Categories,

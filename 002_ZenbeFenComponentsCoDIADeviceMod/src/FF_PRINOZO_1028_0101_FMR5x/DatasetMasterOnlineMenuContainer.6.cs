@@ -17,7 +17,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Semantics.M
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Semantics.MessageCodeHandling.EventPropagationRules;
 using CoDIA.Extension.Interfaces.ProjectSpecifics.DataAccess.EDD;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     /// <summary>
     /// Datacontainer for DatasetMasterOnlineMenu

@@ -17,7 +17,7 @@ using CoDIA.Extension.EDDDataTypes.LimitValues.NumericLimitValues;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeviceCommunicationController;
 using CoDIA.Infrastructure.Helper.Namur;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	/// <summary>
 	/// Container for the master online menu dataset of Device-Model FF_PRINOZO_1028_0101_FMR5x

@@ -16,7 +16,7 @@ using System.Security.Permissions;
 using System.Xml.Serialization;
 
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     public partial class DatasetMasterOnlineMenuContainer : OnlineDeviceModelBase
     {

@@ -1,6 +1,6 @@
 #pragma warning disable
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	/// <summary>
 	/// Menu DatasetOnlineMenuContainer - Declaration

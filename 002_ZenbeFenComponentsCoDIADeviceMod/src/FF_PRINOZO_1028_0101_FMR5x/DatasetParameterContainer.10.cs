@@ -19,7 +19,7 @@ using SubscriberInfo = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependenci
 
 #endregion
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     /// <summary>
     /// The Parameters-Container of 'Parameters'.

@@ -1,22 +1,22 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
-	using CoDIA.Infrastructure.Utilities;
-	using CoDIA.Infrastructure.Utilities.Binary;
+	using global::CoDIA.Infrastructure.Utilities;
+	using global::CoDIA.Infrastructure.Utilities.Binary;
 
-	using CoDIA.Extension.Frameworks.DataObjects.DataTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Rules;
-	using CoDIA.Extension.Frameworks.DataObjects.ValueAspects;
-	using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.DataObjects.Decorator;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
-	using CoDIA.Extension.Frameworks.DataObjects.Containers;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataAttributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.DataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ValueAspects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Decorator;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Containers;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataAttributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 
 public partial class DatasetParameterContainer : DataObjectContainerBase

@@ -14,7 +14,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Services;
 
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     /// <summary>
     /// Description: This class represents the container for all the parameters that are descended from the DD

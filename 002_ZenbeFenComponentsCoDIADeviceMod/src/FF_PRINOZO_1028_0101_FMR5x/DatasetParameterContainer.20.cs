@@ -28,7 +28,7 @@ using CoDIA.Extension.EDDDataTypes;
 
 using ModX = CoDIA.BasicDataTypes.ModX;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{

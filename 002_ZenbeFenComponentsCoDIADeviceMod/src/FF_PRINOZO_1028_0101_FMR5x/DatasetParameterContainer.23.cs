@@ -23,7 +23,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     /// <summary>DatasetParameterContainer</summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase

@@ -14,9 +14,9 @@ using CoDIA.Services.InteroperabilityDataService.EDDDataTypeGenerator.EDDDataTyp
 using CoDIA.Services.InteroperabilityDataService.EDDDataTypeGenerator.DataTypeAttributes;
 using CoDIA.Extension.EDDDataTypes;
 using System;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x;
+using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x {
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
 
 public partial class TRDSetupFMRBlockContainerParameter : BlockContainerBase {

@@ -17,7 +17,7 @@ using CoDIA.Extension.Frameworks.Expressions;
 using CoDIA.Extension.Frameworks.Expressions.Evaluations;
 using CoDIA.Extension.Frameworks.Expressions.Evaluations.Lambda;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     /// <summary>
     /// Represents a persistent container type in the designated data model.

@@ -18,7 +18,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
                         new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
                         new ConstraintAttribute(typeof(StringRegexValidationMatchRule), new object[] {}),
                         new EDDStringSizeAttribute(32),
-                        new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.AI_BlockChar_BlockTag_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
+                        new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.AI_BlockChar_BlockTag_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
                         new ConstantLabelAttribute("DeviceModelResources", "BlockTag", "3b63783a-b993-3961-2664-4d9673429995", "Block tag", "no description available"),
                         new ConstantHelpAttribute("DeviceModelResources", "BlockTagHelp", "b0ced86a-b459-6f1c-7560-4e8f4984954c", "Defined to be unique throughout the control system at one plant site.  The tag may be changed using the FB_Tag service.", "no description available"),
                         new UserLevelAttribute(UserLevel.Expert, DatasetParameterContainer._String_Parameters_LocalUserLevel),
@@ -117,9 +117,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
                     new NotPrintableAttribute(),
                     new ConstantHelpLinkAttribute("", new string[] {}),
                     new ConstantU8DefaultAttribute((byte)2),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.FSTypeEnum_ENUM8)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.FSTypeEnum_ENUM8)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule), new object[] {}),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.AI_FstateType_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
+                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.AI_FstateType_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
                     new ConstantLabelAttribute("DeviceModelResources", "FStateTypeLabel", "1e4b983e-cd9e-5a84-7649-42927070691e", "Fail Safe Type", "no description available"),
                     new UserLevelAttribute(UserLevel.Service, Staticness.Dynamic, DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
                     new ConstantRangeAttribute(-3E+38F, 3E+38F),
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), new object[] {(float)1E-05}),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.AI_FstateValue_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
+                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.AI_FstateValue_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
                     new ConstantLabelAttribute("DeviceModelResources", "FstateValLabel", "373e9751-baad-6b61-6752-2a8e807697ef", "Fault State Value", "no description available"),
                     new UserLevelAttribute(UserLevel.Expert, Staticness.Dynamic, DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
@@ -166,9 +166,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
                   {
                     new ConstantHelpLinkAttribute("", new string[] {}),
                     new ConstantU8DefaultAttribute((byte)0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.AlarmMode_ENUM8)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.AlarmMode_ENUM8)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule), new object[] {}),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.AI_AlmOutDMode_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
+                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.AI_AlmOutDMode_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
                     new ConstantLabelAttribute("DeviceModelResources", "AlarmModeLabel", "37399039-c49f-417b-7939-16916f7697ef", "Range Alarm Mode", "no description available"),
                     new UserLevelAttribute(UserLevel.Expert, Staticness.Dynamic, DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
                     new ConstantEDDVariableClassAttribute((global::CoDIA.Extension.EDDDataTypes.VariableClass)4096),
                     new ConstantHelpLinkAttribute("", new string[] {}),
                     new ConstantU32DefaultAttribute(0U),
-                    new ConstantEDDBitEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.BlockErrDescAI_BIT_ENUM32)),
+                    new ConstantEDDBitEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.BlockErrDescAI_BIT_ENUM32)),
                     new ConstraintAttribute(typeof(EDDBitEnumValidationRule), new object[] {}),
                     new ConstantLabelAttribute("DeviceModelResources", "BlockErrDescLabel", "55b8b79d-01a0-7765-5147-61775284a281", "Block error description", "FF block error description as bit flags"),
                     new UserLevelValidityAttribute(UserLevel.Expert, DatasetParameterContainer._String_Parameters_LocalUserLevel),
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
             /// the static builder methods via AttributesProvider, while structured parameters are
             /// nested containers.
             /// </summary>
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.BlockCharContainer BlockChar = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.BlockCharContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.BlockCharContainer BlockChar = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.BlockCharContainer();
             public EDDU16DataObject AI_StRev_1 = new EDDU16DataObject(new DataObjectBase.AttributesProvider(AI_StRev_1_Attrs));
             public EDDStringOctetDataObject AI_TagDesc_1 = new EDDStringOctetDataObject(new DataObjectBase.AttributesProvider(AI_TagDesc_1_Attrs));
             public EDDU16DataObject AI_Strategy_1 = new EDDU16DataObject(new DataObjectBase.AttributesProvider(AI_Strategy_1_Attrs));
@@ -217,14 +217,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
             /// "ModeBlk.AI_ModeBlk_Target_1" on this same block index. That path must stay in step
             /// with this field and its container.
             /// </summary>
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.ModeBlkContainer ModeBlk = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.ModeBlkContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.ModeBlkContainer ModeBlk = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.ModeBlkContainer();
             public EDDBitEnumerated16DataObject AI_BlockErr_1 = new EDDBitEnumerated16DataObject(new DataObjectBase.AttributesProvider(AI_BlockErr_1_Attrs));
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.PvContainer Pv = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.PvContainer();
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.OutContainer Out = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.OutContainer();
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.SimulateContainer Simulate = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.SimulateContainer();
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.XdScaleContainer XdScale = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.XdScaleContainer();
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.OutScaleContainer OutScale = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.OutScaleContainer();
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.GrantDenyContainer GrantDeny = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.GrantDenyContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.PvContainer Pv = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.PvContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.OutContainer Out = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.OutContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.SimulateContainer Simulate = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.SimulateContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.XdScaleContainer XdScale = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.XdScaleContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.OutScaleContainer OutScale = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.OutScaleContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.GrantDenyContainer GrantDeny = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.GrantDenyContainer();
             /// <summary>
             /// The option parameters are 16-bit bit-enumerated values, so each set bit is checked
             /// against its own enumeration.
@@ -239,10 +239,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
             public EDDEnumerated8DataObject AI_LType_1 = new EDDEnumerated8DataObject(new DataObjectBase.AttributesProvider(AI_LType_1_Attrs));
             public EDDFloatDataObject AI_LowCut_1 = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(AI_LowCut_1_Attrs));
             public EDDFloatDataObject AI_PvFtime_1 = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(AI_PvFtime_1_Attrs));
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.FieldValContainer FieldVal = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.FieldValContainer();
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.UpdateEvtContainer UpdateEvt = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.UpdateEvtContainer();
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.BlockAlmContainer BlockAlm = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.BlockAlmContainer();
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.AlarmSumContainer AlarmSum = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.AlarmSumContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.FieldValContainer FieldVal = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.FieldValContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.UpdateEvtContainer UpdateEvt = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.UpdateEvtContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.BlockAlmContainer BlockAlm = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.BlockAlmContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.AlarmSumContainer AlarmSum = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.AlarmSumContainer();
             public EDDBitEnumerated16DataObject AI_AckOption_1 = new EDDBitEnumerated16DataObject(new DataObjectBase.AttributesProvider(AI_AckOption_1_Attrs));
             /// <summary>
             /// The alarm hysteresis is a float. Each priority is a byte, declared next to its float
@@ -257,10 +257,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
             public EDDFloatDataObject AI_LoLim_1 = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(AI_LoLim_1_Attrs));
             public EDDU8DataObject AI_LoLoPri_1 = new EDDU8DataObject(new DataObjectBase.AttributesProvider(AI_LoLoPri_1_Attrs));
             public EDDFloatDataObject AI_LoLoLim_1 = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(AI_LoLoLim_1_Attrs));
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HiHiAlmContainer HiHiAlm = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HiHiAlmContainer();
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HiAlmContainer HiAlm = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HiAlmContainer();
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoAlmContainer LoAlm = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoAlmContainer();
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoLoAlmContainer LoLoAlm = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoLoAlmContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HiHiAlmContainer HiHiAlm = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HiHiAlmContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HiAlmContainer HiAlm = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HiAlmContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoAlmContainer LoAlm = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoAlmContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoLoAlmContainer LoLoAlm = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoLoAlmContainer();
             /// <summary>
             /// Fail safe type and value are declared side by side and both depend on the target
             /// mode.
@@ -271,12 +271,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
             /// The discrete alarm outputs follow the same high-high to low-low order as the limits
             /// above.
             /// </summary>
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HihiOutDContainer HihiOutD = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HihiOutDContainer();
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HiOutDContainer HiOutD = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HiOutDContainer();
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoOutDContainer LoOutD = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoOutDContainer();
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoloOutDContainer LoloOutD = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoloOutDContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HihiOutDContainer HihiOutD = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HihiOutDContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HiOutDContainer HiOutD = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.HiOutDContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoOutDContainer LoOutD = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoOutDContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoloOutDContainer LoloOutD = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.LoloOutDContainer();
             public EDDEnumerated8DataObject AI_AlmOutDMode_1 = new EDDEnumerated8DataObject(new DataObjectBase.AttributesProvider(AI_AlmOutDMode_1_Attrs));
-            public ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.AlmOutDContainer AlmOutD = new ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.AlmOutDContainer();
+            public ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.AlmOutDContainer AlmOutD = new ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.AnalogInputBlockBlockContainerParameter.AlmOutDContainer();
             /// <summary>
             /// This is the only 32-bit bit-enumerated parameter in the block. Its builder must keep
             /// using a U32 default and a 32-bit bit enumeration to match.

@@ -6,7 +6,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.EDDDataTypes;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     public partial class DatasetSessionOfflineMenuContainer : OfflineSessionBase
     {

@@ -31,7 +31,7 @@ using CoDIA.Frameworks.DeviceApplicationModules.DataViews.Server;
 using CoDIA.Frameworks.DeviceApplicationModules.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.Tags;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     #region Data Objects
 

@@ -5,7 +5,7 @@
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Infrastructure.Logging;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 
     /// <summary>Enthält die VariableGlobaldependencies der symbolischen Konstante mdo_fstate_val_d_7_1  </summary>

@@ -14,7 +14,7 @@ using CoDIA.Extension.Interfaces;
 using CoDIA.FrameWorks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using Vif = CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Vif;
 using VifList = CoDIA.Extension.Frameworks.EDDDataObjects.Framework.VifList;
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     public partial class DatasetParameterContainer
     {

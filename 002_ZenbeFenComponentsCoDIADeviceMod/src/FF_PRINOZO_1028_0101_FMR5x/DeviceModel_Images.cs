@@ -1,12 +1,12 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x {
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
 	using System.Drawing;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-	using CoDIA.Infrastructure.Common;
-	using CoDIA.Infrastructure.Logging;
-	using CoDIA.BasicDataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Infrastructure.Common;
+	using global::CoDIA.Infrastructure.Logging;
+	using global::CoDIA.BasicDataTypes;
 
 	/// <summary>
 	/// Constructs an instance of the MeasurementAdjustments3b_1727287334_1721892083_1_HighBlockDistance_Instance_1_Image_GlobalDep.

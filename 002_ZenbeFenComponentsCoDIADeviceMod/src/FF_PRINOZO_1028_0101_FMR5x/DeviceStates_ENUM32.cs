@@ -14,7 +14,7 @@ using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.Common;
 using FI = CoDIA.Extension.EDDDataTypes.DDSpecificationHelpers.DDRefForMenus;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	public partial class DeviceStates_ENUM32 : IEDDEnumerationListProvider
 	{

@@ -16,7 +16,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Generated;
 using Font = CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 /// <summary>
 /// Supplies the five parameters of the discrete input block's update event record, shown as one

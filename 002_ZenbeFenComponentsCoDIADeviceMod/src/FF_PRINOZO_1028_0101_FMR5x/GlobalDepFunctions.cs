@@ -19,9 +19,9 @@ using CoDIA.Extension.Frameworks.DataObjects.Rules;
 
 using CoDIA.Extension.Services.Interfaces.EventSystem.EDDEvents;
 
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x;
+using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     /// <summary>
     /// Shows or hides the module firmware revision depending on whether the module is present.

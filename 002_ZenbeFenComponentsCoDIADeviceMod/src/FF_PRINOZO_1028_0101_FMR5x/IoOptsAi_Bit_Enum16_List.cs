@@ -3,7 +3,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Infrastructure.Localization;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
   /// <summary>
   /// Supplies the single flag the tool offers for the analog input options bit field.

@@ -12,7 +12,7 @@ using CoDIA.BasicDataTypes.DataObjects;
 
 
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     /// <summary>
     /// Fail-safe time may be written to the device only while the mode argument has at least one of

@@ -5,7 +5,7 @@ using System.Drawing;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.BasicDataTypes;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 
 /// <summary>

@@ -2,7 +2,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 // The following code block contains all the definitions of generic lists and menu descriptors of Download Dataset Setup menu.
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     /// <summary>
     /// The following class provides implementation of the methods of IEDDMenuItemsListProvider to return the corresponding devicemodel component instance of DownloadDataset_MakeItRun_MenuItemsList.

@@ -8,7 +8,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.ListBox;
 
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	/// <summary>
 	/// This class is the offline script for the menu items list on AdvancedDiagnosticsPage3 from device model FF_PRINOZO_1028_0101_FMR5x.

@@ -1,11 +1,11 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	using System.CodeDom.Compiler;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Infrastructure.Localization;
-	using CoDIA.BasicDataTypes;
-	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Infrastructure.Localization;
+	using global::CoDIA.BasicDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 	
 	
 	[EDDMenuItemsListProvider("MainBoardInfoPage_1782478922_1405021314_1")]

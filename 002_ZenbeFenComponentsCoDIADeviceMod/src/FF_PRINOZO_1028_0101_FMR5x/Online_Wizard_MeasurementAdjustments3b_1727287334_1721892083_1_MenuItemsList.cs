@@ -1,12 +1,13 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using CoDIA = global::CoDIA;
 	using System;
 	using System.CodeDom.Compiler;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Infrastructure.Localization;
-	using CoDIA.BasicDataTypes;
-	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Infrastructure.Localization;
+	using global::CoDIA.BasicDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 	using System.Drawing;
 	
 	

@@ -7,7 +7,7 @@ using EF = CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using DoF = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 #endregion
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	/// <summary>
 	///   <para>Menu items list provider for Online_Wizard_OutputSettings3_956390946_1721892083_1.</para>

@@ -7,7 +7,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DeviceInformation;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.References;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.References.Items;
 
-namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_PRINOZO_1028_0101_FMR5x
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	/// <summary>
 	/// Holds the diagnostic event codes this device reports as one 32-bit enumeration. Each code
