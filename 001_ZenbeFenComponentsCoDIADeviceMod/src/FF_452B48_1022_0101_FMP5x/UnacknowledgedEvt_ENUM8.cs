@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-    using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.Resources;
     using global::CoDIA.Extension.EDDDataTypes.List;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

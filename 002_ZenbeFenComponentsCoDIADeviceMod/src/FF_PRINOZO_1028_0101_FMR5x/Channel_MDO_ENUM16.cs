@@ -23,7 +23,7 @@ using CoDIA.Extension.EDDDataTypes.List.Persistence;
 using CoDIA.Extension.EDDDataTypes.DataTypes.Persistence;
 using CoDIA.Extension.Enumerations.DataTypes.Persistence;
 using CoDIA.Extension.Frameworks.DataObjects.Persistence;
-using EDDDataObjNS.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {

@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 	/// packs a category, a coming/going flag, an instance number and an event number into a single
 	/// value, so the numeric values must match what the device sends exactly.
 	/// </summary>
-	public class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
+	public partial class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
 	{
 
 		/// <summary>
