@@ -1,9 +1,6 @@
 using ZenbeFen.Components.CoDIA.BasicDataTypes.Masks;
 using ZenbeFen.Components.CoDIA.BasicDataTypes.RefTypes;
 using ZenbeFen.Components.CoDIA.ComponentHandling.DataObjects;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.BasicTypes.ApplicationObjects;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.BasicTypes.BasicDataTypes;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.BasicTypes.FunctionBlockObjects;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;

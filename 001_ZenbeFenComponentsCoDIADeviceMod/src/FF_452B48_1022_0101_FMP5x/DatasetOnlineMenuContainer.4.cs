@@ -8,10 +8,8 @@ using CoDIA.BasicDataTypes.UIDService;
 using ProtocolSpecificTypes = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 
 // import device-spec parameter model
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.Parameters;
 
 // import device model
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.DeviceSpecificDataTypes;
 
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;

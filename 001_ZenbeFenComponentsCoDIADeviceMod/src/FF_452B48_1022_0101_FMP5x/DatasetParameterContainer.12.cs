@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
       /// <summary>
       ///  <see cref="CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase"/>
       /// </summary>
-      public class PvContainer : DataObjectContainerBase
+      public partial class PvContainer : DataObjectContainerBase
       {
         private static DataObjectDecoratorAttributeBase[] AI_Pv_Status_1_Attrs ()
         {
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
       /// <summary>
       ///  <see cref="CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase"/>
       /// </summary>
-      public class OutContainer : DataObjectContainerBase
+      public partial class OutContainer : DataObjectContainerBase
       {
         private static DataObjectDecoratorAttributeBase[] AI_Out_Status_1_Attrs ()
         {

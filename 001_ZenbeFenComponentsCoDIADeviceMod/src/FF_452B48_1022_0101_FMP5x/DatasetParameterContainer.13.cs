@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			/// This is the transducer scaling of the analog input block: the range ends, the units
 			/// code and the decimal places. Each member belongs to the up/download dataset.
 			/// </summary>
-			public class XdScaleContainer : DataObjectContainerBase
+			public partial class XdScaleContainer : DataObjectContainerBase
 			{
 				public XdScaleContainer() : base()
 				{

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			/// <summary>
 			/// Container to hold the record parameters for OutScaleContainer.
 			/// </summary>
-			public class OutScaleContainer: DataObjectContainerBase
+			public partial class OutScaleContainer: DataObjectContainerBase
 			{	
 					/// <summary>
 					/// EU at 100%
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			/// <summary>
 			/// Container to hold the record parameters for GrantDenyContainer.
 			/// </summary>
-			public class GrantDenyContainer: DataObjectContainerBase
+			public partial class GrantDenyContainer: DataObjectContainerBase
 			{	
 					/// <summary>
 					/// Grant
@@ -232,11 +232,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			/// </summary>
 			public partial class FieldValContainer: DataObjectContainerBase
 			{	
-					/// <summary>
-					/// Status
-					/// </summary>			
-					public EDDEnumerated8DataObject AI_FieldVal_Status_1 = new EDDEnumerated8DataObject(AI_FieldVal_Status_1_Attrs);
-					
 					//$SPFDEV: Constant Help Link Attributes
 					private static DataObjectDecoratorAttributeBase[] AI_FieldVal_Status_1_Attrs()
 					{

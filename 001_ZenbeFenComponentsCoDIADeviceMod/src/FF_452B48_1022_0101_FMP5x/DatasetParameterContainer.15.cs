@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			[ContextCondition("cond - use", "Unacknowledged", "0.0")]
 			[ProfileParticipant("Operation", "030000050203")]
 			[ProfileParticipant("Device", "030000050206")]
-			public class UpdateEvtContainer
+			public partial class UpdateEvtContainer
 				: DataObjectContainerBase
 			{
 				/// <summary>

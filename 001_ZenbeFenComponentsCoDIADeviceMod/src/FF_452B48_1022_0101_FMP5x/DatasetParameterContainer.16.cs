@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			/// Unreported share the same layout and differ only in their enumeration type, help
 			/// link and texts.
 			/// </summary>
-			public class AlarmSumContainer : DataObjectContainerBase
+			public partial class AlarmSumContainer : DataObjectContainerBase
 			{
 					#region AI_AlarmSum_Current_1
 
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			/// Parameters of the high-high alarm of the analog input block, one data object per
 			/// field of the alarm record.
 			/// </summary>
-			public class HiHiAlmContainer : DataObjectContainerBase
+			public partial class HiHiAlmContainer : DataObjectContainerBase
 			{
 				#region AI_HiHiAlm_Unacknowledged_1
 

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             /// static factory method, so every container instance gets the same metadata, attached
             /// when the field is initialised.
             /// </summary>
-            public class HiAlmContainer : DataObjectContainerBase
+            public partial class HiAlmContainer : DataObjectContainerBase
             {
                 /// <summary>
                 /// The only writable member of the alarm record. Every sibling carries

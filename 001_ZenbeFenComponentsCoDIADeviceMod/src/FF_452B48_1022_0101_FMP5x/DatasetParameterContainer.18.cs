@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
     /// alarm record (unacknowledged flag, alarm state, time stamp, subcode and value), each built
     /// from its own static attribute factory below.
     /// </summary>
-    public class LoLoAlmContainer : DataObjectContainerBase {
+    public partial class LoLoAlmContainer : DataObjectContainerBase {
     
         
       /// <summary>
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
     /// value. Both members have an empty help link, depend on the block's mode target, and use
     /// UserLevelAttribute with level 1.
     /// </summary>
-    public class HihiOutDContainer : DataObjectContainerBase {
+    public partial class HihiOutDContainer : DataObjectContainerBase {
     
         
       private static DataObjectDecoratorAttributeBase[] AI_HihiOutD_Status_1_Attrs() {
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
     /// High discrete output, built the same way as HihiOutDContainer with its own resource GUIDs.
     /// Apart from that and the value's label key, the two records are identical.
     /// </summary>
-    public class HiOutDContainer : DataObjectContainerBase {
+    public partial class HiOutDContainer : DataObjectContainerBase {
     
         
       private static DataObjectDecoratorAttributeBase[] AI_HiOutD_Status_1_Attrs() {

@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			/// <summary>
 			/// Datatype for the DD Artifact Variable AI_LoOutD
 			/// </summary>
-			public class LoOutDContainer : DataObjectContainerBase
+			public partial class LoOutDContainer : DataObjectContainerBase
 			{
 
 
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			/// <summary>
 			/// Datatype for the DD Artifact Variable AI_LoloOutD
 			/// </summary>
-			public class LoloOutDContainer : DataObjectContainerBase
+			public partial class LoloOutDContainer : DataObjectContainerBase
 			{
 
 
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			/// <summary>
 			/// Datatype for the DD Artifact Variable AI_AlmOutD
 			/// </summary>
-			public class AlmOutDContainer : DataObjectContainerBase
+			public partial class AlmOutDContainer : DataObjectContainerBase
 			{
 
 
@@ -290,11 +290,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 		{
 
 			#region "ModeBlk"
-
-			/// <summary>
-			/// DD Artifact Variable ModeBlk
-			/// </summary>
-			public ModeBlkContainer ModeBlk;
 
 			#endregion // "ModeBlk"
 

@@ -18,10 +18,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 {
 	public partial class ResourceBlock2BlockContainerParameter : BlockContainerBase
 	{
-		public ModeBlkContainer ModeBlk;
 		
-		public EDDEnumerated16DataObject RB2_AccessLevel_1;
-
 		private static DataObjectDecoratorAttributeBase[] RB2_FdCheckMap_1_Attrs() {
 		DataObjectDecoratorAttributeBase[] tmp = new DataObjectDecoratorAttributeBase[10];
 		// An empty help link means no external help page; the label and help attributes below

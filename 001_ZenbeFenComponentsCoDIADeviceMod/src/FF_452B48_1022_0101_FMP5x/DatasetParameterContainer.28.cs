@@ -21,9 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
         
         public partial class ResourceBlock2BlockContainerParameter : BlockContainerBase {
-            public ModeBlkContainer ModeBlk;
-            
-            public EDDEnumerated16DataObject RB2_AccessLevel_1;
             
             /// <summary>
             /// Attribute set for the hardware revision string. The default is 16 spaces, so it

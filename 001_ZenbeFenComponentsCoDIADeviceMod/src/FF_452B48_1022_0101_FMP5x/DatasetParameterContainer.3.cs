@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	using System;
-	using CoDIA;
+	using global::CoDIA;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.DataTypes.String;
@@ -10,17 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.BlockContainerTRDDiagnostic.Category02_Local.Parameter.SPV_DiagListItem4Union_Category02.DiagTemplate2_RemedyInformation.DiagnosisDep;
-	using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.BlockContainerTRDDiagnostic.Category03_Local.Parameter.SPV_DiagListItem4Union_Category03.DiagTemplateX_DiagnosticsX_4.DiagnosisDep;
-	using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.BlockContainerTRDDiagnostic.Category00_Local.Parameter.SPV_DiagListItem4Union_Category00.DiagTemplate2_RemedyInformation.DiagnosisDep;
-	using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.BlockContainerTRDDiagnostic.Category00_Local.Parameter.SPV_DiagListItem4Union_Category00.DiagTemplateX_DiagnosticsX_4.DiagnosisDep;
-	using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.BlockContainerTRDDiagnostic.Category02_Local.Parameter.SPV_DiagListItem5Union_Category02.DiagTemplate2_RemedyInformation.DiagnosisDep;
-	using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.BlockContainerTRDDiagnostic.Category03_Local.Parameter.SPV_DiagListItem5Union_Category03.DiagTemplateX_DiagnosticsX_5.DiagnosisDep;
-	using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.BlockContainerTRDDiagnostic.Category02_Local.Parameter.SPV_DiagListItem5Union_Category02.DiagTemplateX_DiagnosticsX_5.DiagnosisDep;
-	using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.BlockContainerTRDDiagnostic.Category00_Local.Parameter.SPV_DiagListItem5Union_Category00.DiagTemplate2_RemedyInformation.DiagnosisDep;
-	using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.BlockContainerTRDDiagnostic.Category00_Local.Parameter.SPV_DiagListItem5Union_Category00.DiagTemplateX_DiagnosticsX_5.DiagnosisDep;
-	using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.BlockContainerTRDDiagnostic.Category01_Local.Parameter.SPV_DiagListItem5Union_Category01.DiagTemplate2_RemedyInformation.DiagnosisDep;
-	using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.BlockContainerTRDDiagnostic.Category01_Local.Parameter.SPV_DiagListItem5Union_Category01.DiagTemplateX_DiagnosticsX_5.DiagnosisDep;
 	
 	
 	/// <summary>

@@ -2,7 +2,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
     using System;
-    using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.FFBlockSkeletons;
 
     using global::CoDIA.Extension.DataTypes;
     using global::CoDIA.Extension.EDDDataTypes;

@@ -17,7 +17,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.MenuAndMethods.Menus.ProtocolSpecific.FFH1;
 using CoDIA.Extension.Frameworks.EDDDataObjects.MenuAndMethods.Methods.ProtocolSpecific.FFH1;
 using CoDIA.Frameworks.DeviceApplicationModules;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.Resources;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {

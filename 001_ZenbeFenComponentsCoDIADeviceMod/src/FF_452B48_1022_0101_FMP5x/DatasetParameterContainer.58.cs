@@ -15,47 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
     {
         public partial class TRDExpertBlockContainerParameter : BlockContainerBase
         {
-            /// <summary>
-            /// The expert-block mode object. The dependencies of the DC copy and the distance
-            /// offset read its TRDEXP_ModeBlk_Target_1 path, so writability can follow the block's
-            /// target mode.
-            /// </summary>
-            public ModeBlkContainer ModeBlk;
             
-			/// <summary>
-			/// Bit-enumerated locking state. Several global dependencies reference the
-			/// advanced-setup instance of this path, not this field.
-			/// </summary>
-			public EDDBitEnumerated16DataObject STD_LockingState_1;
-			
-			public EDDEnumerated16DataObject SU_Length_1;
-			
-			public EDDEnumerated16DataObject SB_MeasurementMode_1;
-			
-			public EDDFloatDataObject SB_MedianFilterDelayTime_1;
-			
-			public EDDFloatDataObject SB_AdaptFilterConstantMin_1;
-			
-			public EDDFloatDataObject SB_EchoHoldDelay_1;
-			
-			/// <summary>
-			/// Listed among the parameters refreshed after a measurement-mode write.
-			/// </summary>
-			public EDDEnumerated16DataObject SB_TargetingMode_1;
-			
-			public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
-			
-			public EDDEnumerated16DataObject SB_ThinInterfaceMode_1;
-			
-			public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-			
-			/// <summary>
-			/// 32-bit option overview. The measurement-mode global dependency reads it through the
-			/// expert-block path.
-			/// </summary>
-			public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-			
-			public EDDEnumerated16DataObject SB_MediumType_1;
             /// <summary>
             /// Hidden from display. The default 32949 must be a member of MeasurementMode_ENUM16,
             /// because EDDEnumValidationRule checks values against that same enumeration list.

@@ -31,8 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 
 		
 		
-		private static readonly string _String_Parameters_LocalUserLevel;
-		
 		/// <summary>
 		/// The array length must equal the number of entries filled in below; adding an attribute
 		/// without raising the size throws IndexOutOfRangeException, and lowering it leaves a null
@@ -62,8 +60,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			attributes[7] = new UserLevelAttribute(2, 1, _String_Parameters_LocalUserLevel);
 			return attributes;
 		}
-		
-		public EDDEnumerated16DataObject Local_TankEmpty_1;
 		
 			
 		/*
@@ -249,26 +245,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			return attributes;
 		}
 			
-		/// <summary>
-		/// Public fields are watched by path from other parameters, for example
-		/// "$.Parameters.Local_DistanceCorrect_1". The field name is part of that contract.
-		/// </summary>
-		public EDDEnumerated16DataObject Local_DistanceCorrect_1;
-		
 			
-		/// <summary>
-		/// Referenced as "$.Parameters.Local_RecordMapping_1" by the mapping mode and distance
-		/// entries.
-		/// </summary>
-		public EDDEnumerated16DataObject Local_RecordMapping_1;
-		
 			
-		/// <summary>
-		/// Referenced as "$.Parameters.Local_PresentProbeLengthDrag_1" by the mapping end point
-		/// entry.
-		/// </summary>
-		public EDDFloatDataObject Local_PresentProbeLengthDrag_1;
-		
 			
 		/*
 		 * Parameter for accessing the object 'Local_PresentProbeLengthDrag_1'. 
@@ -387,27 +365,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			attributes[6] = new UserLevelAttribute(1, _String_Parameters_LocalUserLevel);
 			return attributes;
 		}
-				/// <summary>
-				/// Field names of the block containers are the first segment of the
-				/// "$.Parameters.X.Y" paths used above; renaming a field breaks those paths. The
-				/// first number is the FF block profile the container communicates with.
-				/// </summary>
-				[CommunicationConfigFFBlockProfile(32819, 1)]
-				public TRDAdvSetupBlockContainerParameter TRDAdvSetupBlockContainer;
 		
 			
-		/// <summary>
-		/// Watched through "$.Parameters.TRDDisplayBlockContainer.STD_UserLevel_1".
-		/// </summary>
-		[CommunicationConfigFFBlockProfile(32820, 1)]
-		public TRDDisplayBlockContainerParameter TRDDisplayBlockContainer;
-		
 			
-		/// <summary>
-		/// Supplies SU_Length_1, SB_TankType_1 and SB_MeasurementMode_1 to the dependencies above.
-		/// </summary>
-		[CommunicationConfigFFBlockProfile(32818, 1)]
-		public TRDSetupBlockContainerParameter TRDSetupBlockContainer;
-		
 	}
 }

@@ -20,16 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 		public partial class TRDHistoROMBlockContainerParameter : BlockContainerBase
 		{
 			/// <summary>
-			/// Fields below mirror setup values from other blocks; the dependency attributes name
-			/// them by path, so renaming a field here does not rename the path strings.
-			/// </summary>
-			public EDDEnumerated16DataObject SB_MeasurementMode_1;
-			public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
-			public EDDEnumerated16DataObject SU_Length_1;
-			public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-			public EDDEnumerated16DataObject SB_TbrEopOn_1;
-			public EDDEnumerated16DataObject SU_Temperature_1;
-			/// <summary>
 			/// The mirrored setup values above are read by the dependency rules, so the unit and
 			/// display format here follow the length unit chosen in setup. Each attribute array is
 			/// built fresh per call, so no attribute instance is shared between parameters.

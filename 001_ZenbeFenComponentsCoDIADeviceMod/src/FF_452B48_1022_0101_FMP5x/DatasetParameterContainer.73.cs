@@ -24,19 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         {
 
             /// <summary>
-            /// These public enumerated fields share their names with the dependency targets used
-            /// below. The dependency paths, however, address them through the setup, advanced setup
-            /// and expert block containers, not through this history container.
-            /// </summary>
-            public EDDEnumerated16DataObject SB_MeasurementMode_1;
-
-            public EDDEnumerated16DataObject SU_Length_1;
-
-            public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-            public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
-
-            /// <summary>
             /// Hidden from display through NotVisibleAttribute, but it still carries a dependency
             /// on SB_MeasurementMode_1 of the setup block, so its global dependency class is
             /// re-evaluated when the measurement mode changes. The unit is a constant mV, so unlike

@@ -17,17 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 	{
 		public partial class TRDHistoROMBlockContainerParameter : BlockContainerBase
 		{
-			/// <summary>
-			/// Several attribute sets refer to parameters by path in other block containers. These
-			/// fields are the local copies those paths resolve against in this block. Renaming a
-			/// field breaks every "$.Parameters..." string that names it.
-			/// </summary>
-			public TRDHistoROMBlockContainerParameter.ModeBlkContainer ModeBlk;
-			public EDDEnumerated16DataObject SB_MeasurementMode_1;
-			public EDDEnumerated16DataObject SU_Length_1;
-			public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-			public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-			public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 			/// <summary>
 			/// Hidden and read-only on the device side. It is shown in mV and validated with a

@@ -23,41 +23,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 ///</summary>
 public partial class TRDHistoROMBlockContainerParameter : BlockContainerBase
 {
-/// <summary>
-/// These fields hold the parameter objects of this block. The attribute factories below describe
-/// parameters that are addressed by path, including parameters in other blocks.
-/// </summary>
-public  ModeBlkContainer ModeBlk;
-/** HART-derived ElectronicTemperature. 
- *
- * Electronics Temperature
- * @ HART Id 83  153  @**/
-public EDDFloatDataObject SBS_ElectronicTemperature_1;
-/** HART-derived MeasurementMode. 
- *
- * Measurement Mode
- * @ HART Id 83  412 @**/
-public EDDEnumerated16DataObject SB_MeasurementMode_1;
-/** HART-derived Length. 
- *
- * Length value 
- * @ HART Id 83  154  @**/
-public EDDEnumerated16DataObject SU_Length_1;
-/** HART-derived DecimalPlacesLength. 
- *
- * Number of Decimal Places
- * @ HART Id 83  245 @**/
-public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-/** HART-derived ReferenceEchoWindowMaxDistCtrl. 
- *
- * You can set the reference echo distance
- * @ HART Id 83  155  @**/
-public EDDFloatDataObject SB_RefEchoWindowMaxDistCtrl_1;
-/** HART-derived LockingState. 
- *
- * Indication of locking feature
- * @ HART Id 83  233 @**/
-public EDDBitEnumerated16DataObject STD_LockingState_1;
 #region "SB_TbrEopOn_1"
 ///<summary>
 ///Container Mapped Parameter for HART ID 83  295

@@ -9,50 +9,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.HhdBinding;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         public partial class TRDServiceSensorBlockContainerParameter : BlockContainerBase
         {
-            /// <summary>
-            /// Mode block of this service block. Its target member TRDSRVSB_ModeBlk_Target_1
-            /// appears in every dependency list below, so changing the target mode re-evaluates all
-            /// of these parameters.
-            /// </summary>
-            public ModeBlkContainer ModeBlk;
-            /// <summary>
-            /// Referenced by path from the dependency list of SB_FixFactFromEwc_1. Renaming it
-            /// requires updating that path string, because the paths are plain text and the
-            /// compiler does not check them.
-            /// </summary>
-            public EDDEnumerated16DataObject SB_FirstEchoMode_1;
-            /// <summary>
-            /// The attribute set for this enumeration is defined below. The end-of-probe parameters
-            /// address it by the TRDAdvSetupBlockContainer path, not through this container.
-            /// </summary>
-            public EDDEnumerated16DataObject SB_TbrEopOn_1;
-            /// <summary>
-            /// Both SB_TbrEopOn_1 and SB_EopSearchMode_1 depend on this mode through the
-            /// TRDSetupBlockContainer path.
-            /// </summary>
-            public EDDEnumerated16DataObject SB_MeasurementMode_1;
-            /// <summary>
-            /// This length unit decides the unit, range and default of every attribute set below
-            /// that uses Dynamic attributes. Those sets list this field's TRDSetupBlockContainer
-            /// path as a dependency.
-            /// </summary>
-            public EDDEnumerated16DataObject SU_Length_1;
-            /// <summary>
-            /// This value drives the dynamic display format of the length-based parameters. It is
-            /// addressed by the TRDAdvSetupBlockContainer path.
-            /// </summary>
-            public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-            /// <summary>
-            /// Every parameter in this block depends on this locking state, so a change to it
-            /// re-evaluates all of them.
-            /// </summary>
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
             
             /// <summary>
             /// The attribute set is fixed in millivolts, so this value does not follow the length

@@ -18,7 +18,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Framework.AccessControl;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.Properties;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {

@@ -9,7 +9,6 @@ using CoDIA.Extension.DataTypes.DynamicDataContexts.SingleContexts;
 using CoDIA.Extension.Interfaces.Service.DynamicDataContexts.SingleContexts;
 using CoDIA.Extension.Interfaces.Service.Data;
 using CoDIA.Extension.Interfaces.Service.Addressing;
-using ZenbeFen.Components.CoDIA.DeviceModel.BaseModules;
 using CoDIA.Extension.Frameworks.DataObjects.ApplicationSpecific.Datasets;
 using CoDIA.Extension.Frameworks.DataObjects.DeviceApplicationModules;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

@@ -4,7 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
     using global::CoDIA.BasicDataTypes;
     using System.Drawing;
     using System.ComponentModel.Design;
-    using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.Constants;
     using global::CoDIA.Extension.EDDDataTypes;
 
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;

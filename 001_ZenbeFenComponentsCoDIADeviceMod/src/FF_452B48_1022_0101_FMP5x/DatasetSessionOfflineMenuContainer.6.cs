@@ -5,7 +5,6 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-	using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.User_Interface;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.EDDDataTypes;

@@ -200,11 +200,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         [ItemDisplayDescriptionLocalIdentifierAttribute("DeviceModelResources", "f4f924db-0101-0000-02c6-8fc8c3a5816c")]
         public partial class TRDServiceInfoBlockContainerParameter : BlockContainerBase
         {
-            /// <summary>
-            /// The Strategy and AlertKey dependency paths point into this mode block, so its member
-            /// names are part of those path strings.
-            /// </summary>
-            public ModeBlkContainer ModeBlk;
 
             private static DataObjectDecoratorAttributeBase[] TRDSRVIF_StRev_1_Attrs()
             {

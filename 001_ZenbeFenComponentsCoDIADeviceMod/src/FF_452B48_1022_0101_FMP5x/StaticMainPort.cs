@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
   [DynamicRequiredService("Communication", typeof(ITransactionManagementServer))]
   [RequiredService("BusParameterData", typeof(IBaseSubscriptionServer))]
   [RequiredService("BusParameterData", typeof(DataAccessService.IDataAccessServer))]
-  [StaticMainPort]
+  [global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes.StaticMainPortAttribute]
   public partial class StaticMainPort : FFH1DeviceModelStaticMainPortBase, IConnectionManager, IDeviceIdentificationManager
   {
     /// <summary>

@@ -5,64 +5,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         public partial class TRDSetupBlockContainerParameter : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.BlockContainerBase
         {
 
-            /// <summary>
-            /// Parameter ModeBlk
-            /// </summary>
-            public ModeBlkContainer ModeBlk;
 
 
-            /// <summary>
-            /// Parameter SB_TankType_1
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_TankType_1;
 
 
-            /// <summary>
-            /// Parameter SB_BinType_1
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_BinType_1;
 
 
-            /// <summary>
-            /// Parameter SB_TankFullnessProperty_1
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_TankFullnessProperty_1;
 
 
-            /// <summary>
-            /// Parameter SB_UpperMediumFixDC_1
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_UpperMediumFixDC_1;
 
-
-            /// <summary>
-            /// Parameter SB_MappingRecordingCtrl_1
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
-
-
-            /// <summary>
-            /// Parameter STD_SWOptionActiveOverview_1
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-
-
-            /// <summary>
-            /// Parameter SB_MediumType_1
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_MediumType_1;
-
-
-            /// <summary>
-            /// Parameter SB_TargetingMode_1
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_TargetingMode_1;
-
-
-            /// <summary>
-            /// Parameter STD_LockingState_1
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
             /// <summary>
             /// Builds the decorator set for the transducer error parameter. Each call returns a new
             /// array, so callers never share one instance.

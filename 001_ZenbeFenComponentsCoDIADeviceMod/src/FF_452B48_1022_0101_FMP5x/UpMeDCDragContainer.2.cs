@@ -146,13 +146,6 @@
     	    }
     	    public partial class TRDHistoROMBlockContainerParameter : BlockContainerBase
     	    {
-    		    /// <summary>
-    		    /// Dependency paths such as
-    		    /// "$.Parameters.TRDHistoROMBlockContainer.ModeBlk.TRDHROM_ModeBlk_Target_1" go
-    		    /// through this field name. Renaming it would leave those paths pointing at
-    		    /// nothing.
-    		    /// </summary>
-    		    public ModeBlkContainer ModeBlk;
     		    private static DataObjectDecoratorAttributeBase[] TRDHROM_StRev_1_Attrs()
     		    {
     		

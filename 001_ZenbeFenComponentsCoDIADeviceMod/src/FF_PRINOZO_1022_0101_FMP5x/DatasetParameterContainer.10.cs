@@ -18,13 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
     {
         public partial class TRDDiagnosticBlockContainerParameter : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.BlockContainerBase
         {
-            public TRDDiagnosticBlockContainerParameter.ModeBlkContainer ModeBlk;
-            public EDDEnumerated16DataObject LE_SimulatMode_1;
-            public EDDFloatDataObject LE_SimulatValue_1;
-            public EDDEnumerated16DataObject LE_CstLinType_1;
-            public EDDEnumerated16DataObject SB_MeasurementMode_1;
-            public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
     
             private static DataObjectDecoratorAttributeBase[] SU_LevelWithConversion_1_Attrs()
             {

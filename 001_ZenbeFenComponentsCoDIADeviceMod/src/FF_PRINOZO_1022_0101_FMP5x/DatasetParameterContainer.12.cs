@@ -82,12 +82,6 @@ new ConstantHelpLinkAttribute( "" ),new ConstraintAttribute( typeof( U8MinMaxRul
         public partial class TRDExpertBlockContainerParameter : BlockContainerBase
         {
             #region Container ModeBlk
-            /// <summary>
-            /// The dependency paths in Strategy and AlertKey point to
-            /// ModeBlk.TRDEXP_ModeBlk_Target_1 by text. Renaming this field or its target member
-            /// needs the same change in those path strings.
-            /// </summary>
-            public ModeBlkContainer ModeBlk;
 
             #endregion
 

@@ -25,51 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         {
 
             /// <summary>
-            /// This class provides access to the block container of a block defined within this block
-            /// </summary>
-            public ModeBlkContainer ModeBlk;
-
-            /// <summary>
-            /// This class represents a instance of an SB_MeasurementMode_1
-            /// </summary>
-            public EDDDataObjects.EDDEnumerated16DataObject SB_MeasurementMode_1;
-
-            /// <summary>
-            /// This class represents a instance of an SU_Length_1
-            /// </summary>
-            public EDDDataObjects.EDDEnumerated16DataObject SU_Length_1;
-
-            /// <summary>
-            /// This class represents a instance of an SB_TankType_1
-            /// </summary>
-            public EDDDataObjects.EDDEnumerated16DataObject SB_TankType_1;
-
-            /// <summary>
-            /// This class represents a instance of an SB_UpperMediumFixDC_1
-            /// </summary>
-            public EDDDataObjects.EDDFloatDataObject SB_UpperMediumFixDC_1;
-
-            /// <summary>
-            /// This class represents a instance of an SB_AntennaProbeType_1
-            /// </summary>
-            public EDDDataObjects.EDDEnumerated16DataObject SB_AntennaProbeType_1;
-
-            /// <summary>
-            /// This class represents a instance of an SB_MediumType_1
-            /// </summary>
-            public EDDDataObjects.EDDEnumerated16DataObject SB_MediumType_1;
-
-            /// <summary>
-            /// This class represents a instance of an SU_DecimalPlacesLength_1
-            /// </summary>
-            public EDDDataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-            /// <summary>
-            /// This class represents a instance of an STD_LockingState_1
-            /// </summary>
-            public EDDDataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-
-            /// <summary>
             /// Builds the decorator set for SB_TankType_1. The array is sized to exactly 11 and
             /// every slot is filled, so adding or removing an attribute means changing the size
             /// too; an unfilled slot would stay null.

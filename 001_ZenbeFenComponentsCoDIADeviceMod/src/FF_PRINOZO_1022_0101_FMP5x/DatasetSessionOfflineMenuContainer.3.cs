@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // This makes the page depend on the measurement mode parameter, so the item list is
             // worked out again when that value changes. The path string must match the parameter's
             // full name exactly, or the dependency will not be found.
-            baseArray1[4] = new DependencyAttribute(typeof(Offline_InterfaceExpert_1883532946_1804321566_1_MenuItemsList_GlobalDep), new string[] { "Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1" });
+            baseArray1[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_InterfaceExpert_1883532946_1804321566_1_MenuItemsList_GlobalDep), new string[] { "Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1" });
             baseArray1[5] = new ConstantLabelAttribute("DeviceModelResources", "Interface", "bbf00ce0-13ae-9d98-7a3b-37673e31419d", "Interface", "no description available");
             // The user level attribute sits in slot 6 here, not slot 5, because the dependency
             // attribute takes slot 4.

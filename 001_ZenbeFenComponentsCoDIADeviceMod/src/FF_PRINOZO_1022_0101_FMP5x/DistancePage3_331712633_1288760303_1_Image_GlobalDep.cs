@@ -16,7 +16,6 @@ using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Infrastructure;
 using System.Diagnostics;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Security.Permissions;
 using System.Runtime.CompilerServices;

@@ -15,7 +15,6 @@ using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Infrastructure;
-using System.Windows.Forms;
 
 using System.Security.Permissions;
 using System.Runtime.CompilerServices;
