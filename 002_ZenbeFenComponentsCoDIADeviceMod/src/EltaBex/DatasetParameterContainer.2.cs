@@ -192,10 +192,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
         /// </summary>
         public partial class DiscreteInputBlockBlockContainerParameter : BlockContainerBase
         {
-            /// <summary>
-            /// Declared without an initializer, so it stays null until something else assigns it.
-            /// </summary>
-            public ModeBlkContainer ModeBlk;
             
             /// <summary>
             /// Static revision is read-only: readable true, writable false, so the tool displays it

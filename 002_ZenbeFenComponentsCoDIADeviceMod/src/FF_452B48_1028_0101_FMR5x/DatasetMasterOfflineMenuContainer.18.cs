@@ -1,9 +1,5 @@
 #pragma warning disable 108, 162, 219, 414
 
-using System.Windows.Controls;
-using System.Windows.Controls.Primitives;
-using System.Windows.Media.Animation;
-using System.Windows;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Services;

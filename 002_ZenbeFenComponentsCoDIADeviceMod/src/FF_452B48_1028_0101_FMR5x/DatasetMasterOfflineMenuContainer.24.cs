@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using CoDIA.Infrastructure.Data.Info;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART;

@@ -30,7 +30,6 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.MenuContainers;
 
 
 

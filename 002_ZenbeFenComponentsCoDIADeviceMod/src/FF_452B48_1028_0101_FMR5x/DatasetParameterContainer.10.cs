@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.Interfaces;
 
-    using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.ABT.Dataset_Parameters;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

@@ -24,35 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
     {
 		public partial class TRDServiceSensorFMRBlockContainerParameter : BlockContainerBase
 		{
-			/// <summary>
-			/// Mode block of this container; the dependencies of the service settings below name
-			/// its target value (TRDSRVSR_ModeBlk_Target_1) as an input.
-			/// </summary>
-			public ModeBlkContainer ModeBlk;
-
-			/// <summary>
-			/// Holds at most 16 characters, as set by the size and pattern in
-			/// SB_DebugShortName_1_Attrs. SB_DebugIndexCtrl_1 and SB_DebugSubIndexCtrl_1 list this
-			/// field for a refresh.
-			/// </summary>
-			public EDDStringASCIIDataObject SB_DebugShortName_1;
-
-			public EDDEnumerated16DataObject SPV_ClearEventList_1;
-
-			public EDDEnumerated16DataObject SB_RefineMaximaMode_1;
-
-			public EDDEnumerated16DataObject SB_MeasurementMode_1;
-
-			public EDDEnumerated16DataObject SU_Length_1;
-
-			public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-			/// <summary>
-			/// The locking state that every dependency in this container lists. The paths point to
-			/// TRDAdvDiagBlockContainer, so the value comes from that block and not from this
-			/// field.
-			/// </summary>
-			public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 			#region FF57017_1076
 			/// <summary>

@@ -18,25 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
     {
         public partial class TRDSetupFMRBlockContainerParameter : BlockContainerBase
         {
-            /// <summary>
-            /// Fields share the names used after "$.Parameters.TRDSetupFMRBlockContainer." in the
-            /// dependency paths below, so renaming one breaks every path that points at it from
-            /// this block or from other blocks.
-            /// </summary>
-            public ModeBlkContainer ModeBlk;
-            public EDDEnumerated16DataObject SB_MeasurementMode_1;
-            public EDDEnumerated16DataObject SU_Length_1;
-            public EDDEnumerated16DataObject SB_TankType_1;
-            public EDDEnumerated16DataObject SB_BinType_1;
-            public EDDEnumerated16DataObject SB_SolidFillingSpeedRange_1;
-            public EDDEnumerated16DataObject SB_SolidDrainingSpeedRange_1;
-            public EDDEnumerated16DataObject SB_MediumGroup_1;
-            public EDDEnumerated16DataObject LE_CstOutputUnit_1;
-            public EDDEnumerated16DataObject SB_AntennaProbeType_1;
-            public EDDEnumerated16DataObject SB_MediumType_1;
-            public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-            public EDDEnumerated16DataObject SB_TargetingMode_1;
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
 
             /// <summary>
             /// Builds the decorators for LE_FullScale_1. The array size must match the highest

@@ -1,4 +1,3 @@
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.LocalUserLevels;
 using System;
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

@@ -5,12 +5,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
         public partial class DiscreteInputBlockBlockContainerParameter : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.BlockContainerBase
         {
             /// <summary>
-            /// Mode block of this container. The dependency paths in every attribute builder refer
-            /// to its target element by the JSON-style path
-            /// "$.Parameters.DiscreteInputBlockBlockContainer.ModeBlk".
-            /// </summary>
-            public DiscreteInputBlockBlockContainerParameter.ModeBlkContainer ModeBlk;
-            /// <summary>
             /// Output-state index. It accepts the full unsigned 16-bit range 0 to 65535 and gives
             /// no default attribute, unlike the option masks below. Because the range equals the
             /// type's whole domain, U16MinMaxRule cannot reject any ushort value.

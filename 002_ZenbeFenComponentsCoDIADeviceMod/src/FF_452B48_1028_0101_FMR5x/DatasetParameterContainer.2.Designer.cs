@@ -167,8 +167,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     public partial class TRDSetupFMRBlockContainerParameter : BlockContainerBase
     {
   
-        public ModeBlkContainer ModeBlk;
-  
         #region TRDSUPR_StRev_1 Attributes
         static DataObjectDecoratorAttributeBase[] TRDSUPR_StRev_1_Attrs()
         {

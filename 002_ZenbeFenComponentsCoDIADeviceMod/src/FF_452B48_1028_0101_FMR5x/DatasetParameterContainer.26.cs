@@ -128,12 +128,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
         public partial class ResourceBlock2BlockContainerParameter : BlockContainerBase
         {
             #region DesignBlocks.Data.ResourceBlock2.Blocks.ResourceBlock2.Parameters.ModeBlk Container
-            /// <summary>
-            /// ModeBlk is the target of the Strategy and AlertKey dependency paths below. Those
-            /// paths reach it by the name "ModeBlk", so the field name is part of that contract.
-            /// </summary>
-            public ModeBlkContainer
-                ModeBlk; 
             #endregion
             #region Attribute Methods
             /// <summary>

@@ -249,14 +249,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             return ddoAttributes8;
         }
 
-        /// <summary>
-        /// The block is addressed through the parameter relative index and block instance tag given
-        /// here. Every dependency path in this file begins with
-        /// "$.Parameters.TRDDiagnosticFMRBlockContainer", so renaming this field would leave all of
-        /// those paths pointing at nothing.
-        /// </summary>
-        [CommunicationConfigFFBlockProfile(parameterRelativeIndex: (UInt16)0x803D, blockInstanceTag: (UInt16)0x0101)]
-        public TRDDiagnosticFMRBlockContainerParameter TRDDiagnosticFMRBlockContainer;
-
     }
 }

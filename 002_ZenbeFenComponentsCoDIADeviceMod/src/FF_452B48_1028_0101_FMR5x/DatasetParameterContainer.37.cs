@@ -1,12 +1,6 @@
 #pragma warning disable CS8019 
 
 
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.GlobalDefaults;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.Config;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.GlobalDescriptionMenu;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.ParameterDescriptions;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.Parameters;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.Menus;
 
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

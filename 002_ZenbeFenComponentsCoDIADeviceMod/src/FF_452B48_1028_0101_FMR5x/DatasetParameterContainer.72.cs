@@ -18,29 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
         public partial class TRDExpertFMRBlockContainerParameter : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.BlockContainerBase
         {
             // Members
-            public ModeBlkContainer ModeBlk;
-            /// <summary>
-            /// Members referenced by the dependency paths in this block. The locking state and
-            /// target mode recur in nearly every dependency because together they decide whether a
-            /// setting may be edited.
-            /// </summary>
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
-            /// <summary>
-            /// Length unit and its decimal places drive the unit, format and range of distance
-            /// settings such as the distance offset.
-            /// </summary>
-            public EDDEnumerated16DataObject SU_Length_1;
-            /// <summary>
-            /// The level limits and binary input values are among the parameters refreshed and
-            /// converted when the level unit changes.
-            /// </summary>
-            public EDDFloatDataObject LE_LimitHi_1;
-            public EDDFloatDataObject LE_LimitLo_1;
-            public EDDFloatDataObject LE_PrimBinInValue1_1;
-            public EDDFloatDataObject LE_PrimBinInValue2_1;
-            public EDDEnumerated16DataObject SB_SensorModuleTypeEE_1;
-            public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-            public EDDEnumerated16DataObject SB_MediumType_1;
 
             // Attribute Method
             private static DataObjectDecoratorAttributeBase[] SB_MeasurementMode_1_Attrs()

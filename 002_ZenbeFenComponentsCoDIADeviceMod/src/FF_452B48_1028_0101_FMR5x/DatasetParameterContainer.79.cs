@@ -16,24 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
 
     public partial class TRDExpertInfoBlockContainerParameter : BlockContainerBase {
 
-      /// <summary>
-      /// The field name ModeBlk is referenced by the
-      /// "$.Parameters.TRDExpertInfoBlockContainer.ModeBlk..." dependency paths and must not be
-      /// renamed on its own.
-      /// </summary>
-      public ModeBlkContainer ModeBlk;
-      public ElectronicTempContainer ElectronicTemp;
-      /// <summary>
-      /// This field is referenced by path from the min/max temperature dependencies, so any rename
-      /// has to be mirrored in those strings.
-      /// </summary>
-      public EDDEnumerated16DataObject SU_Temperature_1;
-      public EDDFloatDataObject SB_MaxSensorModuleTemperature_1;
-      public EDDFloatDataObject SB_MinSensorModuleTemperature_1;
-      public EDDEnumerated16DataObject SB_ResetDragIndicators_1;
-      public EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
-
       #region Attributes
       /// <summary>
       /// Each attribute factory sizes its array to exactly the number of entries it fills. Adding

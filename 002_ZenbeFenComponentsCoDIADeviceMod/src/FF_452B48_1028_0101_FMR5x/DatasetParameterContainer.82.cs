@@ -17,32 +17,6 @@ using System.ComponentModel.Design.Serialization;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         public partial class TRDExpertInfoBlockContainerParameter : BlockContainerBase {
-            /// <summary>
-            /// Fields of the expert-info block; LE_PrimMaxLev_Val_1 and LE_PrimMinLev_Val_1 are
-            /// named by path in the level-unit attributes, so renaming them breaks those string
-            /// paths silently, as the paths are not checked by the compiler.
-            /// </summary>
-            public ModeBlkContainer ModeBlk;
-            /// <summary>
-            /// Listed under "$.Parameters.TRDExpertInfoBlockContainer.LE_PrimMaxLev_Val_1" in both
-            /// the refresh list and the offline unit dependency of the level unit.
-            /// </summary>
-            public EDDFloatDataObject LE_PrimMaxLev_Val_1;
-            /// <summary>
-            /// Listed under "$.Parameters.TRDExpertInfoBlockContainer.LE_PrimMinLev_Val_1" in both
-            /// the refresh list and the offline unit dependency of the level unit.
-            /// </summary>
-            public EDDFloatDataObject LE_PrimMinLev_Val_1;
-            /// <summary>
-            /// The offline unit dependency lists the linearization type by its
-            /// TRDAdvSetupFMRBlockContainer path, not by this field's path.
-            /// </summary>
-            public EDDEnumerated16DataObject LE_CstLinType_1;
-            /// <summary>
-            /// The global dependency of the level unit reads the locking state by its
-            /// TRDAdvDiagBlockContainer path, not by this field's path.
-            /// </summary>
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
 
             /// <summary>
             /// Builds the metadata for the level-unit setting; a new array is returned on each

@@ -1,5 +1,4 @@
 using System;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.GlobalDictionary;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

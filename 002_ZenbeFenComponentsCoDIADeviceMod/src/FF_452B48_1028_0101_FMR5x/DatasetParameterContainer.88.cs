@@ -28,20 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
          private const int HistoROMDynamicVariableClass = 0x1000;
 
          /// <summary>
-         /// These enumerated fields share their names with the SU_ and SB_ parameters that the
-         /// dependency paths below point at. The paths, however, address the
-         /// TRDSetupFMRBlockContainer and TRDExpertInfoBlockContainer blocks, not these fields.
-         /// </summary>
-         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
-                  SU_Length_1;
-         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
-                  SU_DecimalPlacesLength_1;
-         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
-                  SU_Temperature_1;
-         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-                  SB_EmptyDistance_1;
-
-         /// <summary>
          /// Every *_Attrs method returns a fresh array, so each caller gets its own decorator
          /// instances. The order within the array matches a fixed pattern shared by all entries:
          /// access, class, help link, default, format or enum, constraint, unit, dependency, label,

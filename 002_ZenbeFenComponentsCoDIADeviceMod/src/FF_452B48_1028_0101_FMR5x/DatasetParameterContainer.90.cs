@@ -29,12 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 
         public partial class TRDHistoROMBlockContainerParameter : BlockContainerBase
         {
-            public ModeBlkContainer ModeBlk;
-            public EDDEnumerated16DataObject SB_MeasurementMode_1;
-            public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
-            public EDDEnumerated8DataObject STD_FieldbusType_1;
-            public EDDEnumerated16DataObject SB_TargetingMode_1;
 
             private static DataObjectDecoratorAttributeBase[] SU_DecimalPlacesLength_1_Attrs()
             {

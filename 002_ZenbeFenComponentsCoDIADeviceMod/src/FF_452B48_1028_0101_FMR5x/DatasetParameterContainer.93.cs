@@ -39,14 +39,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			/// </summary>
 			public BlockCharContainer BlockChar = new BlockCharContainer();
 			/// <summary>
-			/// Attribute objects are static, so each is created once per class and shared by every
-			/// instance of the block container. Only the data object field on the next line is per
-			/// instance. Static fields are set before any instance exists, so the order of these
-			/// pairs does not affect initialization. All scalars here start from
-			/// ByteOrder.eNoConversion.
-			/// </summary>
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes TRDHROM_StRev_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-			/// <summary>
 			/// Each instance wraps the shared attributes in its own AttributesProvider. A member's
 			/// attributes field and its data object field go together, so renaming one means
 			/// renaming both.
@@ -61,13 +53,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			/// An octet string, stored as raw bytes rather than a number.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject TRDHROM_TagDesc_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TRDHROM_TagDesc_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes TRDHROM_Strategy_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// A U16 holds 0 to 65535. A wider device value needs a different data object type
 			/// here, not just a different range.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject TRDHROM_Strategy_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TRDHROM_Strategy_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes TRDHROM_AlertKey_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// A single unsigned byte, 0 to 255.
 			/// </summary>
@@ -92,7 +82,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			/// ModeBlk.Total_1 being reachable.
 			/// </summary>
 			public ModeBlkContainer ModeBlk = new ModeBlkContainer();
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes TRDHROM_BlockErr_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Bit-enumerated: the 16-bit value is a set of flags, and several may be set at once.
 			/// It is not a single choice like the enumerated members.
@@ -115,312 +104,223 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			/// Its own container, separate from BlockAlm, even though both carry a TimeValue_1.
 			/// </summary>
 			public UpdateEvtContainer UpdateEvt = new UpdateEvtContainer();
-			public partial class BlockAlmContainer : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				/// <summary>
-				/// Runs when BlockAlm is created, ahead of the outer constructor body.
-				/// </summary>
-				public BlockAlmContainer() 
-				{
-				// Must match the outer constructor's assignment to BlockAlm.TimeValue_1.
-				this.TimeValue_1.TypeCode = CoDIA.Extension.EDDDataTypes.UnsignedInteger.Length8;
-				}
-
-			}
-
 			/// <summary>
 			/// Created at field initialization, before the outer constructor touches
 			/// BlockAlm.TimeValue_1.
 			/// </summary>
 			public BlockAlmContainer BlockAlm = new BlockAlmContainer();
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes TRDHROM_TransducerDirectory_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// U16, 0 to 65535.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject TRDHROM_TransducerDirectory_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TRDHROM_TransducerDirectory_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes TRDHROM_TransducerType_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated with a 16-bit value: exactly one value at a time, unlike the
 			/// bit-enumerated members.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TRDHROM_TransducerType_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TRDHROM_TransducerType_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes TRDHROM_TransducerTypeVer_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// U16, 0 to 65535.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject TRDHROM_TransducerTypeVer_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TRDHROM_TransducerTypeVer_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes TRDHROM_XdError_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated in 8 bits, so at most 256 distinct values fit.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject TRDHROM_XdError_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TRDHROM_XdError_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes TRDHROM_CollectionDirectory_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// U32, so the value has four bytes; this member keeps the eNoConversion default.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject TRDHROM_CollectionDirectory_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TRDHROM_CollectionDirectory_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes TRDHROM_BlockErrDesc_1_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Bit-enumerated in 32 bits: up to 32 independent flags, any combination may be set.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject TRDHROM_BlockErrDesc_1_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TRDHROM_BlockErrDesc_1_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_AbsoluteEchoAmplitude_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// The scalar floats of this block keep the eNoConversion default from their
 			/// attributes. The constructor switches only the line mapping array elements to MS byte
 			/// first.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_AbsoluteEchoAmplitude_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_AbsoluteEchoAmplitude_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_AbsoluteEopAmplitude_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion, like the other scalar floats.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_AbsoluteEopAmplitude_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_AbsoluteEopAmplitude_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_CalculatedEop_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_CalculatedEop_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_CalculatedEop_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_CalculatedLevel_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_CalculatedLevel_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_CalculatedLevel_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_CycleTime_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// U16, 0 to 65535, while the neighbouring values are floats.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SBS_CycleTime_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_CycleTime_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_DebugValue_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_DebugValue_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_DebugValue_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_DynPosWindowDownView_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_DynPosWindowDownView_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_DynPosWindowDownView_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_DynPosWindowUpView_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_DynPosWindowUpView_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_DynPosWindowUpView_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_ElectronicTemperature_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_ElectronicTemperature_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_ElectronicTemperature_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_FilteredDistance_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_FilteredDistance_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_FilteredDistance_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_FoundTargets_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16, so the value is one choice from a list, not a count, even though the
 			/// name reads like one.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SBS_FoundTargets_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_FoundTargets_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_MapEndX_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_MapEndX_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_MapEndX_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_MapEndY_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_MapEndY_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_MapEndY_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_MeasurementQuality_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16: one value at a time.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SBS_MeasurementQuality_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_MeasurementQuality_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_MeasuringRate_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_MeasuringRate_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_MeasuringRate_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_NotFilteredDistance_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_NotFilteredDistance_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_NotFilteredDistance_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_PresentCalibrationDistance_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_PresentCalibrationDistance_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_PresentCalibrationDistance_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_PresentMicrofactor_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_PresentMicrofactor_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_PresentMicrofactor_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_ReferenceEchoAmplitude_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_ReferenceEchoAmplitude_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_ReferenceEchoAmplitude_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_ReferenceEchoPosition_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_ReferenceEchoPosition_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_ReferenceEchoPosition_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_RelativeEchoAmplitude_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_RelativeEchoAmplitude_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_RelativeEchoAmplitude_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_TargetUsedForDistanceCalculation_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Differs from SB_TargetUsedForDistanceCalculation_1 below only in its prefix. They
 			/// are two separate members with separate attributes, and each must be addressed by its
 			/// own name.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SBS_TargetUsedForDistanceCalculation_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_TargetUsedForDistanceCalculation_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_TargetUsedForDistanceCalculation_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Not the same member as SBS_TargetUsedForDistanceCalculation_1 above, although the
 			/// type and the rest of the name match.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_TargetUsedForDistanceCalculation_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_TargetUsedForDistanceCalculation_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_MeasurementMode_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16: one value at a time.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_MeasurementMode_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_MeasurementMode_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_DigitsAt0mVdB_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_DigitsAt0mVdB_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_DigitsAt0mVdB_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_DigitsPermVdB_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_DigitsPermVdB_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_DigitsPermVdB_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes LE_Empty_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_Empty_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_Empty_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes LE_Full_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_Full_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_Full_1_Attrs));
 			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SU_Length_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16: the value picks one entry of a list.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_Length_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SU_DecimalPlacesLength_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16 rather than an integer, so only listed values are meaningful.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_DecimalPlacesLength_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SPV_CurrentSysConditionUnion_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated with a 32-bit value: a single choice, not a flag set.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_CurrentSysConditionUnion_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes STD_SWOptionActiveOverview_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Bit-enumerated in 32 bits: up to 32 flags, several may be set at once.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_SWOptionActiveOverview_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes BDT_Prepare_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Octet string kept at eNoConversion. Unlike TRDHROM_TagDesc_1, the constructor does
 			/// not switch it to MS byte first.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject BDT_Prepare_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(BDT_Prepare_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes BDT_Status_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Octet string, eNoConversion. Separate from StatusPrepareCtrl, which is a container
 			/// further down.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject BDT_Status_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(BDT_Status_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes BDT_CfgReadWrite_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Octet string. Not the same member as BDT_CfgReadWriteCtrl_1, which is a U16.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject BDT_CfgReadWrite_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(BDT_CfgReadWrite_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes BDT_Data_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Octet string, eNoConversion.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject BDT_Data_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(BDT_Data_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes BDT_DataTransferred_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Octet string. Not the same member as BDT_DataTransferredCtrl_1, which is a U8.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject BDT_DataTransferred_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringOctetDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(BDT_DataTransferred_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes HB_OperationHours_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// U32, 0 to 4294967295.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject HB_OperationHours_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HB_OperationHours_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes HB_TrendPackageSize_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// U8, 0 to 255.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject HB_TrendPackageSize_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HB_TrendPackageSize_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes HB_TrendStorageTime_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// U32, four bytes, eNoConversion.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject HB_TrendStorageTime_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HB_TrendStorageTime_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes HB_TrendSupportedPackageSize_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// U8, 0 to 255.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject HB_TrendSupportedPackageSize_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HB_TrendSupportedPackageSize_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes HB_MaxTrendEntries_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// U16, 0 to 65535.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject HB_MaxTrendEntries_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HB_MaxTrendEntries_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_CalibrationDistanceMode_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16: one value at a time.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_CalibrationDistanceMode_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_CalibrationDistanceMode_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_TbrEopOn_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_TbrEopOn_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_TbrEopOn_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SU_Temperature_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16: the value picks one entry of a list.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_Temperature_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes LE_CstEmptyValue_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_CstEmptyValue_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_CstEmptyValue_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes LE_CstFullValue_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_CstFullValue_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_CstFullValue_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes LE_EmptyScale_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_EmptyScale_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_EmptyScale_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes LE_FullScale_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_FullScale_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_FullScale_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_InitMappingCount_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// U16, 0 to 65535.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SB_InitMappingCount_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_InitMappingCount_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_MaxAssociationCountUnknownTrack_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// U16, 0 to 65535.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SB_MaxAssociationCountUnknownTrack_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_MaxAssociationCountUnknownTrack_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes STD_CustomizedData_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// A plain U8, 0 to 255, not an enumeration.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject STD_CustomizedData_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_CustomizedData_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes STD_DeleteCustomizedData_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16, although the neighbouring STD members are plain U8 values.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STD_DeleteCustomizedData_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_DeleteCustomizedData_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes STD_FactoryDataValid_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// A plain U8, 0 to 255, not an enumeration.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject STD_FactoryDataValid_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_FactoryDataValid_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_MappingStartPointCtrl_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_MappingStartPointCtrl_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_MappingStartPointCtrl_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_MappingEndPointCtrl_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_MappingEndPointCtrl_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_MappingEndPointCtrl_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_LineMappingCount_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// U16, 0 to 65535. The X and Y arrays below stay at 250 elements each, whatever value
 			/// this member holds.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SB_LineMappingCount_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_LineMappingCount_1_Attrs));
-			/// <summary>
-			/// Each line mapping part has its own element class, even though all are built the same
-			/// way. So each part has its own static attributes object, shared by the 25 elements of
-			/// that part only.
-			/// </summary>
-			public class SB_LineMappingX_Part1_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				/// <summary>
-				/// Shared by all 25 elements of this part. Its eNoConversion is replaced per
-				/// element by the outer constructor.
-				/// </summary>
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
 			/// <summary>
 			/// The count in the attribute, the number of initializer entries and the highest index
 			/// used in the constructor must agree: 25 entries, indices 0 to 24. C# checks none of
@@ -457,14 +357,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingX_Part1_1_Array()
 			};
 			/// <summary>
-			/// Second X part, same shape as the first: one float element per entry.
-			/// </summary>
-			public class SB_LineMappingX_Part2_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
-			/// <summary>
 			/// 25 entries, indices 0 to 24, matching the constructor run for this part.
 			/// </summary>
 			[CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(25)]
@@ -496,14 +388,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingX_Part2_1_Array(),
 				new SB_LineMappingX_Part2_1_Array()
 			};
-			/// <summary>
-			/// Third X part, its own element class and static attributes.
-			/// </summary>
-			public class SB_LineMappingX_Part3_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
 			/// <summary>
 			/// 25 entries. Changing the count means changing this attribute, the initializer and
 			/// the constructor indices together.
@@ -538,14 +422,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingX_Part3_1_Array()
 			};
 			/// <summary>
-			/// Fourth X part.
-			/// </summary>
-			public class SB_LineMappingX_Part4_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
-			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
 			[CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(25)]
@@ -577,14 +453,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingX_Part4_1_Array(),
 				new SB_LineMappingX_Part4_1_Array()
 			};
-			/// <summary>
-			/// Fifth X part.
-			/// </summary>
-			public class SB_LineMappingX_Part5_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
 			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
@@ -618,14 +486,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingX_Part5_1_Array()
 			};
 			/// <summary>
-			/// Sixth X part.
-			/// </summary>
-			public class SB_LineMappingX_Part6_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
-			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
 			[CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(25)]
@@ -657,14 +517,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingX_Part6_1_Array(),
 				new SB_LineMappingX_Part6_1_Array()
 			};
-			/// <summary>
-			/// Seventh X part.
-			/// </summary>
-			public class SB_LineMappingX_Part7_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
 			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
@@ -698,14 +550,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingX_Part7_1_Array()
 			};
 			/// <summary>
-			/// Eighth X part.
-			/// </summary>
-			public class SB_LineMappingX_Part8_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
-			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
 			[CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(25)]
@@ -737,14 +581,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingX_Part8_1_Array(),
 				new SB_LineMappingX_Part8_1_Array()
 			};
-			/// <summary>
-			/// Ninth X part.
-			/// </summary>
-			public class SB_LineMappingX_Part9_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
 			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
@@ -778,14 +614,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingX_Part9_1_Array()
 			};
 			/// <summary>
-			/// Tenth X part. The ten parts together hold 250 float elements.
-			/// </summary>
-			public class SB_LineMappingX_Part10_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
-			/// <summary>
 			/// 25 entries, indices 0 to 24, bringing the X total to 250.
 			/// </summary>
 			[CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(25)]
@@ -817,15 +645,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingX_Part10_1_Array(),
 				new SB_LineMappingX_Part10_1_Array()
 			};
-			/// <summary>
-			/// First Y part, built like the X parts, with its own element class and static
-			/// attributes.
-			/// </summary>
-			public class SB_LineMappingY_Part1_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
 			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
@@ -859,14 +678,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingY_Part1_1_Array()
 			};
 			/// <summary>
-			/// Second Y part.
-			/// </summary>
-			public class SB_LineMappingY_Part2_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
-			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
 			[CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(25)]
@@ -898,14 +709,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingY_Part2_1_Array(),
 				new SB_LineMappingY_Part2_1_Array()
 			};
-			/// <summary>
-			/// Third Y part.
-			/// </summary>
-			public class SB_LineMappingY_Part3_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
 			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
@@ -939,14 +742,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingY_Part3_1_Array()
 			};
 			/// <summary>
-			/// Fourth Y part.
-			/// </summary>
-			public class SB_LineMappingY_Part4_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
-			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
 			[CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(25)]
@@ -978,14 +773,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingY_Part4_1_Array(),
 				new SB_LineMappingY_Part4_1_Array()
 			};
-			/// <summary>
-			/// Fifth Y part.
-			/// </summary>
-			public class SB_LineMappingY_Part5_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
 			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
@@ -1019,14 +806,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingY_Part5_1_Array()
 			};
 			/// <summary>
-			/// Sixth Y part.
-			/// </summary>
-			public class SB_LineMappingY_Part6_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
-			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
 			[CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(25)]
@@ -1058,14 +837,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingY_Part6_1_Array(),
 				new SB_LineMappingY_Part6_1_Array()
 			};
-			/// <summary>
-			/// Seventh Y part.
-			/// </summary>
-			public class SB_LineMappingY_Part7_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
 			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
@@ -1099,14 +870,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingY_Part7_1_Array()
 			};
 			/// <summary>
-			/// Eighth Y part.
-			/// </summary>
-			public class SB_LineMappingY_Part8_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
-			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
 			[CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(25)]
@@ -1138,14 +901,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingY_Part8_1_Array(),
 				new SB_LineMappingY_Part8_1_Array()
 			};
-			/// <summary>
-			/// Ninth Y part.
-			/// </summary>
-			public class SB_LineMappingY_Part9_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
 			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
@@ -1179,15 +934,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingY_Part9_1_Array()
 			};
 			/// <summary>
-			/// Tenth Y part. Together the Y parts hold 250 float elements, the same count as the X
-			/// parts.
-			/// </summary>
-			public class SB_LineMappingY_Part10_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
-			/// <summary>
 			/// 25 entries, indices 0 to 24, bringing the Y total to 250.
 			/// </summary>
 			[CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(25)]
@@ -1219,58 +965,36 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new SB_LineMappingY_Part10_1_Array(),
 				new SB_LineMappingY_Part10_1_Array()
 			};
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_ExternalTemperatureSelector_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16: one value at a time.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_ExternalTemperatureSelector_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_ExternalTemperatureSelector_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_LineMappingAccuracy_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion, unlike the line mapping array floats.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_LineMappingAccuracy_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_LineMappingAccuracy_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_MappingCurveLeftMargin_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_MappingCurveLeftMargin_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_MappingCurveLeftMargin_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_FirstLevelRecognitionArea_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_FirstLevelRecognitionArea_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_FirstLevelRecognitionArea_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_DeviceCalibrationChanged_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16: one value at a time.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_DeviceCalibrationChanged_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_DeviceCalibrationChanged_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_ResetApplicationParaChangedFlags_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16: one value at a time.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_ResetApplicationParaChangedFlags_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_ResetApplicationParaChangedFlags_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_ResetDynamicPersistent_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16: one value at a time.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_ResetDynamicPersistent_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_ResetDynamicPersistent_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes STD_UserLevel_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16: one value at a time.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject STD_UserLevel_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_UserLevel_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes STD_LockingState_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Bit-enumerated in 16 bits: several flags may be set together.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_LockingState_1_Attrs));
-			/// <summary>
-			/// The three function block table parts differ in element type: U32 here, U8 in parts 2
-			/// and 3.
-			/// </summary>
-			public class STD_FunctionBlockTable_Part1_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				/// <summary>
-				/// Named SubElement_1 here, SubElement_2 and SubElement_3 in the next parts. The
-				/// constructor addresses each by its own name.
-				/// </summary>
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject SubElement_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_1_Attrs));
-			}
 			/// <summary>
 			/// 25 U32 elements, 25 × 4 = 100 bytes of values, indices 0 to 24.
 			/// </summary>
@@ -1304,14 +1028,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new STD_FunctionBlockTable_Part1_1_Array()
 			};
 			/// <summary>
-			/// U8 elements, named SubElement_2.
-			/// </summary>
-			public class STD_FunctionBlockTable_Part2_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_2_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject SubElement_2 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_2_Attrs));
-			}
-			/// <summary>
 			/// 25 entries, indices 0 to 24.
 			/// </summary>
 			[CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(25)]
@@ -1344,14 +1060,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new STD_FunctionBlockTable_Part2_1_Array()
 			};
 			/// <summary>
-			/// U8 elements, named SubElement_3.
-			/// </summary>
-			public class STD_FunctionBlockTable_Part3_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SubElement_3_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
-				public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject SubElement_3 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SubElement_3_Attrs));
-			}
-			/// <summary>
 			/// Only 14 entries, unlike the 25 of parts 1 and 2. The constructor's run for this part
 			/// stops at index 13 to match.
 			/// </summary>
@@ -1373,19 +1081,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new STD_FunctionBlockTable_Part3_1_Array(),
 				new STD_FunctionBlockTable_Part3_1_Array()
 			};
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes STD_FieldbusType_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated in 8 bits: at most 256 distinct values.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject STD_FieldbusType_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_FieldbusType_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_PresentFirstEchoAnchor_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_PresentFirstEchoAnchor_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_PresentFirstEchoAnchor_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SBS_PresentFirstEchoThreshold_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SBS_PresentFirstEchoThreshold_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SBS_PresentFirstEchoThreshold_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes LE_PrimCstOut_Val_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion.
 			/// </summary>
@@ -1425,30 +1129,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			/// Separate from BDT_Status_1, the octet string above.
 			/// </summary>
 			public StatusPrepareCtrlContainer StatusPrepareCtrl = new StatusPrepareCtrlContainer();
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes BDT_CfgReadWriteCtrl_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// U16, 0 to 65535. Not the same member as the octet string BDT_CfgReadWrite_1.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject BDT_CfgReadWriteCtrl_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(BDT_CfgReadWriteCtrl_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes BDT_DataTransferredCtrl_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// U8, 0 to 255. Not the same member as the octet string BDT_DataTransferred_1.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject BDT_DataTransferredCtrl_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(BDT_DataTransferredCtrl_1_Attrs));
-			public partial class TRDHROM_BdtDataCtrl_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				/// <summary>
-				/// Runs once for each of the 48 elements as the initializer creates them, before
-				/// the outer constructor assigns the same type code again by index.
-				/// </summary>
-				public TRDHROM_BdtDataCtrl_1_Array() 
-				{
-				// Kept equal to the outer constructor's per-element assignment, which runs later.
-				this.SubElement_4.TypeCode = CoDIA.Extension.EDDDataTypes.UnsignedInteger.Length8;
-				}
-
-			}
-
 			/// <summary>
 			/// 48 entries, indices 0 to 47. The attribute, the initializer and the constructor run
 			/// must all stay at 48.
@@ -1505,20 +1193,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				new TRDHROM_BdtDataCtrl_1_Array(),
 				new TRDHROM_BdtDataCtrl_1_Array()
 			};
-			public partial class TRDHROM_BdtSampledata_1_Array : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
-			{
-				/// <summary>
-				/// Runs once for each of the 24 elements, before the outer constructor repeats the
-				/// assignment.
-				/// </summary>
-				public TRDHROM_BdtSampledata_1_Array() 
-				{
-				// Kept equal to the outer constructor's per-element assignment to SubElement_5.
-				this.SubElement_5.TypeCode = CoDIA.Extension.EDDDataTypes.UnsignedInteger.Length8;
-				}
-
-			}
-
 			/// <summary>
 			/// 24 entries, indices 0 to 23, half the size of the array above.
 			/// </summary>
@@ -1567,44 +1241,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			/// A single container rather than an array, so it takes no array-size attribute.
 			/// </summary>
 			public BdtEventDataContainer BdtEventData = new BdtEventDataContainer();
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_IecFitParameterA_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion, like the other fit parameters up to XL.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_IecFitParameterA_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_IecFitParameterA_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_IecFitParameterB_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_IecFitParameterB_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_IecFitParameterB_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_IecFitParameterC_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_IecFitParameterC_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_IecFitParameterC_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_IecFitParameterX0_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_IecFitParameterX0_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_IecFitParameterX0_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_IecFitParameterXL_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_IecFitParameterXL_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_IecFitParameterXL_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_DistanceSelectionCtrl_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16: one value at a time.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_DistanceSelectionCtrl_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_TargetingMode_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16: one value at a time.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_TargetingMode_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_TargetingMode_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes LE_CstLinType_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16: one value at a time.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_CstLinType_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_CstLinType_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes LE_CstOutputUnit_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_CstOutputUnit_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_CstOutputUnit_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes LE_CustomUnit_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_CustomUnit_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_CustomUnit_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SB_EmptyDistance_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Float, eNoConversion.
 			/// </summary>
 			public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_EmptyDistance_1 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_EmptyDistance_1_Attrs));
-			static private CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes SU_LevelWithConversion_1_Attrs = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes(ByteOrder.eNoConversion,0,true,null);
 			/// <summary>
 			/// Enumerated16: one value at a time.
 			/// </summary>
@@ -1641,603 +1303,603 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			// holds 25 float elements, indices 0 to 24, for 10 × 25 = 250 X values in all. An
 			// index above 24 throws IndexOutOfRangeException when the block is constructed, so
 			// indices here must stay below the initializer count of each array.
-			this.SB_LineMappingX_Part1_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part1_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[0].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[1].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[2].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[3].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[4].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[5].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[6].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[7].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[8].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[9].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[10].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[11].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[12].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[13].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[14].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[15].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[16].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[17].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[18].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[19].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[20].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[21].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[22].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[23].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part1_1[24].SB_LineMappingX_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Second X part. Same rule: 25 elements, indices 0 to 24, all switched from the
 			// attribute default eNoConversion to MS byte first.
-			this.SB_LineMappingX_Part2_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part2_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[0].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[1].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[2].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[3].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[4].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[5].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[6].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[7].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[8].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[9].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[10].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[11].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[12].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[13].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[14].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[15].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[16].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[17].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[18].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[19].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[20].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[21].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[22].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[23].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part2_1[24].SB_LineMappingX_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Third X part. The element class has its own static attributes object with
 			// eNoConversion, so leaving out any line here leaves that element in the default byte
 			// order.
-			this.SB_LineMappingX_Part3_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part3_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[0].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[1].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[2].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[3].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[4].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[5].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[6].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[7].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[8].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[9].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[10].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[11].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[12].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[13].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[14].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[15].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[16].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[17].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[18].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[19].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[20].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[21].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[22].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[23].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part3_1[24].SB_LineMappingX_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Fourth X part, indices 0 to 24. Every element must be listed one by one; no element
 			// of the array is skipped.
-			this.SB_LineMappingX_Part4_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part4_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[0].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[1].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[2].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[3].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[4].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[5].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[6].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[7].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[8].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[9].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[10].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[11].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[12].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[13].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[14].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[15].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[16].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[17].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[18].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[19].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[20].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[21].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[22].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[23].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part4_1[24].SB_LineMappingX_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Fifth X part. Halfway point: parts 1 to 5 cover 5 × 25 = 125 of the 250 X elements.
-			this.SB_LineMappingX_Part5_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part5_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[0].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[1].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[2].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[3].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[4].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[5].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[6].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[7].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[8].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[9].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[10].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[11].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[12].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[13].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[14].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[15].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[16].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[17].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[18].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[19].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[20].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[21].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[22].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[23].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part5_1[24].SB_LineMappingX_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Sixth X part, indices 0 to 24, same eMSByteFirst setting as the other parts.
-			this.SB_LineMappingX_Part6_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part6_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[0].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[1].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[2].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[3].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[4].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[5].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[6].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[7].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[8].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[9].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[10].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[11].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[12].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[13].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[14].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[15].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[16].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[17].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[18].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[19].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[20].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[21].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[22].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[23].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part6_1[24].SB_LineMappingX_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Seventh X part. Resizing this array means changing its attribute, its initializer
 			// and this run of indices together.
-			this.SB_LineMappingX_Part7_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part7_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[0].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[1].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[2].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[3].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[4].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[5].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[6].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[7].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[8].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[9].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[10].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[11].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[12].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[13].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[14].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[15].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[16].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[17].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[18].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[19].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[20].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[21].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[22].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[23].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part7_1[24].SB_LineMappingX_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Eighth X part, indices 0 to 24.
-			this.SB_LineMappingX_Part8_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part8_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[0].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[1].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[2].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[3].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[4].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[5].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[6].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[7].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[8].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[9].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[10].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[11].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[12].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[13].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[14].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[15].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[16].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[17].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[18].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[19].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[20].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[21].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[22].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[23].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part8_1[24].SB_LineMappingX_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Ninth X part, indices 0 to 24.
-			this.SB_LineMappingX_Part9_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part9_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[0].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[1].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[2].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[3].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[4].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[5].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[6].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[7].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[8].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[9].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[10].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[11].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[12].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[13].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[14].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[15].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[16].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[17].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[18].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[19].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[20].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[21].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[22].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[23].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part9_1[24].SB_LineMappingX_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Tenth and last X part. After index 24 here, all 250 X elements are MS byte first.
-			this.SB_LineMappingX_Part10_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingX_Part10_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[0].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[1].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[2].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[3].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[4].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[5].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[6].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[7].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[8].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[9].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[10].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[11].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[12].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[13].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[14].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[15].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[16].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[17].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[18].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[19].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[20].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[21].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[22].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[23].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingX_Part10_1[24].SB_LineMappingX_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Start of the line mapping Y arrays. These mirror the X arrays: ten parts of 25
 			// floats each, 250 elements in all, every one switched to MS byte first.
-			this.SB_LineMappingY_Part1_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part1_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[0].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[1].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[2].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[3].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[4].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[5].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[6].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[7].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[8].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[9].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[10].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[11].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[12].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[13].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[14].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[15].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[16].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[17].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[18].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[19].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[20].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[21].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[22].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[23].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part1_1[24].SB_LineMappingY_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Second Y part, indices 0 to 24.
-			this.SB_LineMappingY_Part2_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part2_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[0].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[1].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[2].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[3].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[4].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[5].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[6].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[7].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[8].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[9].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[10].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[11].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[12].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[13].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[14].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[15].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[16].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[17].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[18].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[19].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[20].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[21].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[22].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[23].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part2_1[24].SB_LineMappingY_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Third Y part, indices 0 to 24. It has its own element class and static attributes,
 			// separate from the matching X part.
-			this.SB_LineMappingY_Part3_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part3_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[0].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[1].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[2].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[3].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[4].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[5].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[6].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[7].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[8].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[9].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[10].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[11].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[12].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[13].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[14].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[15].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[16].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[17].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[18].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[19].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[20].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[21].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[22].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[23].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part3_1[24].SB_LineMappingY_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Fourth Y part, indices 0 to 24.
-			this.SB_LineMappingY_Part4_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part4_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[0].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[1].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[2].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[3].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[4].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[5].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[6].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[7].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[8].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[9].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[10].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[11].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[12].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[13].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[14].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[15].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[16].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[17].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[18].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[19].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[20].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[21].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[22].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[23].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part4_1[24].SB_LineMappingY_Part4_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Fifth Y part. Parts 1 to 5 cover 125 of the 250 Y elements.
-			this.SB_LineMappingY_Part5_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part5_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[0].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[1].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[2].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[3].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[4].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[5].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[6].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[7].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[8].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[9].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[10].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[11].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[12].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[13].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[14].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[15].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[16].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[17].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[18].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[19].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[20].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[21].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[22].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[23].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part5_1[24].SB_LineMappingY_Part5_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Sixth Y part, indices 0 to 24.
-			this.SB_LineMappingY_Part6_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part6_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[0].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[1].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[2].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[3].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[4].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[5].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[6].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[7].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[8].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[9].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[10].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[11].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[12].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[13].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[14].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[15].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[16].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[17].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[18].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[19].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[20].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[21].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[22].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[23].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part6_1[24].SB_LineMappingY_Part6_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Seventh Y part, indices 0 to 24.
-			this.SB_LineMappingY_Part7_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part7_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[0].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[1].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[2].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[3].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[4].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[5].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[6].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[7].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[8].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[9].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[10].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[11].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[12].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[13].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[14].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[15].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[16].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[17].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[18].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[19].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[20].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[21].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[22].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[23].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part7_1[24].SB_LineMappingY_Part7_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Eighth Y part, indices 0 to 24.
-			this.SB_LineMappingY_Part8_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part8_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[0].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[1].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[2].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[3].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[4].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[5].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[6].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[7].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[8].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[9].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[10].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[11].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[12].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[13].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[14].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[15].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[16].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[17].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[18].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[19].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[20].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[21].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[22].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[23].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part8_1[24].SB_LineMappingY_Part8_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Ninth Y part, indices 0 to 24.
-			this.SB_LineMappingY_Part9_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part9_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[0].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[1].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[2].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[3].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[4].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[5].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[6].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[7].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[8].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[9].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[10].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[11].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[12].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[13].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[14].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[15].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[16].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[17].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[18].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[19].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[20].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[21].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[22].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[23].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part9_1[24].SB_LineMappingY_Part9_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// Tenth and last Y part. Together with the X parts, 500 float elements have now had
 			// their byte order set, 20 arrays × 25.
-			this.SB_LineMappingY_Part10_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.SB_LineMappingY_Part10_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[0].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[1].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[2].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[3].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[4].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[5].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[6].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[7].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[8].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[9].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[10].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[11].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[12].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[13].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[14].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[15].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[16].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[17].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[18].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[19].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[20].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[21].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[22].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[23].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.SB_LineMappingY_Part10_1[24].SB_LineMappingY_Part10_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// The first function block table part holds U32 elements, so the order of their four
 			// bytes decides the value read. All 25 elements, indices 0 to 24, are set.
-			this.STD_FunctionBlockTable_Part1_1[0].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[1].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[2].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[3].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[4].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[5].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[6].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[7].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[8].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[9].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[10].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[11].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[12].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[13].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[14].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[15].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[16].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[17].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[18].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[19].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[20].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[21].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[22].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[23].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part1_1[24].SubElement_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[0].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[1].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[2].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[3].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[4].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[5].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[6].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[7].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[8].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[9].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[10].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[11].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[12].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[13].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[14].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[15].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[16].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[17].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[18].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[19].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[20].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[21].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[22].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[23].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part1_1[24].STD_FunctionBlockTable_Part1_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// The second part holds U8 elements. A one-byte value reads the same in either byte
 			// order, so this setting only changes the result if the element type is widened.
-			this.STD_FunctionBlockTable_Part2_1[0].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[1].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[2].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[3].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[4].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[5].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[6].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[7].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[8].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[9].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[10].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[11].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[12].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[13].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[14].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[15].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[16].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[17].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[18].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[19].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[20].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[21].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[22].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[23].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part2_1[24].SubElement_2.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[0].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[1].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[2].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[3].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[4].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[5].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[6].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[7].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[8].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[9].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[10].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[11].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[12].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[13].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[14].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[15].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[16].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[17].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[18].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[19].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[20].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[21].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[22].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[23].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part2_1[24].STD_FunctionBlockTable_Part2_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// The third part has 14 elements, not 25, so its indices stop at 13. Copying the
 			// 25-line pattern from parts 1 and 2 would throw IndexOutOfRangeException at index 14.
-			this.STD_FunctionBlockTable_Part3_1[0].SubElement_3.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part3_1[1].SubElement_3.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part3_1[2].SubElement_3.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part3_1[3].SubElement_3.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part3_1[4].SubElement_3.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part3_1[5].SubElement_3.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part3_1[6].SubElement_3.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part3_1[7].SubElement_3.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part3_1[8].SubElement_3.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part3_1[9].SubElement_3.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part3_1[10].SubElement_3.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part3_1[11].SubElement_3.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part3_1[12].SubElement_3.ByteOrder = ByteOrder.eMSByteFirst;
-			this.STD_FunctionBlockTable_Part3_1[13].SubElement_3.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part3_1[0].STD_FunctionBlockTable_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part3_1[1].STD_FunctionBlockTable_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part3_1[2].STD_FunctionBlockTable_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part3_1[3].STD_FunctionBlockTable_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part3_1[4].STD_FunctionBlockTable_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part3_1[5].STD_FunctionBlockTable_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part3_1[6].STD_FunctionBlockTable_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part3_1[7].STD_FunctionBlockTable_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part3_1[8].STD_FunctionBlockTable_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part3_1[9].STD_FunctionBlockTable_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part3_1[10].STD_FunctionBlockTable_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part3_1[11].STD_FunctionBlockTable_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part3_1[12].STD_FunctionBlockTable_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
+			this.STD_FunctionBlockTable_Part3_1[13].STD_FunctionBlockTable_Part3_1.ByteOrder = ByteOrder.eMSByteFirst;
 			// The PrepareCtrlContainer constructor sets the same type code earlier. This
 			// assignment runs last, so keep both in step.
 			this.PrepareCtrl.aValue_1.TypeCode = CoDIA.Extension.EDDDataTypes.UnsignedInteger.Length8;

@@ -30,7 +30,7 @@ namespace  ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			/// lazily from a static attribute factory, so the attribute set is defined once per
 			/// parameter and shared in shape across instances.
 			/// </summary>
-			public class BlockCharContainer: DataObjectContainerBase
+			public partial class BlockCharContainer: DataObjectContainerBase
 			{
 				/// <summary>
 				/// Block tag is the only string here and the only entry with a plain default; it

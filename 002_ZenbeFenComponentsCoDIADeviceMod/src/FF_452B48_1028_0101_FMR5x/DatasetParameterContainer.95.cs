@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
         
         public partial class TRDHistoROMBlockContainerParameter : BlockContainerBase {
             
-            public class ModeBlkContainer : DataObjectContainerBase {
+            public partial class ModeBlkContainer : DataObjectContainerBase {
                 
                 /// <summary>
                 /// Target, Actual and Normal read their allowed bits from
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
             /// These five values describe one update event of the block; all of them but
             /// Unacknowledged are read only from the device.
             /// </summary>
-            public class UpdateEvtContainer : DataObjectContainerBase {
+            public partial class UpdateEvtContainer : DataObjectContainerBase {
                 
                 public EDDEnumerated8DataObject TRDHROM_UpdateEvt_Unacknowledged_1 = new EDDEnumerated8DataObject(new DataObjectBase.AttributesProvider(TRDHROM_UpdateEvt_Unacknowledged_1_Attrs));
                 

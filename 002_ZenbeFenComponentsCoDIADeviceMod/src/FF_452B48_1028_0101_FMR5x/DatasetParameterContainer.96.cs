@@ -16,6 +16,7 @@ using SubContainer = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Param
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using Extension = global::CoDIA.Extension;
     public partial class DatasetParameterContainer : Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase 
     {
 

@@ -8,40 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
     {
         public partial class TRDHistoROMBlockContainerParameter : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.BlockContainerBase
         {
-            /// <summary>
-            /// Defines a container class instance named ModeBlk.
-            /// </summary>
-            public TRDHistoROMBlockContainerParameter.ModeBlkContainer ModeBlk;
-
-            /// <summary>
-            /// Defines a data object instance named SU_Length_1.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
-
-            /// <summary>
-            /// Defines a data object instance named SU_DecimalPlacesLength_1.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-            /// <summary>
-            /// Defines a data object instance named STD_LockingState_1.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-
-            /// <summary>
-            /// Defines a data object instance named SB_DistanceSelectionCtrl_1.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
-
-            /// <summary>
-            /// Defines a data object instance named SB_TargetingMode_1.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_TargetingMode_1;
-
-            /// <summary>
-            /// Defines a data object instance named SB_EmptyDistance_1.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SB_EmptyDistance_1;
 
             /// <summary>
             /// The attributes of data object SB_MappingStartPointCtrl_1.

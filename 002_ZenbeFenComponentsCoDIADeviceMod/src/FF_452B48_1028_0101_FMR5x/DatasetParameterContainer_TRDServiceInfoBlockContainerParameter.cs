@@ -28,18 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
         public partial class TRDServiceInfoBlockContainerParameter : BlockContainerBase
         {
             #pragma warning disable 1591
-            /// <summary>
-            /// Mode block of this container; its target mode is one input to the string parameters'
-            /// dependencies.
-            /// </summary>
-            public ModeBlkContainer ModeBlk;
-            public EDDU8DataObject MDI_ModuleAvailable_2;
-            public EDDU8DataObject MDI_ModuleAvailable_3;
-            public EDDU8DataObject MDI_ModuleAvailable_4;
-            /// <summary>
-            /// Locking state is referenced by dependency paths of type bit-enumerated 16-bit.
-            /// </summary>
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
             #pragma warning restore 1591
             
             /// <summary>

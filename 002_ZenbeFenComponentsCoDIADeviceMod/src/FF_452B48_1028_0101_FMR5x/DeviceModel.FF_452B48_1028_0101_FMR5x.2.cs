@@ -58,8 +58,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsAccess.EDDDataObje
 using iParamEDDIX4000_KindEnum = CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsEnums.Framework.ParameterVariables.ParameterVariablesEnums.EDDIParametersEnums.EDDIParamEDDIX4000_KindEnum;
 using iParamEDDIX4000_VariableType = CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsEnums.Framework.ParameterVariables.ParameterVariablesEnums.EDDIParametersEnums.EDDIParamEDDIX4000_VariableType;
 
-using Font = System.Drawing.Font;
-using FontStyle = System.Drawing.FontStyle;
 using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjects.Framework.ParameterVariables;
 using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsEnums.Framework.GroupItems.GroupItemsEnums;
 using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsEnums.Framework.ParameterVariables.ParameterVariablesEnums.ParameterEnums;

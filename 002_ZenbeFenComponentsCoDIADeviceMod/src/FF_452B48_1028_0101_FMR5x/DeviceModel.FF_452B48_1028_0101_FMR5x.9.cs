@@ -21,16 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
 			public partial class StatusPrepareCtrlContainer
 				: DataObjectContainerBase { 
 
-				#region constructors ---------------------------------------------------------
-
-				///<summary>
-				///Initializes a new instance of the StatusPrepareCtrlContainer class.
-				///</summary>
-				public StatusPrepareCtrlContainer() : base() {
-				}
-
-				#endregion constructors -------------------------------------------------------
-
 				/// <summary>
 				/// Builds the decorators for one status item in a fixed order: access, help link,
 				/// constraint, user level. Each call allocates a new array, so no two callers share

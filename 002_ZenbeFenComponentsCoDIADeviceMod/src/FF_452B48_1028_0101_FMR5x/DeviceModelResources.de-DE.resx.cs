@@ -14,47 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
         public partial class TRDDiagnosticFMRBlockContainerParameter: global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.BlockContainerBase
         {
 
-        	/// <summary>
-        	/// Mode block of this diagnostic block. Its target, TRDDIAGR_ModeBlk_Target_1, is named
-        	/// in the echo check and installation check dependencies, so those entries are
-        	/// re-evaluated when it changes.
-        	/// </summary>
-        	public TRDDiagnosticFMRBlockContainerParameter.ModeBlkContainer ModeBlk;
-        	/// <summary>
-        	/// The simulation mode is one of the inputs to the custom unit offline dependency.
-        	/// </summary>
-        	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_SimulatMode_1;
-        	/// <summary>
-        	/// The simulation value is shown in the custom unit, so a change of that unit refreshes
-        	/// it.
-        	/// </summary>
-        	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject LE_SimulatValue_1;
-        	/// <summary>
-        	/// The installation check result is the input that the hidden echo check state depends
-        	/// on.
-        	/// </summary>
-        	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_ICInstallationCheckResult_1;
-        	/// <summary>
-        	/// Dependency paths address the linearization type under the advanced setup block, so a
-        	/// rename must be made in those strings too.
-        	/// </summary>
-        	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject LE_CstLinType_1;
-        	/// <summary>
-        	/// The volume offset is an input of the custom unit offline dependency, addressed by a
-        	/// string path.
-        	/// </summary>
-        	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_CustomVolumeOffset_1;
-        	/// <summary>
-        	/// The volume scale is an input of the custom unit offline dependency, addressed by a
-        	/// string path.
-        	/// </summary>
-        	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_CustomVolumeScale_1;
-        	/// <summary>
-        	/// The locking state is bit-enumerated, so several flags can be set at once. Almost
-        	/// every entry here depends on it through a path under the advanced diagnostic block.
-        	/// </summary>
-        	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-
             /// <summary>
             /// Hidden echo check result. It still carries a help link and a label so that other
             /// views can name it. It is validated against the EchoState_ENUM16 list, so the default

@@ -49,11 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
         public partial class TRDExpertInfoBlockContainerParameter : BlockContainerBase
         {
             /// <summary>
-            /// Holds the mode block whose target entry is the input path for the Strategy and
-            /// AlertKey dependencies below.
-            /// </summary>
-            public DatasetParameterContainer.TRDExpertInfoBlockContainerParameter.ModeBlkContainer ModeBlk;
-            /// <summary>
             /// Decorators for the static revision. It is read-only from the device and has no
             /// default, so its value comes only from a device read.
             /// </summary>

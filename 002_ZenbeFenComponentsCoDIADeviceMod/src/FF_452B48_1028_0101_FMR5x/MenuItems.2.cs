@@ -1,6 +1,7 @@
 using CoDIA.Infrastructure.Localization;
 using CoDIA.BasicDataTypes;
 using System.Drawing;
+using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 

@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure;
 using CoDIA.Extension.EvalEngine;

@@ -10,7 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 	using global::CoDIA.Infrastructure;
 	using global::CoDIA.Infrastructure.Localization;
 	using ZenbeFen.Components.CoDIA;
-	using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.Communication.Communications;
 
 	/// <summary>
 	/// Supplies the items of the block alarm record page, in display order: unacknowledged flag,

@@ -10,7 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 	using global::CoDIA.Infrastructure;
 	using global::CoDIA.Infrastructure.Localization;
 	using ZenbeFen.Components.CoDIA;
-	using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.Communication.Communications;
 
 	/// <summary>
 	/// The three debug controls must stay in this order: index, subindex, then value.

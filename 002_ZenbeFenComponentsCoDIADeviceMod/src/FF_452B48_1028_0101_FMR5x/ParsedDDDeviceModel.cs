@@ -5,6 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
     using System.Drawing;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Infrastructure.Localization;
     

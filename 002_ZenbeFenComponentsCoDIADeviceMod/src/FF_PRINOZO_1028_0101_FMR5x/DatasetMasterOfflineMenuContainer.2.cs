@@ -18,9 +18,6 @@ using CoDIA.Extension.Services;
 using CoDIA.Frameworks.DeviceApplicationModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.EDDBlocks;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.EDDMethods;
-using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.EDDParameters;
 using CoDIA.Infrastructure;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x

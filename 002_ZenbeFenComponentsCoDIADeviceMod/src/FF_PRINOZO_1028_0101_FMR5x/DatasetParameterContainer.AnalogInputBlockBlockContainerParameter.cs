@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                         new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
                         new ConstraintAttribute(typeof(StringRegexValidationMatchRule), new object[] {}),
                         new EDDStringSizeAttribute(32),
-                        new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.AI_BlockChar_BlockTag_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
+                        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.AI_BlockChar_BlockTag_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
                         new ConstantLabelAttribute("DeviceModelResources", "BlockTag", "3b63783a-b993-3961-2664-4d9673429995", "Block tag", "no description available"),
                         new ConstantHelpAttribute("DeviceModelResources", "BlockTagHelp", "b0ced86a-b459-6f1c-7560-4e8f4984954c", "Defined to be unique throughout the control system at one plant site.  The tag may be changed using the FB_Tag service.", "no description available"),
                         new UserLevelAttribute(UserLevel.Expert, DatasetParameterContainer._String_Parameters_LocalUserLevel),
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new ConstantU8DefaultAttribute((byte)2),
                     new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.FSTypeEnum_ENUM8)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule), new object[] {}),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.AI_FstateType_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.AI_FstateType_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
                     new ConstantLabelAttribute("DeviceModelResources", "FStateTypeLabel", "1e4b983e-cd9e-5a84-7649-42927070691e", "Fail Safe Type", "no description available"),
                     new UserLevelAttribute(UserLevel.Service, Staticness.Dynamic, DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new ConstantRangeAttribute(-3E+38F, 3E+38F),
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), new object[] {(float)1E-05}),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.AI_FstateValue_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.AI_FstateValue_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
                     new ConstantLabelAttribute("DeviceModelResources", "FstateValLabel", "373e9751-baad-6b61-6752-2a8e807697ef", "Fault State Value", "no description available"),
                     new UserLevelAttribute(UserLevel.Expert, Staticness.Dynamic, DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new ConstantU8DefaultAttribute((byte)0),
                     new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.AlarmMode_ENUM8)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule), new object[] {}),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.AI_AlmOutDMode_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
+                    new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.AI_AlmOutDMode_1_GlobalDep), (Placeholder)7, new string[] {"$.Parameters.AnalogInputBlockBlockContainer[{0}].ModeBlk.AI_ModeBlk_Target_1"}),
                     new ConstantLabelAttribute("DeviceModelResources", "AlarmModeLabel", "37399039-c49f-417b-7939-16916f7697ef", "Range Alarm Mode", "no description available"),
                     new UserLevelAttribute(UserLevel.Expert, Staticness.Dynamic, DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };

@@ -2,6 +2,7 @@ using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using System.Drawing;
+using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.BasicDataTypes;
 
