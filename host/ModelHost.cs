@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Rules;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace DeviceModelHost
@@ -22,6 +26,7 @@ namespace DeviceModelHost
 
         private readonly TextWriter _out;
         private readonly Assembly _model;
+        private DataObjectContainerDatasetBase _dataset;
 
         public ModelHost(string part, TextWriter output)
         {
@@ -36,6 +41,9 @@ namespace DeviceModelHost
         public string Part { get; }
         public string Namespace { get; }
 
+        /// <summary>The part's offline dataset, built the way the model builds it: its [Dataset] class.</summary>
+        public DataObjectContainerDatasetBase Dataset => _dataset ??= CreateDataset();
+
         /// <summary>Runs one command; false when it failed (the reason is printed).</summary>
         public bool Run(params string[] words)
         {
@@ -44,13 +52,145 @@ namespace DeviceModelHost
                 case "enum":
                     if (words.Length != 2) return Fail("usage: enum <ProviderClassName>");
                     return ShowEnumeration(words[1]);
+                case "tree":
+                    if (words.Length > 2) return Fail("usage: tree [path]");
+                    return ShowTree(words.Length == 2 ? words[1] : "Parameters");
+                case "show":
+                    if (words.Length != 2) return Fail("usage: show <path>");
+                    return ShowParameter(words[1]);
+                case "choices":
+                    if (words.Length != 2) return Fail("usage: choices <path>");
+                    return ShowChoices(words[1]);
+                case "set":
+                    if (words.Length < 3) return Fail("usage: set <path> <value>");
+                    return SetValue(words[1], string.Join(" ", words.Skip(2)));
                 default:
-                    return Fail($"unknown command '{words[0]}' (commands: enum)");
+                    return Fail($"unknown command '{words[0]}' (commands: tree, show, choices, set, enum)");
             }
         }
 
         /// <summary>The part's class of this simple name, or null.</summary>
         public Type FindClass(string name) => _model.GetType(Namespace + "." + name, false);
+
+        private DataObjectContainerDatasetBase CreateDataset()
+        {
+            var type = _model.GetTypes().FirstOrDefault(t => t.Namespace == Namespace && t.GetCustomAttributes(false).Any(a => a.GetType().Name == "DatasetAttribute"))
+                ?? throw new InvalidOperationException($"{Part} has no [Dataset] class");
+            return (DataObjectContainerDatasetBase)Activator.CreateInstance(type);
+        }
+
+        /// <summary>The data object a path names ($.Parameters.A.B, Parameters.A.B, or A.B below Parameters), or null.</summary>
+        public DataObjectBase Find(string path) => Dataset.Resolve(path);
+
+        private bool ShowTree(string path)
+        {
+            var start = Find(path);
+            if (start == null)
+                return Fail($"no parameter '{path}' in {Part}");
+            var objects = start is DataObjectContainerBase container
+                ? container.Descendants().Where(o => !(o is DataObjectContainerBase))
+                : new[] { start };
+            foreach (var o in objects)
+                _out.WriteLine($"{o.FullPath}\t{o.LabelText}\t{ValueText(o)}\t{UnitText(o)}\t{(o.IsDeviceWritable ? "writable" : "read-only")}\t{(o.IsVisible ? "visible" : "hidden")}");
+            return true;
+        }
+
+        private bool ShowParameter(string path)
+        {
+            var o = Find(path);
+            if (o == null)
+                return Fail($"no parameter '{path}' in {Part}");
+            _out.WriteLine($"path: {o.FullPath}");
+            _out.WriteLine($"label: {o.LabelText}");
+            if (o.Help != null)
+                _out.WriteLine($"help: {o.Help.Text}");
+            _out.WriteLine($"type: {o.GetType().Name}");
+            if (o.ValueType != null)
+            {
+                _out.WriteLine($"value: {ValueText(o)}");
+                _out.WriteLine($"default: {Describe(o, o.DefaultObject)}");
+            }
+            if (o is INumericRange range && !(o is IEnumeratedDataObject))
+                _out.WriteLine($"range: {range.MinAsDouble.ToString("R", CultureInfo.InvariantCulture)} .. {range.MaxAsDouble.ToString("R", CultureInfo.InvariantCulture)}");
+            if (o is IValueDataObject formats)
+            {
+                _out.WriteLine($"unit: {UnitText(o)}");
+                _out.WriteLine(formats.DisplayFormat == null && formats.EditFormat == null ? "format: -" : $"format: display {formats.DisplayFormat ?? "-"}, edit {formats.EditFormat ?? "-"}");
+            }
+            _out.WriteLine($"user level: {(o.AccessUserLevel == null ? "-" : $"{o.AccessUserLevel} (against {o.AccessUserLevelPath ?? "-"})")}");
+            _out.WriteLine($"writable: {(o.IsDeviceWritable ? "yes" : "no")}, visible: {(o.IsVisible ? "yes" : "no")}");
+            if (o.ConstraintRules.Count > 0)
+                _out.WriteLine($"rules: {string.Join(", ", o.ConstraintRules.Select(r => r.GetType().Name))}");
+            if (o is IEnumeratedDataObject enumerated && enumerated.ProviderType != null)
+            {
+                _out.WriteLine(enumerated.IsBitEnumeration ? "bits:" : "choices:");
+                foreach (var choice in enumerated.GetChoices())
+                    _out.WriteLine("  " + ChoiceText(enumerated, choice));
+            }
+            return true;
+        }
+
+        private bool ShowChoices(string path)
+        {
+            var o = Find(path);
+            if (o == null)
+                return Fail($"no parameter '{path}' in {Part}");
+            if (!(o is IEnumeratedDataObject enumerated) || enumerated.ProviderType == null)
+                return Fail($"'{o.FullPath}' is not enumerated");
+            foreach (var choice in enumerated.GetChoices())
+                _out.WriteLine(ChoiceText(enumerated, choice));
+            return true;
+        }
+
+        private bool SetValue(string path, string text)
+        {
+            var o = Find(path);
+            if (o == null)
+                return Fail($"no parameter '{path}' in {Part}");
+            if (o.ValueType == null)
+                return Fail($"'{o.FullPath}' holds no value");
+            if (!o.IsDeviceWritable)
+            {
+                _out.WriteLine("refused: the parameter is read-only");
+                return false;
+            }
+            if (!o.TryWrite(text, out var reason))
+            {
+                _out.WriteLine("refused: " + reason);
+                return false;
+            }
+            _out.WriteLine($"{o.FullPath} = {Describe(o, o.ValueObject, formatted: false)}");
+            return true;
+        }
+
+        private static string ChoiceText(IEnumeratedDataObject enumerated, EnumChoice choice) =>
+            (enumerated.IsBitEnumeration ? $"0x{choice.Value:X}" : choice.Value.ToString()) + " " + choice.Label?.Text
+            + (choice.IsValid ? "" : " (not valid now)");
+
+        private static string ValueText(DataObjectBase o) => o.ValueType == null ? "-" : Describe(o, o.ValueObject);
+
+        /// <summary>A value as text (in the object's display format, or exactly), with the labels of its choice or bits.</summary>
+        private static string Describe(DataObjectBase o, object value, bool formatted = true)
+        {
+            if (value == null)
+                return "-";
+            var text = formatted || !(value is float || value is double)
+                ? o.FormatValue(value)
+                : ((IFormattable)value).ToString("R", CultureInfo.InvariantCulture);
+            if (o is IEnumeratedDataObject enumerated && value is IConvertible c)
+            {
+                var number = c.ToUInt64(null);
+                var labels = enumerated.IsBitEnumeration
+                    ? enumerated.GetChoices().Where(x => x.Value != 0 && (number & x.Value) == x.Value).Select(x => x.Label?.Text)
+                    : enumerated.GetChoices().Where(x => x.Value == number).Select(x => x.Label?.Text);
+                var joined = string.Join(", ", labels);
+                if (joined.Length > 0)
+                    text += " (" + joined + ")";
+            }
+            return text;
+        }
+
+        private static string UnitText(DataObjectBase o) => (o as IValueDataObject)?.Unit?.Text is string unit && unit.Length > 0 ? unit : "-";
 
         private bool ShowEnumeration(string providerName)
         {

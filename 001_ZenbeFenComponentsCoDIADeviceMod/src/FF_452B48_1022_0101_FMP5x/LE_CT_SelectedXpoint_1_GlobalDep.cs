@@ -1,0 +1,112 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+    /// <summary>
+    /// Level value of the selected table point: visible only for the linearization type table (33171)
+    /// in the manual edit mode (32890); unit from the level unit selection; device writability from the
+    /// locking state and block mode bit 0x80, never offline, as the table editing siblings; display and
+    /// edit format from the decimal places selection.
+    /// </summary>
+    public class LE_CT_SelectedXpoint_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject selfDo = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject LE_CstLinType_1 = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject LE_CT_EditMode_1 = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = _arguments[2] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject SU_LevelWithConversion_1 = _arguments[3] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[4] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated8DataObject TRDASUP_ModeBlk_Target_1 = _arguments[5] as EDDBitEnumerated8DataObject;
+
+            if (!calcInfo.IsParameterOnline(selfDo))
+            {
+                selfDo.IsDeviceWritable = false;
+            }
+            Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+            calcInfo.CheckArgument(SU_LevelWithConversion_1);
+            EnumListItem unitItem = SU_LevelWithConversion_1.GetCurrentItem();
+            if (unitItem != null)
+            {
+                selfDo.Unit = unitItem.Description;
+            }
+            else
+            {
+                Log.Error(this, "Current item is null! DataObject: " + SU_LevelWithConversion_1.Tag);
+            }
+            calcInfo.CheckAttribute(selfDo, "Unit");
+            calcInfo.CheckAttribute(selfDo, "Default");
+            Log.Debug(this, "IsVisible Dependency: IsTableEditModeManual");
+            calcInfo.CheckArgument(LE_CstLinType_1);
+            calcInfo.CheckArgument(LE_CT_EditMode_1);
+            if (LE_CstLinType_1.Value == 33171 && LE_CT_EditMode_1.Value == 32890)
+            {
+                selfDo.IsVisible = true;
+                selfDo.IsPrintable = true;
+            }
+            else
+            {
+                selfDo.IsVisible = false;
+                selfDo.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(selfDo, "Validity");
+            Log.Debug(this, "Parameter: LE_CT_SelectedXpoint_1 start WriteProtection Dependency");
+            calcInfo.CheckArgument(STD_LockingState_1);
+            if ((STD_LockingState_1.Value & 256) != 256 && (STD_LockingState_1.Value & 512) != 512)
+            {
+                Log.Debug(this, "Parameter: LE_CT_SelectedXpoint_1 start BlockMode Dependency");
+                calcInfo.CheckArgument(TRDASUP_ModeBlk_Target_1);
+                if ((TRDASUP_ModeBlk_Target_1.Value & 128) == 128)
+                {
+                    if (!calcInfo.IsParameterOnline(selfDo))
+                    {
+                        selfDo.IsDeviceWritable = false;
+                    }
+                    else
+                    {
+                        selfDo.IsDeviceWritable = true;
+                    }
+                }
+                else
+                {
+                    selfDo.IsDeviceWritable = false;
+                }
+            }
+            else
+            {
+                selfDo.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(selfDo, "Handling");
+            calcInfo.CheckArgument(SU_DecimalPlacesLength_1);
+            switch (SU_DecimalPlacesLength_1.Value)
+            {
+                case 33132:
+                    selfDo.DisplayFormat = "6.0f";
+                    selfDo.EditFormat = "6.0f";
+                    break;
+                case 33133:
+                    selfDo.DisplayFormat = "6.1f";
+                    selfDo.EditFormat = "6.1f";
+                    break;
+                case 33134:
+                    selfDo.DisplayFormat = "6.2f";
+                    selfDo.EditFormat = "6.2f";
+                    break;
+                case 33135:
+                    selfDo.DisplayFormat = "6.3f";
+                    selfDo.EditFormat = "6.3f";
+                    break;
+                case 33136:
+                    selfDo.DisplayFormat = "6.4f";
+                    selfDo.EditFormat = "6.4f";
+                    break;
+            }
+            calcInfo.CheckAttribute(selfDo, "DisplayFormat");
+            calcInfo.CheckAttribute(selfDo, "EditFormat");
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+    /// <summary>
+    /// Level value taken in the semi-automatic table edit mode: visible only for the linearization type
+    /// table (33171) in the semi-automatic edit mode (32891); unit from the level unit selection;
+    /// display and edit format from the decimal places selection.
+    /// </summary>
+    public class LE_SemiautomaticXValue_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject selfDo = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject LE_CstLinType_1 = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject LE_CT_EditMode_1 = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = _arguments[2] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject SU_LevelWithConversion_1 = _arguments[3] as EDDEnumerated16DataObject;
+
+            Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+            calcInfo.CheckArgument(SU_LevelWithConversion_1);
+            EnumListItem unitItem = SU_LevelWithConversion_1.GetCurrentItem();
+            if (unitItem != null)
+            {
+                selfDo.Unit = unitItem.Description;
+            }
+            else
+            {
+                Log.Error(this, "Current item is null! DataObject: " + SU_LevelWithConversion_1.Tag);
+            }
+            calcInfo.CheckAttribute(selfDo, "Unit");
+            calcInfo.CheckAttribute(selfDo, "Default");
+            Log.Debug(this, "IsVisible Dependency: IsTableEditModeSemiAutomatic");
+            calcInfo.CheckArgument(LE_CstLinType_1);
+            calcInfo.CheckArgument(LE_CT_EditMode_1);
+            if (LE_CstLinType_1.Value == 33171 && LE_CT_EditMode_1.Value == 32891)
+            {
+                selfDo.IsVisible = true;
+                selfDo.IsPrintable = true;
+            }
+            else
+            {
+                selfDo.IsVisible = false;
+                selfDo.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(selfDo, "Validity");
+            calcInfo.CheckArgument(SU_DecimalPlacesLength_1);
+            switch (SU_DecimalPlacesLength_1.Value)
+            {
+                case 33132:
+                    selfDo.DisplayFormat = "6.0f";
+                    selfDo.EditFormat = "6.0f";
+                    break;
+                case 33133:
+                    selfDo.DisplayFormat = "6.1f";
+                    selfDo.EditFormat = "6.1f";
+                    break;
+                case 33134:
+                    selfDo.DisplayFormat = "6.2f";
+                    selfDo.EditFormat = "6.2f";
+                    break;
+                case 33135:
+                    selfDo.DisplayFormat = "6.3f";
+                    selfDo.EditFormat = "6.3f";
+                    break;
+                case 33136:
+                    selfDo.DisplayFormat = "6.4f";
+                    selfDo.EditFormat = "6.4f";
+                    break;
+            }
+            calcInfo.CheckAttribute(selfDo, "DisplayFormat");
+            calcInfo.CheckAttribute(selfDo, "EditFormat");
+        }
+    }
+}

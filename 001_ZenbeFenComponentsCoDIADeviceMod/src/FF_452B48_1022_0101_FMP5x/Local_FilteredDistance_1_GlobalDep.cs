@@ -1,0 +1,82 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+    /// <summary>
+    /// Mapping wizard: the measured distance is shown when a mapping is to be recorded (Yes, 33138) and
+    /// the tank is not empty (No, 32979); unit from the length unit selection; display and edit format
+    /// from the decimal places selection. Offline it is not device-writable.
+    /// </summary>
+    public class Local_FilteredDistance_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject selfDo = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject SU_Length_1 = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject Local_RecordMapping_1 = _arguments[3] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject Local_TankEmpty_1 = _arguments[4] as EDDEnumerated16DataObject;
+
+            if (!calcInfo.IsParameterOnline(selfDo))
+            {
+                selfDo.IsDeviceWritable = false;
+            }
+            Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+            calcInfo.CheckArgument(SU_Length_1);
+            EnumListItem unitItem = SU_Length_1.GetCurrentItem();
+            if (unitItem != null)
+            {
+                selfDo.Unit = unitItem.Description;
+            }
+            else
+            {
+                Log.Error(this, "Current item is null! DataObject: " + SU_Length_1.Tag);
+            }
+            calcInfo.CheckAttribute(selfDo, "Unit");
+            calcInfo.CheckAttribute(selfDo, "Default");
+            Log.Debug(this, "IsVisible Dependency: IsTankNotEmptyMapping");
+            calcInfo.CheckArgument(Local_RecordMapping_1);
+            calcInfo.CheckArgument(Local_TankEmpty_1);
+            if (Local_RecordMapping_1.Value == 33138 && Local_TankEmpty_1.Value == 32979)
+            {
+                selfDo.IsVisible = true;
+                selfDo.IsPrintable = true;
+            }
+            else
+            {
+                selfDo.IsVisible = false;
+                selfDo.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(selfDo, "Validity");
+            calcInfo.CheckArgument(SU_DecimalPlacesLength_1);
+            switch (SU_DecimalPlacesLength_1.Value)
+            {
+                case 33132:
+                    selfDo.DisplayFormat = "6.0f";
+                    selfDo.EditFormat = "6.0f";
+                    break;
+                case 33133:
+                    selfDo.DisplayFormat = "6.1f";
+                    selfDo.EditFormat = "6.1f";
+                    break;
+                case 33134:
+                    selfDo.DisplayFormat = "6.2f";
+                    selfDo.EditFormat = "6.2f";
+                    break;
+                case 33135:
+                    selfDo.DisplayFormat = "6.3f";
+                    selfDo.EditFormat = "6.3f";
+                    break;
+                case 33136:
+                    selfDo.DisplayFormat = "6.4f";
+                    selfDo.EditFormat = "6.4f";
+                    break;
+            }
+            calcInfo.CheckAttribute(selfDo, "DisplayFormat");
+            calcInfo.CheckAttribute(selfDo, "EditFormat");
+        }
+    }
+}

@@ -1,0 +1,120 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+    /// <summary>
+    /// Mapping wizard: the mapping end point is shown once the displayed distance is confirmed as
+    /// correct (Yes, 33138); unit and converted edit range from the length unit selection; display and
+    /// edit format from the decimal places selection. Device writability: read-only offline and while
+    /// bit 256 or 512 of the locking state is set, writable online otherwise.
+    /// </summary>
+    public class Local_MappingEndPointCtrl_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject selfDo = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject Local_DistanceCorrect_1 = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject SU_Length_1 = _arguments[2] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[4] as EDDBitEnumerated16DataObject;
+
+            if (!calcInfo.IsParameterOnline(selfDo))
+            {
+                selfDo.IsDeviceWritable = false;
+            }
+            Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+            calcInfo.CheckArgument(SU_Length_1);
+            EnumListItem unitItem = SU_Length_1.GetCurrentItem();
+            if (unitItem != null)
+            {
+                selfDo.Unit = unitItem.Description;
+            }
+            else
+            {
+                Log.Error(this, "Current item is null! DataObject: " + SU_Length_1.Tag);
+            }
+            switch (SU_Length_1.Value)
+            {
+                case 1010: // m
+                    selfDo.Min = 0.1f;
+                    selfDo.Max = float.MaxValue;
+                    break;
+                case 1013: // mm
+                    selfDo.Min = 100f;
+                    selfDo.Max = float.MaxValue;
+                    break;
+                case 1018: // ft
+                    selfDo.Min = 0.328084f;
+                    selfDo.Max = float.MaxValue;
+                    break;
+                case 1019: // in
+                    selfDo.Min = 3.937f;
+                    selfDo.Max = float.MaxValue;
+                    break;
+            }
+            calcInfo.CheckAttribute(selfDo, "Unit");
+            calcInfo.CheckAttribute(selfDo, "Range");
+            calcInfo.CheckAttribute(selfDo, "Default");
+            Log.Debug(this, "IsVisible Dependency: IsDistanceCorrect");
+            calcInfo.CheckArgument(Local_DistanceCorrect_1);
+            if (Local_DistanceCorrect_1.Value == 33138)
+            {
+                selfDo.IsVisible = true;
+                selfDo.IsPrintable = true;
+            }
+            else
+            {
+                selfDo.IsVisible = false;
+                selfDo.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(selfDo, "Validity");
+            Log.Debug(this, "Parameter: Local_MappingEndPointCtrl_1 start WriteProtection Dependency");
+            calcInfo.CheckArgument(STD_LockingState_1);
+            if ((STD_LockingState_1.Value & 256) != 256 && (STD_LockingState_1.Value & 512) != 512)
+            {
+                if (!calcInfo.IsParameterOnline(selfDo))
+                {
+                    selfDo.IsDeviceWritable = false;
+                }
+                else
+                {
+                    selfDo.IsDeviceWritable = true;
+                }
+            }
+            else
+            {
+                selfDo.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(selfDo, "Handling");
+            calcInfo.CheckArgument(SU_DecimalPlacesLength_1);
+            switch (SU_DecimalPlacesLength_1.Value)
+            {
+                case 33132:
+                    selfDo.DisplayFormat = "6.0f";
+                    selfDo.EditFormat = "6.0f";
+                    break;
+                case 33133:
+                    selfDo.DisplayFormat = "6.1f";
+                    selfDo.EditFormat = "6.1f";
+                    break;
+                case 33134:
+                    selfDo.DisplayFormat = "6.2f";
+                    selfDo.EditFormat = "6.2f";
+                    break;
+                case 33135:
+                    selfDo.DisplayFormat = "6.3f";
+                    selfDo.EditFormat = "6.3f";
+                    break;
+                case 33136:
+                    selfDo.DisplayFormat = "6.4f";
+                    selfDo.EditFormat = "6.4f";
+                    break;
+            }
+            calcInfo.CheckAttribute(selfDo, "DisplayFormat");
+            calcInfo.CheckAttribute(selfDo, "EditFormat");
+        }
+    }
+}

@@ -1,0 +1,130 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+    /// <summary>
+    /// Unit and converted edit range from the length unit selection; visible only in the interface
+    /// measurement modes (32940, 32938); Device writability from the locking state (bit 256 or 512
+    /// makes it read-only) and the block mode target (one of the bits 0x08 to 0x80), never offline.
+    /// Display and edit format from the decimal places selection.
+    /// </summary>
+    public class SB_UpperRestrictedArea_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject selfDo = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = _arguments[1] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject SU_Length_1 = _arguments[2] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject SB_MeasurementMode_1 = _arguments[3] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject STD_LockingState_1 = _arguments[4] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated8DataObject TRDSUP_ModeBlk_Target_1 = _arguments[6] as EDDBitEnumerated8DataObject;
+
+            if (!calcInfo.IsParameterOnline(selfDo))
+            {
+                selfDo.IsDeviceWritable = false;
+            }
+            Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+            calcInfo.CheckArgument(SU_Length_1);
+            EnumListItem unitItem = SU_Length_1.GetCurrentItem();
+            if (unitItem != null)
+            {
+                selfDo.Unit = unitItem.Description;
+            }
+            else
+            {
+                Log.Error(this, "Current item is null! DataObject: " + SU_Length_1.Tag);
+            }
+            switch (SU_Length_1.Value)
+            {
+                case 1010: // m
+                    selfDo.Min = 0f;
+                    selfDo.Max = 200f;
+                    break;
+                case 1013: // mm
+                    selfDo.Min = 0f;
+                    selfDo.Max = 200000f;
+                    break;
+                case 1018: // ft
+                    selfDo.Min = 0f;
+                    selfDo.Max = 656.16797f;
+                    break;
+                case 1019: // in
+                    selfDo.Min = 0f;
+                    selfDo.Max = 7874.0156f;
+                    break;
+            }
+            calcInfo.CheckAttribute(selfDo, "Unit");
+            calcInfo.CheckAttribute(selfDo, "Range");
+            calcInfo.CheckAttribute(selfDo, "Default");
+            Log.Debug(this, "IsVisible Dependency: IsMeasurementModeInterface");
+            calcInfo.CheckArgument(SB_MeasurementMode_1);
+            if (SB_MeasurementMode_1.Value == 32940 || SB_MeasurementMode_1.Value == 32938)
+            {
+                selfDo.IsVisible = true;
+                selfDo.IsPrintable = true;
+            }
+            else
+            {
+                selfDo.IsVisible = false;
+                selfDo.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(selfDo, "Validity");
+            Log.Debug(this, "Parameter: SB_UpperRestrictedArea_1 start WriteProtection Dependency");
+            calcInfo.CheckArgument(STD_LockingState_1);
+            if ((STD_LockingState_1.Value & 256) != 256 && (STD_LockingState_1.Value & 512) != 512)
+            {
+                Log.Debug(this, "Parameter: SB_UpperRestrictedArea_1 start BlockMode Dependency");
+                calcInfo.CheckArgument(TRDSUP_ModeBlk_Target_1);
+                if ((TRDSUP_ModeBlk_Target_1.Value & 128) == 128 || (TRDSUP_ModeBlk_Target_1.Value & 64) == 64 || (TRDSUP_ModeBlk_Target_1.Value & 32) == 32 || (TRDSUP_ModeBlk_Target_1.Value & 16) == 16 || (TRDSUP_ModeBlk_Target_1.Value & 8) == 8)
+                {
+                    if (!calcInfo.IsParameterOnline(selfDo))
+                    {
+                        selfDo.IsDeviceWritable = false;
+                    }
+                    else
+                    {
+                        selfDo.IsDeviceWritable = true;
+                    }
+                }
+                else
+                {
+                    selfDo.IsDeviceWritable = false;
+                }
+            }
+            else
+            {
+                selfDo.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(selfDo, "Handling");
+            calcInfo.CheckArgument(SU_DecimalPlacesLength_1);
+            switch (SU_DecimalPlacesLength_1.Value)
+            {
+                case 33132:
+                    selfDo.DisplayFormat = "6.0f";
+                    selfDo.EditFormat = "6.0f";
+                    break;
+                case 33133:
+                    selfDo.DisplayFormat = "6.1f";
+                    selfDo.EditFormat = "6.1f";
+                    break;
+                case 33134:
+                    selfDo.DisplayFormat = "6.2f";
+                    selfDo.EditFormat = "6.2f";
+                    break;
+                case 33135:
+                    selfDo.DisplayFormat = "6.3f";
+                    selfDo.EditFormat = "6.3f";
+                    break;
+                case 33136:
+                    selfDo.DisplayFormat = "6.4f";
+                    selfDo.EditFormat = "6.4f";
+                    break;
+            }
+            calcInfo.CheckAttribute(selfDo, "DisplayFormat");
+            calcInfo.CheckAttribute(selfDo, "EditFormat");
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
+{
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    /// <summary>The HiAlm record of the block at AnalogInputBlockBlockContainer[3].</summary>
+    internal class Offline_Record_HiAlm_479025644_50698837_4_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] menuItems =
+            {
+                new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].HiAlm.AI_HiAlm_Unacknowledged_1"),
+                new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].HiAlm.AI_HiAlm_AlarmState_1"),
+                new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].HiAlm.AI_HiAlm_TimeStamp_1"),
+                new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].HiAlm.AI_HiAlm_SubCode_1"),
+                new ParameterMenuListItem("AnalogInputBlockBlockContainer[3].HiAlm.AI_HiAlm_Value_1")
+            };
+            return menuItems;
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
+{
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Logging;
+
+    /// <summary>Writability of TRDADVD_BlockChar_BlockTag_1 from the block mode target.</summary>
+    public class TRDADVD_BlockChar_BlockTag_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDStringASCIIDataObject dataObject = DataObject as EDDStringASCIIDataObject;
+            EDDBitEnumerated8DataObject blockMode = _arguments[0] as EDDBitEnumerated8DataObject;
+
+            if (!calcInfo.IsParameterOnline(dataObject))
+            {
+                dataObject.IsDeviceWritable = false;
+            }
+            Log.Debug(this, "Parameter: TRDADVD_BlockChar_BlockTag_1 start BlockMode Dependency");
+            calcInfo.CheckArgument(blockMode);
+            if (((blockMode.Value & 0x80) == 0x80) || ((blockMode.Value & 0x40) == 0x40) || ((blockMode.Value & 0x20) == 0x20) || ((blockMode.Value & 0x10) == 0x10) || ((blockMode.Value & 0x08) == 0x08))
+            {
+                if (!calcInfo.IsParameterOnline(dataObject))
+                {
+                    dataObject.IsDeviceWritable = false;
+                }
+                else
+                {
+                    dataObject.IsDeviceWritable = true;
+                }
+            }
+            else
+            {
+                dataObject.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(dataObject, "Handling");
+        }
+    }
+}

@@ -1,0 +1,219 @@
+// Stand-in for the host framework: the base of every data object (parameter, container): its decorators and the attributes they give.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.Rules;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework
+{
+    /// <summary>A data object: it calls its attributes provider once, when it is created, and takes its attributes from the decorators.</summary>
+    public abstract class DataObjectBase : CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase
+    {
+        public delegate DataObjectDecoratorAttributeBase[] AttributesProvider();
+
+        private readonly List<ConstraintRuleBase> _rules = new List<ConstraintRuleBase>();
+
+        protected DataObjectBase() : this((AttributesProvider)null) { }
+
+        protected DataObjectBase(AttributesProvider attributesProvider)
+        {
+            Decorators = attributesProvider?.Invoke() ?? new DataObjectDecoratorAttributeBase[0];
+            foreach (var decorator in Decorators)
+                if (decorator != null)
+                    ApplyDecorator(decorator);
+            OnDecorated();
+        }
+
+        /// <summary>The decorator array its provider gave.</summary>
+        public DataObjectDecoratorAttributeBase[] Decorators { get; }
+
+        /// <summary>The field name it stands under in its container (an array element adds its index).</summary>
+        public string Name { get; internal set; }
+
+        public DataObjectBase Parent { get; internal set; }
+
+        /// <summary>The index of the array element this object is, or belongs to (null outside arrays).</summary>
+        public int? ArrayIndex => Parent == null ? null : Parent.ElementIndex ?? Parent.ArrayIndex;
+
+        internal int? ElementIndex { get; set; }
+
+        /// <summary>The attributes of the field it stands in (e.g. a block's communication profile).</summary>
+        public Attribute[] FieldAttributes { get; internal set; } = new Attribute[0];
+
+        /// <summary>The path from the dataset root, e.g. <c>Parameters.TRDSetupBlockContainer.SB_TankType_1</c>.</summary>
+        public string FullPath
+        {
+            get
+            {
+                var names = new List<string>();
+                for (var o = this; o != null && o.Name != null; o = o.Parent)
+                    names.Add(o.Name);
+                names.Reverse();
+                return string.Join(".", names);
+            }
+        }
+
+        public string Tag => FullPath;
+
+        public ILocalizedString Label { get; set; }
+        public ILocalizedString Help { get; set; }
+        public string HelpLink { get; set; }
+
+        /// <summary>The label's text, or the field name when it has none.</summary>
+        public string LabelText => Label?.Text ?? Name;
+
+        public bool IsVisible { get; set; } = true;
+        public bool IsPrintable { get; set; } = true;
+        public bool IsDeviceReadable { get; set; } = true;
+        public bool IsDeviceWritable { get; set; } = true;
+
+        /// <summary>The user level its user-level attribute gives (null: none), and the path of the parameter holding the current level.</summary>
+        public int? AccessUserLevel { get; set; }
+        public string AccessUserLevelPath { get; set; }
+
+        public IReadOnlyList<ConstraintRuleBase> ConstraintRules => _rules;
+
+        /// <summary>Why the last write was refused (null when it was accepted).</summary>
+        public string LastWriteError { get; protected set; }
+
+        public bool WriteError => LastWriteError != null;
+
+        /// <summary>The decorator of this type, or null.</summary>
+        public T GetDecorator<T>() where T : class => Decorators.OfType<T>().FirstOrDefault();
+
+        /// <summary>The dataset container at the root of this object's tree.</summary>
+        public DataObjectBase Root
+        {
+            get
+            {
+                var o = this;
+                while (o.Parent != null)
+                    o = o.Parent;
+                return o;
+            }
+        }
+
+        /// <summary>The path resolver of the dataset this object belongs to (set on the root by the dataset).</summary>
+        public DataObjectPathResolver PathResolver
+        {
+            get => Root._pathResolver ?? (Root is DataObjectContainerBase root ? Root._pathResolver = new DataObjectPathResolver(root, null) : null);
+            internal set => _pathResolver = value;
+        }
+
+        private DataObjectPathResolver _pathResolver;
+
+        protected virtual void ApplyDecorator(DataObjectDecoratorAttributeBase decorator)
+        {
+            switch (decorator)
+            {
+                case ConstantLabelAttribute label:
+                    Label = label.Label;
+                    break;
+                case ConstantHelpAttribute help:
+                    Help = help.Help;
+                    break;
+                case ConstantHelpLinkAttribute link:
+                    HelpLink = link.Link;
+                    break;
+                case NotVisibleAttribute _:
+                    IsVisible = false;
+                    break;
+                case NotPrintableAttribute _:
+                    IsPrintable = false;
+                    break;
+                case CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute rw:
+                    IsDeviceReadable = rw.Readable;
+                    IsDeviceWritable = rw.Writable;
+                    break;
+                case UserLevelAttribute level:
+                    AccessUserLevel = level.Level;
+                    AccessUserLevelPath = level.Path;
+                    break;
+                case UserLevelValidityAttribute validity:
+                    AccessUserLevel = validity.Level;
+                    AccessUserLevelPath = validity.Path;
+                    break;
+                case CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute constraint:
+                    AddRule(constraint.RuleType, constraint.Arguments);
+                    break;
+            }
+        }
+
+        /// <summary>Called once all decorators are applied.</summary>
+        protected virtual void OnDecorated() { }
+
+        protected void AddRule(Type ruleType, object[] arguments)
+        {
+            if (ruleType == null || !typeof(ConstraintRuleBase).IsAssignableFrom(ruleType))
+                return;
+            var rule = (ConstraintRuleBase)Activator.CreateInstance(ruleType);
+            rule.Arguments = arguments ?? new object[0];
+            _rules.Add(rule);
+        }
+
+        /// <summary>The value as an object (null for objects without a value).</summary>
+        public virtual object ValueObject => null;
+
+        public virtual object DefaultObject => null;
+
+        /// <summary>The type of the value (null for objects without a value).</summary>
+        public virtual Type ValueType => null;
+
+        /// <summary>
+        /// Writes a value through the object's constraint rules. A refused write leaves the value as it was and gives the
+        /// first refusing rule's reason.
+        /// </summary>
+        public bool TryWrite(object value, out string reason)
+        {
+            if (ValueType == null)
+            {
+                reason = "it holds no value";
+                LastWriteError = reason;
+                return false;
+            }
+            if (!TryConvertIn(value, out var converted, out reason) || !CheckRules(converted, out reason))
+            {
+                LastWriteError = reason;
+                return false;
+            }
+            if (!StoreValue(converted))
+            {
+                reason = $"'{value}' does not fit a {ValueType.Name} value";
+                LastWriteError = reason;
+                return false;
+            }
+            LastWriteError = null;
+            reason = null;
+            return true;
+        }
+
+        /// <summary>True when every constraint rule accepts the value; otherwise the first refusal's reason.</summary>
+        public bool CheckRules(object value, out string reason)
+        {
+            foreach (var rule in _rules)
+                if (!rule.Check(this, value, out reason))
+                    return false;
+            reason = null;
+            return true;
+        }
+
+        protected virtual bool TryConvertIn(object value, out object converted, out string reason)
+        {
+            converted = value;
+            reason = null;
+            return true;
+        }
+
+        /// <summary>Stores a checked value; false when it does not fit the value's type.</summary>
+        protected virtual bool StoreValue(object value) => false;
+
+        /// <summary>A value of this object as text.</summary>
+        public virtual string FormatValue(object value) => Convert.ToString(value, global::System.Globalization.CultureInfo.InvariantCulture);
+
+        public override string ToString() => FullPath;
+    }
+}

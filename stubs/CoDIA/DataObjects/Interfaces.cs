@@ -1,0 +1,9 @@
+// Stand-in for the host framework: the interface every data object offers.
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
+{
+    /// <summary>A data object of the tree.</summary>
+    public interface IDataObjectBase
+    {
+        string Tag { get; }
+    }
+}

@@ -1,0 +1,123 @@
+// Stand-in for the host framework: the bases of the model's dependency classes and the calculation context they get (the engine that runs them is not here).
+using System;
+using System.Collections.Generic;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
+{
+    /// <summary>
+    /// A dependency of a data object: bound to its owner (<see cref="DataObject"/>) and to the objects its
+    /// DependencyAttribute's paths name (<see cref="_arguments"/>, in path order); <see cref="DoCalculate"/> sets the owner's
+    /// attributes or values from them.
+    /// </summary>
+    public abstract class AttributeDependency
+    {
+        protected DataObjectBase DataObject { get; private set; }
+
+        protected DataObjectBase[] _arguments = new DataObjectBase[0];
+
+        /// <summary>The host state the dependency asks about (null: nothing running, offline).</summary>
+        public DependencyHostState HostState { get; private set; }
+
+        /// <summary>Binds the dependency to its owner and its arguments.</summary>
+        public void Bind(DataObjectBase owner, DataObjectBase[] arguments, DependencyHostState hostState)
+        {
+            DataObject = owner;
+            _arguments = arguments ?? new DataObjectBase[0];
+            HostState = hostState;
+        }
+
+        public abstract void DoCalculate(CalcInfo calcInfo);
+
+        protected bool IsRestoreActive() => HostState?.IsRestoreActive ?? false;
+
+        protected bool IsUpOrDownloadActive() => HostState?.IsUpOrDownloadActive ?? false;
+    }
+
+    /// <summary>A dependency that carries values between datasets (offline follow-on values).</summary>
+    public abstract class FarValueDependency : AttributeDependency
+    {
+        public virtual void Init() { }
+
+        public void Dispose() => Dispose(true);
+
+        protected virtual void Dispose(bool disposing) { }
+    }
+
+    /// <summary>The host's states a dependency asks about.</summary>
+    public class DependencyHostState
+    {
+        public bool IsOnline { get; set; }
+        public bool IsRestoreActive { get; set; }
+        public bool IsUpOrDownloadActive { get; set; }
+    }
+
+    /// <summary>Why a calculation runs.</summary>
+    public class CalcReason
+    {
+        public CalcReason(bool valueChanged) => ValueChanged = valueChanged;
+
+        /// <summary>True when an argument's value changed (false for the first run and attribute changes).</summary>
+        public bool ValueChanged { get; }
+    }
+
+    /// <summary>Raised by <see cref="CalcInfo.CheckArgument"/> when an argument is missing: the calculation stops.</summary>
+    public class DependencyArgumentException : Exception
+    {
+        public DependencyArgumentException(string message) : base(message) { }
+    }
+
+    /// <summary>The context of one calculation: why it runs, and the attributes the dependency reports it set.</summary>
+    public class CalcInfo
+    {
+        private readonly List<KeyValuePair<IDataObjectBase, string>> _checkedAttributes = new List<KeyValuePair<IDataObjectBase, string>>();
+
+        public CalcInfo(CalcReason reason, bool online)
+        {
+            Reason = reason ?? new CalcReason(false);
+            Online = online;
+        }
+
+        public CalcReason Reason { get; }
+
+        /// <summary>True when the calculation runs for an online dataset.</summary>
+        public bool Online { get; }
+
+        /// <summary>The attributes the dependency reported as set, with their objects.</summary>
+        public IReadOnlyList<KeyValuePair<IDataObjectBase, string>> CheckedAttributes => _checkedAttributes;
+
+        /// <summary>Stops the calculation when the argument is missing.</summary>
+        public void CheckArgument(IDataObjectBase argument)
+        {
+            if (argument == null)
+                throw new DependencyArgumentException("a dependency argument is missing");
+        }
+
+        /// <summary>Reports that the dependency set this attribute of the object.</summary>
+        public void CheckAttribute(IDataObjectBase dataObject, string attributeName) =>
+            _checkedAttributes.Add(new KeyValuePair<IDataObjectBase, string>(dataObject, attributeName));
+
+        /// <summary>True when the parameter belongs to an online dataset.</summary>
+        public bool IsParameterOnline(IDataObjectBase dataObject) => Online;
+    }
+}
+
+namespace CoDIA.Infrastructure.Logging
+{
+    /// <summary>The framework's log: messages go to standard error when <see cref="Enabled"/>.</summary>
+    public static class Log
+    {
+        public static bool Enabled { get; set; }
+
+        public static void Debug(object sender, string message) => Write("debug", sender, message);
+
+        public static void Error(object sender, string message) => Write("error", sender, message);
+
+        private static void Write(string level, object sender, string message)
+        {
+            if (Enabled)
+                Console.Error.WriteLine($"{level}: {sender?.GetType().Name}: {message}");
+        }
+    }
+}
