@@ -10,10 +10,6 @@ namespace DeviceModel.Tests
     /// </summary>
     public class ParameterTreeTests
     {
-        private const string WaitsForTheBlocks =
-            "Parameters holds no blocks yet: DatasetParameterContainer.Designer.cs (FMP5x) and .6.cs (FMR5x) stay out of the build " +
-            "until the classes and _Attrs providers no file defines are written (missing-classes issue)";
-
         private static string Run(string part, params string[] command)
         {
             var output = new StringWriter();
@@ -23,17 +19,17 @@ namespace DeviceModel.Tests
 
         private static string[] Lines(string text) => text.Split('\n').Where(l => l.Length > 0).ToArray();
 
-        [Theory(Skip = WaitsForTheBlocks)]
-        [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer", "Operating mode\t32949 (Level )")]
-        [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer", "Operating mode\t33013")]
+        [Theory]
+        [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer", "Operating mode\t32949 (Level )\t-\twritable\thidden")]
+        [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer", "Operating mode\t33013\t-\twritable\tvisible")]
         public void The_tree_of_the_setup_block_lists_labelled_parameters_with_their_defaults(string part, string block, string measurementMode)
         {
             var tree = Lines(Run(part, "tree", block));
-            Assert.Contains($"{block}.SB_MeasurementMode_1\t{measurementMode}\t-\twritable\thidden", tree);
+            Assert.Contains($"{block}.SB_MeasurementMode_1\t{measurementMode}", tree);
             Assert.All(tree, line => Assert.StartsWith(block + ".", line));
         }
 
-        [Theory(Skip = WaitsForTheBlocks)]
+        [Theory]
         [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer")]
         [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer")]
         public void The_choices_of_the_measurement_mode_are_its_enumeration_files_labels(string part, string block)
@@ -41,7 +37,7 @@ namespace DeviceModel.Tests
             Assert.Equal(Run(part, "enum", "MeasurementMode_ENUM16"), Run(part, "choices", block + ".SB_MeasurementMode_1"));
         }
 
-        [Theory(Skip = WaitsForTheBlocks)]
+        [Theory]
         [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1", "32938", "32938 (Interface)")]
         [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.SB_UpperRestrictedArea_1", "2.5", "2.5")]
         [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer.SB_MeasurementMode_1", "32949", "32949 (Level )")]
@@ -51,7 +47,7 @@ namespace DeviceModel.Tests
             Assert.Equal($"{path} = {stored}\n", Run(part, "set", path, value));
         }
 
-        [Theory(Skip = WaitsForTheBlocks)]
+        [Theory]
         [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.SB_UpperRestrictedArea_1", "700", "700 is above the maximum 656.16797")]
         [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer.SB_TubeDiameter_1", "-1", "-1 is below the minimum 0")]
         public void A_write_out_of_range_is_refused_and_leaves_the_value(string part, string path, string value, string reason)
@@ -64,7 +60,7 @@ namespace DeviceModel.Tests
             Assert.Equal(before, host.Find(path).ValueObject);
         }
 
-        [Theory(Skip = WaitsForTheBlocks)]
+        [Theory]
         [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1")]
         [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer.SB_MeasurementMode_1")]
         public void A_value_its_enumeration_does_not_list_is_refused(string part, string path)

@@ -80,7 +80,7 @@ namespace DeviceModel.Tests
                 new ConstantEDDBitEnumeratedListAttribute(Provider("LocalBlockMode_BIT_ENUM8")),
                 new ConstraintAttribute(typeof(EDDBitEnumValidationRule)),
             });
-            mode.SetItemValidity(0x80, false);
+            mode.SetItemValidity(1, false);
             Assert.Equal("0x88 has bits that are not choices: 0x80", Write(mode, "0x88"));
             Assert.Equal((byte)0x08, mode.Value);
         }
@@ -96,7 +96,7 @@ namespace DeviceModel.Tests
             });
             Assert.Equal("stored 1276", Write(bin, "1276"));
             Assert.Equal("1 is not one of the choices", Write(bin, "1"));
-            bin.SetItemValidity(734, false);
+            bin.SetItemValidity(4, false);
             Assert.Equal("734 (Workbench test) is not valid now", Write(bin, "734"));
             Assert.Equal((ushort)1276, bin.Value);
         }

@@ -1,6 +1,6 @@
 // Stand-in for the host framework: one anchor type for each namespace that the device model names only in
 // `using` lines and that nothing else in the stand-in holds (an empty namespace does not reach a referencing
-// assembly). Made from the analyser's namespaces_unused.tsv (see README).
+// assembly). Made from the analyser's namespaces.tsv less the namespaces the stand-in declares (see README).
 namespace ATRUST.CoDIA_Standards { internal static class NamespaceAnchor { } }
 namespace ATRUST.EDDStandards { internal static class NamespaceAnchor { } }
 namespace BasicDataTypes { internal static class NamespaceAnchor { } }
@@ -155,7 +155,6 @@ namespace CoDIA.Exceptions.EDD { internal static class NamespaceAnchor { } }
 namespace CoDIA.Exceptions.EDD.Dependency { internal static class NamespaceAnchor { } }
 namespace CoDIA.Exceptions.HelperException { internal static class NamespaceAnchor { } }
 namespace CoDIA.Exceptions.Library { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.AbstractionLayer.DataFormats.Framework { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.AbstractionLayer.DataObjects.Framework { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.AbstractionLayer.Device.Framework { internal static class NamespaceAnchor { } }
@@ -326,9 +325,11 @@ namespace CoDIA.Extension.EDDDataTypes.DataTypeSizes { internal static class Nam
 namespace CoDIA.Extension.EDDDataTypes.DataTypes { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.EDDDataTypes.DataTypes.Persistence { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.EDDDataTypes.Device { internal static class NamespaceAnchor { } }
+namespace CoDIA.Extension.EDDDataTypes.DeviceConfigurationProperties { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.EDDDataTypes.DeviceProduct { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDActions { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDConstants { internal static class NamespaceAnchor { } }
+namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.EDDDataTypeConverter { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDErrorException { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.EDDDataTypes.EDDEvalTree { internal static class NamespaceAnchor { } }
@@ -506,7 +507,6 @@ namespace CoDIA.Extension.Framework.EDDDataObjects.EDDDataObjects.EDD.Parameter.
 namespace CoDIA.Extension.Framework.EDDDataObjects.EDDDataObjects.EDD.Parameter.TimeParameterValue { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Framework.EDDDataObjects.EDDDataObjects.EDD.Parameter.TimeValueParameterValue { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Framework.EDDDataObjects.EDDDataObjects.EDD.ReferenceResolving { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension.Frameworks { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.ALARMAlgoritms { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.ActiveAlerts { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.AlternativeProtocol.APH1 { internal static class NamespaceAnchor { } }
@@ -538,6 +538,7 @@ namespace CoDIA.Extension.Frameworks.BaseCommon.Utilities { internal static clas
 namespace CoDIA.Extension.Frameworks.BaseInterfaces.SimulationModelBase.Interfaces.Runtime { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.BaseModules { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.BaseModules.ApplicationProcesses { internal static class NamespaceAnchor { } }
+namespace CoDIA.Extension.Frameworks.BaseModules.BaseEnumerateds { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.BaseModules.Framework { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.BaseModules.Frameworks { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.BaseModules.ProtocolSpecific.FFH1 { internal static class NamespaceAnchor { } }
@@ -598,6 +599,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ApplicationInformation { intern
 namespace CoDIA.Extension.Frameworks.DataObjects.ApplicationSpecific { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ApplicationSpecific.CoDIA { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ApplicationSpecific.Datasets { internal static class NamespaceAnchor { } }
+namespace CoDIA.Extension.Frameworks.DataObjects.Associations { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.AttachCalc { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.AttributeValueObjects { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.BinaryValueAccess { internal static class NamespaceAnchor { } }
@@ -722,7 +724,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectPathService { interna
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectRoles { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectRoles.Attributes { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectTypes { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.List { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.BooleanObjects { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.ConstantDataObjects { internal static class NamespaceAnchor { } }
@@ -859,6 +860,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.FieldBusFoundationTypes { inter
 namespace CoDIA.Extension.Frameworks.DataObjects.FieldbusDataTypes { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Fill { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Filter.Framework { internal static class NamespaceAnchor { } }
+namespace CoDIA.Extension.Frameworks.DataObjects.Filters { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Flattened { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.FlowElementInstantiationPath { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Formatters { internal static class NamespaceAnchor { } }
@@ -1055,7 +1057,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.PropertyAndMemberBinders { inte
 namespace CoDIA.Extension.Frameworks.DataObjects.PropertyProvider { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.PropertyTree { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtectionMechanism { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Abstract { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Attributes.PROFIBUS { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base { internal static class NamespaceAnchor { } }
@@ -1094,6 +1095,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.DataObjec
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.DataObjects { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.DataObjects.MaximumSizes { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.DataObjects.Profiles { internal static class NamespaceAnchor { } }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.DataSets { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.Device { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.DiscreteTypes { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.EDDCommandAPI { internal static class NamespaceAnchor { } }
@@ -1358,7 +1360,6 @@ namespace CoDIA.Extension.Frameworks.DeviceApplication.DataObjects.RulesAndDepen
 namespace CoDIA.Extension.Frameworks.DeviceApplicationHelp { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModuleBuilder.Base { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModuleBuilder.DeviceApplicationModuleExtended { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension.Frameworks.DeviceApplicationModules { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Attributes { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BaseModuleBuilders { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BaseModules { internal static class NamespaceAnchor { } }
@@ -1372,6 +1373,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Datase
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Ddo { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationModuleProject { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceDescription { internal static class NamespaceAnchor { } }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.EDDDisplay.EDDVisualTreeNodes { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Module { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Parameter { internal static class NamespaceAnchor { } }
@@ -1560,6 +1562,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Core.LanguageEle
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DD.Common { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DD.Methods { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DD.Variables { internal static class NamespaceAnchor { } }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataItems { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectExtensions { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataPowerRules { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypes { internal static class NamespaceAnchor { } }
@@ -1593,7 +1596,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.FBusDetails { in
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.FFH1 { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.FFSpecific { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.FieldTypes { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.General { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.GenericCase { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Graphs { internal static class NamespaceAnchor { } }
@@ -1615,6 +1617,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Lists { internal
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Lists.Dynamics { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Lookups { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenuItem { internal static class NamespaceAnchor { } }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenuItems { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenuStructure { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Menus { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenusAndItems { internal static class NamespaceAnchor { } }
@@ -1721,6 +1724,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDD { internal static class 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDAttributes { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDBasicParts { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDCommonUtilityMethods { internal static class NamespaceAnchor { } }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDContainerObjects { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDControls { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataAccessor.TableRegion { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectContainer { internal static class NamespaceAnchor { } }
@@ -1833,6 +1837,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Interpreter { internal stati
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ItemReference { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ItemReferences { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.LabelListNS { internal static class NamespaceAnchor { } }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.ListItem { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ManagedTransactionFramework { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Menu { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.MenuAndMethods.Menus.ProtocolSpecific.FFH1 { internal static class NamespaceAnchor { } }
@@ -1865,12 +1870,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Persistence { internal stati
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProcessParameters { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProcessParameters.Attributes { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Protocol { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Attributes { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Common { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.DataObjects.Attributes { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.FF { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.FFH1 { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.FFH1.CommDTM { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.FFH1.DeviceAndHostApplication { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.FFH1.DeviceAndHostApplication.Helpers { internal static class NamespaceAnchor { } }
@@ -2088,7 +2091,6 @@ namespace CoDIA.Extension.Infrastructure { internal static class NamespaceAnchor
 namespace CoDIA.Extension.Infrastructure.Configuration { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Infrastructure.Diagnostics { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Infrastructure.Exceptions { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension.Interfaces { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Interfaces.AdapterAccess { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Interfaces.ApplicationClients { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Interfaces.Base { internal static class NamespaceAnchor { } }
@@ -2158,7 +2160,6 @@ namespace CoDIA.Extension.Interfaces.Frameworks.Data { internal static class Nam
 namespace CoDIA.Extension.Interfaces.Frameworks.DataAccess { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataApplicationModules { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjectAccessors { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.AttributeType { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.AxisSystem { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Base.Derived { internal static class NamespaceAnchor { } }
@@ -2224,6 +2225,7 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.WriteProtection { in
 namespace CoDIA.Extension.Interfaces.Frameworks.DatatypeHandling { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Interfaces.Frameworks.Dependencies { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Interfaces.Frameworks.Device { internal static class NamespaceAnchor { } }
+namespace CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules.DataObjects { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder { internal static class NamespaceAnchor { } }
@@ -2482,7 +2484,6 @@ namespace CoDIA.Frameworks.DataObjects.Services.Interfaces { internal static cla
 namespace CoDIA.Frameworks.DataObjectsTemplate { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModuleBuilder.Interfaces { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModuleBuilder.Interfaces.ModuleClassification { internal static class NamespaceAnchor { } }
-namespace CoDIA.Frameworks.DeviceApplicationModules { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.ApplicationBlocks { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.Attributes { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules { internal static class NamespaceAnchor { } }
@@ -2518,7 +2519,6 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DataViews.Interfaces { inter
 namespace CoDIA.Frameworks.DeviceApplicationModules.DataViews.Server { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.Device.Abstract { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBase { internal static class NamespaceAnchor { } }
-namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.BasicImplementation { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DOTraits { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataObjects { internal static class NamespaceAnchor { } }
@@ -2540,6 +2540,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDILibrary.EDDIDataObjects.EDDIMethodVar { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDDL { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ProtocolSpecific.FFH1.Frameworks { internal static class NamespaceAnchor { } }
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Services { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Symbols { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.UIInterfaces { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleControl.BaseModules.ModuleBehaviours { internal static class NamespaceAnchor { } }
@@ -2602,7 +2603,6 @@ namespace CoDIA.Global { internal static class NamespaceAnchor { } }
 namespace CoDIA.Gui { internal static class NamespaceAnchor { } }
 namespace CoDIA.Gui.StdControls.Intern { internal static class NamespaceAnchor { } }
 namespace CoDIA.Helpers.CoDIATemplate { internal static class NamespaceAnchor { } }
-namespace CoDIA.Infrastructure { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.Application { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.ApplicationFrameworkOld.Interfaces { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.Archive.StandardObjects { internal static class NamespaceAnchor { } }
@@ -2610,6 +2610,7 @@ namespace CoDIA.Infrastructure.ArtifactManagement { internal static class Namesp
 namespace CoDIA.Infrastructure.AttachedProperties { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.Attributes { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.BasicDataTypes { internal static class NamespaceAnchor { } }
+namespace CoDIA.Infrastructure.CHList { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.Cachables { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.Certificates { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.Collections { internal static class NamespaceAnchor { } }
@@ -2648,6 +2649,7 @@ namespace CoDIA.Infrastructure.Events { internal static class NamespaceAnchor { 
 namespace CoDIA.Infrastructure.Events.Argument { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.Exception { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.ExceptionHandling { internal static class NamespaceAnchor { } }
+namespace CoDIA.Infrastructure.Exceptions { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.Exceptions.Calculation { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.Extension { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.Extensions { internal static class NamespaceAnchor { } }
@@ -2671,7 +2673,6 @@ namespace CoDIA.Infrastructure.Identifiers { internal static class NamespaceAnch
 namespace CoDIA.Infrastructure.Interfaces { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.Interfaces.Communication { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.Internals { internal static class NamespaceAnchor { } }
-namespace CoDIA.Infrastructure.Logging { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.Logging.Interfaces { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.Messaging { internal static class NamespaceAnchor { } }
 namespace CoDIA.Infrastructure.Modules { internal static class NamespaceAnchor { } }
@@ -2729,8 +2730,13 @@ namespace CoDIA.Scoping { internal static class NamespaceAnchor { } }
 namespace CoDIA.Services { internal static class NamespaceAnchor { } }
 namespace CoDIA.Services.Application.Communication { internal static class NamespaceAnchor { } }
 namespace CoDIA.Services.Application.Communication.CommunicationManagementService { internal static class NamespaceAnchor { } }
+namespace CoDIA.Services.Application.Communication.TransactionManagementService { internal static class NamespaceAnchor { } }
 namespace CoDIA.Services.Application.DataAccess { internal static class NamespaceAnchor { } }
+namespace CoDIA.Services.Application.DataAccess.BaseSubscriptionService { internal static class NamespaceAnchor { } }
+namespace CoDIA.Services.Application.DataAccess.DataAccessService { internal static class NamespaceAnchor { } }
+namespace CoDIA.Services.Application.DataAccess.DataSynchronizationService { internal static class NamespaceAnchor { } }
 namespace CoDIA.Services.Application.Online.HostService { internal static class NamespaceAnchor { } }
+namespace CoDIA.Services.Application.UserInteraction.MessagingService { internal static class NamespaceAnchor { } }
 namespace CoDIA.Services.Characteristics { internal static class NamespaceAnchor { } }
 namespace CoDIA.Services.Command { internal static class NamespaceAnchor { } }
 namespace CoDIA.Services.Communication { internal static class NamespaceAnchor { } }
@@ -2809,6 +2815,7 @@ namespace CoDIA.Services.Parameterservice { internal static class NamespaceAncho
 namespace CoDIA.Services.PathCatalog { internal static class NamespaceAnchor { } }
 namespace CoDIA.Services.Protocol.FieldbusFoundation.EDD.Interpreter { internal static class NamespaceAnchor { } }
 namespace CoDIA.Services.Protocol.FieldbusFoundation.EDD.Interpreter.Expressions { internal static class NamespaceAnchor { } }
+namespace CoDIA.Services.ProtocolSpecific.FFH1 { internal static class NamespaceAnchor { } }
 namespace CoDIA.Services.ProxyWrapper { internal static class NamespaceAnchor { } }
 namespace CoDIA.Services.ResourceAccess { internal static class NamespaceAnchor { } }
 namespace CoDIA.Services.Security { internal static class NamespaceAnchor { } }

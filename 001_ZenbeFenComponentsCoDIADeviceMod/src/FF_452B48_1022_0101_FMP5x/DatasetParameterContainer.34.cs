@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "b5f609d3-18be-a08f-8062-6cc293a08349", "unit", "UNIT"),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.DatasetParameterContainer.TRDAdvSetupBlockContainerParameter.SB_ThicknessMeasuredWithOtherMeans_1_GlobalDep), crossingSlotPaths : new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_ThicknessMeasuredWithOtherMeans_1_GlobalDep), crossingSlotPaths : new string[] {
 							@"$.Parameters.TRDAdvSetupBlockContainer.SU_DecimalPlacesLength_1",
 							@"$.Parameters.TRDSetupBlockContainer.SU_Length_1",
 							@"$.Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1",
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "627d8533-b39f-8673-5b22-155b1440553d", "unit", "UNIT"),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.DatasetParameterContainer.TRDAdvSetupBlockContainerParameter.SB_ThicknessFromDevice_1_GlobalDep),crossingSlotPaths : new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_ThicknessFromDevice_1_GlobalDep),crossingSlotPaths : new string[] {
 							@"$.Parameters.TRDAdvSetupBlockContainer.SU_DecimalPlacesLength_1",
 							@"$.Parameters.TRDSetupBlockContainer.SU_Length_1",
 							@"$.Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1"
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute((float)1f),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.DatasetParameterContainer.TRDAdvSetupBlockContainerParameter.SB_CalculatedDcValue_1_GlobalDep),crossingSlotPaths : new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_CalculatedDcValue_1_GlobalDep),crossingSlotPaths : new string[] {
 							@"$.Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1"
 						}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CalculatedDCValue","afa1da95-08ce-dcb4-6e5d-549b7951a37a", "Calculated DC value", "no description available"),
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((System.UInt16)202),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.DatasetParameterContainer.TRDAdvSetupBlockContainerParameter.UseCalculatedDcValue_ENUM16)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.DatasetParameterContainer.TRDAdvSetupBlockContainerParameter.SB_UseCalculatedDcValue_1_GlobalDep),crossingSlotPaths : new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_UseCalculatedDcValue_1_GlobalDep),crossingSlotPaths : new string[] {
 							@"$.Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1",
 							@"$.Parameters.TRDAdvSetupBlockContainer.STD_LockingState_1",
 							@"$.Parameters.TRDAdvSetupBlockContainer.ModeBlk.TRDASUP_ModeBlk_Target_1"
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((System.UInt16)1342),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(CustomUnit_ENUM16)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.DatasetParameterContainer.TRDAdvSetupBlockContainerParameter.LE_CustomUnit_1_GlobalDep),crossingSlotPaths : new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_CustomUnit_1_GlobalDep),crossingSlotPaths : new string[] {
 							@"$.Parameters.TRDAdvSetupBlockContainer.LE_CstLinType_1",
 							@"$.Parameters.TRDAdvSetupBlockContainer.LE_CustomUnitText_1",
 							@"$.Parameters.TRDAdvSetupBlockContainer.STD_LockingState_1",

@@ -7,7 +7,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 	
 	using ResourceStrings = global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.LocalizedTextResourceMap;
 	using SevenBitASCIIStringEncoding = global::System.Text.ASCIIEncoding;
-	using UTF16BEStringEncoding = UnicodeEncoding;
+	using UTF16BEStringEncoding = global::System.Text.UnicodeEncoding;
 
 	/// <summary>
 	/// Partial class definition for standard datasets

@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(@"DeviceModelResources", "_unit", "8dad9b8e-d5cc-a97b-535e-1ba2918e7c86", "unit", @"UNIT", null
                         ),
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                            typeof(DatasetParameterContainer.TRDExpertInfoBlockContainerParameter.SB_MinSensorModuleTemperature_1_GlobalDep), 
+                            typeof(SB_MinSensorModuleTemperature_1_GlobalDep), 
                             new string[] {
                                 "$.Parameters.TRDAdvSetupBlockContainer.STD_LockingState_1",
                                 "$.Parameters.TRDExpertInfoBlockContainer.SU_Temperature_1",
@@ -397,7 +397,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(@"DeviceModelResources", "_unit", "7e869958-6f53-111c-370f-fb2f1c1aef0f", "unit", @"UNIT", null
                         ),
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                            typeof(DatasetParameterContainer.TRDExpertInfoBlockContainerParameter.LE_PrimMinLev_Val_1_GlobalDep), 
+                            typeof(LE_PrimMinLev_Val_1_GlobalDep), 
                             new string[] {
                                 "$.Parameters.TRDAdvSetupBlockContainer.LE_CstLinType_1",
                                 "$.Parameters.TRDAdvSetupBlockContainer.LE_CustomUnit_1",

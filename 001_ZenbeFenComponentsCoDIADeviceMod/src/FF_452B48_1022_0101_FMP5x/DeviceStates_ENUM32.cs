@@ -15,5 +15,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
         public DeviceStates_ENUM32()
         {
         }
+
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
+        {
+            global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList();
+            global::System.Reflection.FieldInfo[] fields = typeof(DeviceStates_ENUM32_List).GetFields(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static);
+            for (int i = 0; i < fields.Length; i++)
+            {
+                list.Add(new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(i, (uint)fields[i].GetValue(null),
+                    new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", fields[i].Name, string.Empty, fields[i].Name)));
+            }
+            return list;
+        }
     }
 }

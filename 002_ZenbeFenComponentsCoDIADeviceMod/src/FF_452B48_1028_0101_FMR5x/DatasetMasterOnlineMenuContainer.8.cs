@@ -12,10 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.FFH1;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.EDDDataTypes;
-    using CoDLanguage = global::CoDIA.Infrastructure.CoDLanguage;
     using global::CoDIA.Infrastructure.Selection;
-    using IStringSubstitutor = global::CoDIA.Extension.Interfaces.IStringSubstitutor;
-    using CoDLinkingTableEntry = global::CoDIA.Extension.EDDDataTypes.CoDLinkingTableEntry;
 
     public partial class DatasetMasterOnlineMenuContainer : OnlineDeviceModelBase
     {

@@ -1,9 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
 using Framework = global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-using FrameworkInterface = global::CoDIA.Extension.Frameworks.DataObjects.FrameworkInterface;
 using COD = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using EDD = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using EDDV = global::CoDIA.Extension.Frameworks.EDDDataObjects.Values;
 using EDDI = global::CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
 using EDDFramework = global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
 
@@ -11,13 +9,10 @@ using Infrastructure = global::CoDIA.Extension.Frameworks.DataObjects.Infrastruc
 
 using CustomAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using StandardAttribute = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using StandardEDDED4XXAttribute = global::CoDIA.Extension.Frameworks.EDDDataObjects.OldPluginCode.Attributes;
 
 using Data = global::CoDIA.Extension.Frameworks.DataObjects.Data;
 
-using TypeConverter = global::CoDIA.Extension.Frameworks.DataObjects.Data.DataObjectTypeConverters.WithDecoratorTypeConverter;
 
-using ConfigurationService = global::CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces.ConfigurationServicesInterface.IConfigurationService;
 using System.ComponentModel;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 

@@ -10,7 +10,6 @@ using Frm = CoDIA.Extension.Frameworks.EDDDataObjects;
 using CD_EDDDataTypes = CoDIA.Extension.EDDDataTypes;
 using CD_DO_Frmwrk = CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CD_DO_Attrs = CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CD_EDDDataTypesImp = CoDIA.Extension.EDDDataTypes.Implementation;
 using CD_EDDDataObjFrwrkAtt = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CD_DataObjectDecoratorAttribute = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -6,7 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
     using global::CoDIA.Extension.EDDDataTypes.CfF;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using EDDParser= global::CoDIA.Extension.EDDDataTypes.EDDParser;
     using global::CoDIA.Extension.Frameworks.DataObjects.Representation;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;

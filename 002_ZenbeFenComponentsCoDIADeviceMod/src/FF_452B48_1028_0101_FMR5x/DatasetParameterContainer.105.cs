@@ -18,7 +18,6 @@ using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Infrastructure.Identifiers;
-using ServiceObject = CoDIA.Services.IServiceObject;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.InstrumentationModell;
 
 

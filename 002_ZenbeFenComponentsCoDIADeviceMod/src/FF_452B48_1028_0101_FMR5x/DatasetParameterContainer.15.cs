@@ -27,8 +27,6 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using CoDIA.Extension.Frameworks.EDDDataObjects.TableTypes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.TableDeclaration.Declarations;
-using CategoryAttribute = CoDIA.Extension.Frameworks.DataObjects.Attributes.CategoryAttribute;
-using EDDIsNumericAttribute = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDIsNumericAttribute;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {

@@ -21,8 +21,6 @@ using CoDIA.Extension.Interfaces.User;
 using CoDIA.Infrastructure;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Services;
-using PolicyEvaluator = CoDIA.Extension.Frameworks.DataObjects.Helpers.PolicyEvaluator;
-using ValidationObject = CoDIA.Extension.Frameworks.DataObjects.Helpers.ValidationObject;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
@@ -42,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-                new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(Check_DiagListItem4Union_Local_DiagnosisDep), "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem4Timestamp_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem4EventCategory_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem4Union_1"),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -65,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-                new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(Check_DiagListItem4Union_Local_MI_DiagnosisDep), "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem4Timestamp_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem4EventCategory_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem4Union_1"),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
@@ -85,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-                new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem4Union_Local_DiagnosisDep), "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem4Timestamp_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem4EventCategory_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem4Union_1"),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -104,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-                new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem4Union_Local_MI_DiagnosisDep), "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem4Timestamp_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem4EventCategory_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem4Union_1"),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
@@ -125,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-                new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(NotCategorized_DiagListItem4Union_Local_DiagnosisDep), "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem4Timestamp_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem4EventCategory_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem4Union_1"),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -145,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-                new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(NotCategorized_DiagListItem4Union_Local_MI_DiagnosisDep), "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem4Timestamp_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem4EventCategory_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem4Union_1"),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
@@ -165,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
-                new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(Failure_DiagListItem5Union_Local_DiagnosisDep), "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem5Timestamp_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem5EventCategory_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem5Union_1"),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -185,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
-                new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(Failure_DiagListItem5Union_Local_MI_DiagnosisDep), "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem5Timestamp_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem5EventCategory_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem5Union_1"),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
@@ -205,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
-                new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(Maintenance_DiagListItem5Union_Local_DiagnosisDep), "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem5Timestamp_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem5EventCategory_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem5Union_1"),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -224,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
-                new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(Maintenance_DiagListItem5Union_Local_MI_DiagnosisDep), "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem5Timestamp_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem5EventCategory_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem5Union_1"),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
@@ -243,7 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
-                new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(Check_DiagListItem5Union_Local_DiagnosisDep), "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem5Timestamp_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem5EventCategory_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem5Union_1"),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -263,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
-                new DeviceReadableWritableAttribute(isReadable: true, isWriteable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(Check_DiagListItem5Union_Local_MI_DiagnosisDep), "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem5Timestamp_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagItem5EventCategory_1", "$.Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem5Union_1"),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),

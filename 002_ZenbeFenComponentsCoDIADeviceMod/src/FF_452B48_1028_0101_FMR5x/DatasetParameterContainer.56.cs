@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
                 dependantItems10[9] = "$.Parameters.NotCategorized_DiagListItem1Union_Local_MI";
                 // The dependency class receives dependantItems10 in the order given here. Keep the
                 // order stable if that class indexes the array by position.
-                attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer.SPV_DiagListItem1Union_1_DiagnosisDep), dependantItems10);
+                attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SPV_DiagListItem1Union_1_DiagnosisDep), dependantItems10);
                 attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "8fbdecd2-f1fb-962f-4c3d-5996598ea09f", "Diagnostics 1", "no description available");
                 attributes[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.DatasetParameterContainer._String_Parameters_LocalUserLevel);
                 return attributes;

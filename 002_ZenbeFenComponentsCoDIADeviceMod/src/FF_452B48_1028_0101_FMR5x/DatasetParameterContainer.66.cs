@@ -1,9 +1,7 @@
 using System;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using Element = CoDIA.Extension.Frameworks.DataObjects.Framework.Element;
 using CoDIA.BasicDataTypes;
-using ProtocolSettings = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.ProtocolSettings;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFHSE;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -20,7 +18,6 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.FFHSE.FF_Attr
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.BitEnumeration;
-using DataProtocolType = CoDIA.Extension.Frameworks.DataObjects.ModuleManagement.DataProtocolType;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {

@@ -12,7 +12,6 @@ using DataObjectsAttributes = CoDIA.Extension.Frameworks.DataObjects.DataObjects
 using Protocol = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using ProtocolAttributes = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Attributes;
 using EDDDataObjectsAttributes = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using SubContainer = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters.SubContainer;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-05f),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "203c4e2b-2e2e-04c7-0005-f33724dadecb", "unit", "UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                    typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.LE_LimitHi_1_GlobalDep),
+                    typeof(LE_LimitHi_1_GlobalDep),
                     "$.Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1",
                     "$.Parameters.TRDAdvSetupFMRBlockContainer.SU_LevelWithConversion_1",
                     "$.Parameters.TRDExpertFMRBlockContainer.LE_LimiterMode_1",
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-05f),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "203c4e2b-3234-04c7-0005-f33724dadecb", "unit", "UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                    typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.LE_LimitLo_1_GlobalDep),
+                    typeof(LE_LimitLo_1_GlobalDep),
                     "$.Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1",
                     "$.Parameters.TRDAdvSetupFMRBlockContainer.SU_LevelWithConversion_1",
                     "$.Parameters.TRDExpertFMRBlockContainer.LE_LimiterMode_1",
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(OutputMode_ENUM16)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                    typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.LE_OutputMode_1_GlobalDep),
+                    typeof(LE_OutputMode_1_GlobalDep),
                     "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1",
                     "$.Parameters.TRDExpertFMRBlockContainer.ModeBlk.TRDEXPR_ModeBlk_Target_1"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, DatasetParameterContainer._String_UpDownloadDatasetParameter),
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Second_s", "456f8b50-b39b-6b64-1858-6542152d0318", "s", "UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-05f),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                    typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.SB_MedianFilterDelayTime_1_GlobalDep),
+                    typeof(SB_MedianFilterDelayTime_1_GlobalDep),
                     "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1",
                     "$.Parameters.TRDExpertFMRBlockContainer.ModeBlk.TRDEXPR_ModeBlk_Target_1"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Second_s", "4c826769-bb82-824b-692d-59a622fd2e21", "s", "UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-05f),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                    typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.SB_AdaptFilterConstantMin_1_GlobalDep),
+                    typeof(SB_AdaptFilterConstantMin_1_GlobalDep),
                     "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1",
                     "$.Parameters.TRDExpertFMRBlockContainer.ModeBlk.TRDEXPR_ModeBlk_Target_1"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(CalibrationDistanceMode_ENUM16)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                    typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.SB_CalibrationDistanceMode_1_GlobalDep),
+                    typeof(SB_CalibrationDistanceMode_1_GlobalDep),
                     "$.Parameters.TRDExpertFMRBlockContainer.STD_FieldbusType_1",
                     "$.Parameters.TRDSetupFMRBlockContainer.SB_MeasurementMode_1",
                     "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1",
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(AnalogOutputLink_ENUM16)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                    typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.SB_ExternalPressureSelector_1_GlobalDep),
+                    typeof(SB_ExternalPressureSelector_1_GlobalDep),
                     "$.Parameters.TRDExpertFMRBlockContainer.SB_CalibrationDistanceMode_1",
                     "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1",
                     "$.Parameters.TRDExpertFMRBlockContainer.ModeBlk.TRDEXPR_ModeBlk_Target_1"),
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-05f),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                    typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.SB_GasPhaseCompensationFactor_1_GlobalDep),
+                    typeof(SB_GasPhaseCompensationFactor_1_GlobalDep),
                     "$.Parameters.TRDExpertFMRBlockContainer.SB_CalibrationDistanceMode_1",
                     "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1",
                     "$.Parameters.TRDExpertFMRBlockContainer.ModeBlk.TRDEXPR_ModeBlk_Target_1"),
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-05f),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "5b808d2a-b79b-8769-841e-e957434f4031", "unit", "UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                    typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.SB_CalibrationDistance_1_GlobalDep),
+                    typeof(SB_CalibrationDistance_1_GlobalDep),
                     "$.Parameters.TRDExpertFMRBlockContainer.SB_CalibrationDistanceMode_1",
                     "$.Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1",
                     "$.Parameters.TRDSetupFMRBlockContainer.SU_Length_1",

@@ -7,13 +7,7 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using Enums = DeviceModel.FF_452B48_1028_0101_FMR5x.Enumerations;
-using Defs = DeviceModel.FF_452B48_1028_0101_FMR5x.Definitions;
-using Mthds = DeviceModel.FF_452B48_1028_0101_FMR5x.Methods;
-using Mnus = DeviceModel.FF_452B48_1028_0101_FMR5x.Menus;
-using Collctns = DeviceModel.FF_452B48_1028_0101_FMR5x.Collections;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using Attribs = DeviceModel.FF_452B48_1028_0101_FMR5x.Attributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	public partial class DatasetSessionOfflineMenuContainer : OfflineSessionBase

@@ -55,14 +55,11 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsAccess.EDDDataObje
 
 using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsAccess.EDDDataObjects.Framework.Document;
 using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsAccess.EDDDataObjects.Framework.Block;
-using iParamEDDIX4000_KindEnum = CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsEnums.Framework.ParameterVariables.ParameterVariablesEnums.EDDIParametersEnums.EDDIParamEDDIX4000_KindEnum;
-using iParamEDDIX4000_VariableType = CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsEnums.Framework.ParameterVariables.ParameterVariablesEnums.EDDIParametersEnums.EDDIParamEDDIX4000_VariableType;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjects.Framework.ParameterVariables;
 using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsEnums.Framework.GroupItems.GroupItemsEnums;
 using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsEnums.Framework.ParameterVariables.ParameterVariablesEnums.ParameterEnums;
 
-using iContentKindEnum = CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsEnums.Framework.ParameterVariables.ParameterVariablesEnums.ParameterEnums.ParamContentKindEnum;
 using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjects.Framework.Methods.Implementation;
 using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjects.Framework.GroupItems.Implementation;
 using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjects.Framework.GroupItems;

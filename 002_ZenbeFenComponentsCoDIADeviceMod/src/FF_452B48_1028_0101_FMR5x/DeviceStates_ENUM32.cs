@@ -1,4 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
@@ -13,6 +18,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
         /// </summary>
         public DeviceStates_ENUM32()
             {
+            }
+
+            public EnumItemsList GetList()
+            {
+                List<IEnumListItem> listItems = new List<IEnumListItem>();
+                foreach (FieldInfo field in typeof(DeviceStates_ENUM32_List).GetFields(BindingFlags.Public | BindingFlags.Static))
+                {
+                    listItems.Add(new EnumListItem(listItems.Count, (uint)field.GetValue(null), new LocalizedString("DeviceModelResources", field.Name, null, field.Name)));
+                }
+                return new EnumItemsList(listItems.ToArray());
             }
         }
     }

@@ -20,7 +20,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Interpreter;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Ranges.OpBlockNamedRanges;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using DeviceModel.FF_452B48_1028_0101_FMR5x;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
  
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x

@@ -4,7 +4,6 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Services;
 using CoDIA.Extension.Services.EDM;
 using ClassCastException = System.InvalidCastException;
-using VariableList = global::CoDIA.Extension.DataTypes.VariableList;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,8 +1,8 @@
-using Frameworks = global::CoDIA.Extension.Frameworks;
-using Infrastructure = global::CoDIA.Infrastructure;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using Infrastructure = global::CoDIA.Infrastructure;
+    using Frameworks = global::CoDIA.Extension.Frameworks;
     /// <summary>
     /// Dependency for SPV_ClearEventList_1: writable only when the online state, the write lock and
     /// the block mode all allow it.

@@ -1,8 +1,8 @@
-using Frameworks = global::CoDIA.Extension.Frameworks;
-using Infrastructure = global::CoDIA.Infrastructure;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using Infrastructure = global::CoDIA.Infrastructure;
+    using Frameworks = global::CoDIA.Extension.Frameworks;
     /// <summary>
     /// Dependency for SPV_FilterOptions_1: the write lock is checked first, and the block mode only
     /// matters when the lock allows writing.

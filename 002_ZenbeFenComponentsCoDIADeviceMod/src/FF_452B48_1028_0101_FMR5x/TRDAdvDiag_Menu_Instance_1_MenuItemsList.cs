@@ -1,6 +1,5 @@
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using ParameterMenuListItem = CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem;
-using MethodMenuListItem = CoDIA.Extension.EDDDataTypes.ListItem.MethodMenuListItem;
 using MenuListItem= CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x

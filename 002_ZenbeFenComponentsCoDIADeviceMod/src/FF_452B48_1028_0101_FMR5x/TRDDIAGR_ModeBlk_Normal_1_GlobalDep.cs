@@ -1,8 +1,8 @@
-using Frameworks = global::CoDIA.Extension.Frameworks;
-using Infrastructure = global::CoDIA.Infrastructure;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using Infrastructure = global::CoDIA.Infrastructure;
+    using Frameworks = global::CoDIA.Extension.Frameworks;
     /// <summary>
     /// Dependency for TRDDIAGR_ModeBlk_Normal_1: writability follows the block mode, and which of
     /// its eight mode choices are offered follows the supported-modes bitmask.

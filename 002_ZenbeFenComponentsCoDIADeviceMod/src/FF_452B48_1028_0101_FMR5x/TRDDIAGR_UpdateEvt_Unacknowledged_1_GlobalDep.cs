@@ -1,8 +1,8 @@
-using Frameworks = global::CoDIA.Extension.Frameworks;
-using Infrastructure = global::CoDIA.Infrastructure;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using Infrastructure = global::CoDIA.Infrastructure;
+    using Frameworks = global::CoDIA.Extension.Frameworks;
     /// <summary>
     /// Dependency for TRDDIAGR_UpdateEvt_Unacknowledged_1: only the block mode decides writability.
     /// The online state and the write lock are not consulted here.

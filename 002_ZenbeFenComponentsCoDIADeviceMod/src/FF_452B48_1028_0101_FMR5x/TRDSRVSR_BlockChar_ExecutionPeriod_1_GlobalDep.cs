@@ -14,7 +14,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Utilities.EDDDependencies;
 using CoDIA.Extension.Interfaces;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Objects;
-using Module = CoDIA.Builder.Services.Pallet.Module;
 
 
 #endregion

@@ -1,6 +1,5 @@
 using CoDIA.Infrastructure.Types;
 
-using DeviceModel.FF_452B48_1028_0101_FMR5x;
 
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 	using global::CoDIA.Extension.Frameworks.BasicDataTypes.General;
 	using global::CoDIA.Extension.EDDDataTypes;
 	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Validation;
-	using PackageServices = global::CoDIA.Extension.Services.DeviceModelApplicationModuleServices.Package;
 	using global::CoDIA.Frameworks.DevicePackageBuilder.Interfaces;
 	using System.Diagnostics;
 	

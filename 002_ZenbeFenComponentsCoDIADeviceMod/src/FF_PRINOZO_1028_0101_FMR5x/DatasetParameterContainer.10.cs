@@ -15,7 +15,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using SubscriberInfo = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyItemsProvidersAttributeBase.ObserverIndexConsumerInfoProvider.RegisterSubscriberInfo;
 
 #endregion
 

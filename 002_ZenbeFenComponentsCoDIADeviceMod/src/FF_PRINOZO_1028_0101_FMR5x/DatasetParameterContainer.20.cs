@@ -26,7 +26,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DependencyCalculations;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using CoDIA.Extension.EDDDataTypes;
 
-using ModX = CoDIA.BasicDataTypes.ModX;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {

@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05f),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "4a3f7771-c093-7c2b-2614-fd5e3f442d17", "unit", "UNIT"),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.LE_CT_SelectedXpoint_1_GlobalDep), new string[]
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_CT_SelectedXpoint_1_GlobalDep), new string[]
 					{
 						"$.Parameters.TRDAdvSetupFMRBlockContainer.LE_CstLinType_1",
 						"$.Parameters.TRDAdvSetupFMRBlockContainer.LE_CT_EditMode_1",
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05f),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "4a3f7771-c093-7c2b-2614-fe5e3f442d17", "unit", "UNIT"),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.LE_CT_SelectedYpoint_1_GlobalDep), new string[]
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_CT_SelectedYpoint_1_GlobalDep), new string[]
 					{
 						"$.Parameters.TRDAdvSetupFMRBlockContainer.LE_CstLinType_1",
 						"$.Parameters.TRDAdvSetupFMRBlockContainer.LE_CustomUnit_1",
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05f),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "71818d29-baae-826d-7624-0f512831403f", "unit", "UNIT"),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.LE_SemiautomaticXValue_1_GlobalDep), new string[]
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_SemiautomaticXValue_1_GlobalDep), new string[]
 					{
 						"$.Parameters.TRDAdvSetupFMRBlockContainer.LE_CstLinType_1",
 						"$.Parameters.TRDAdvSetupFMRBlockContainer.LE_CT_EditMode_1",
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(32928),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ErrorMode_ENUM16_WithLegend)),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x.LE_ErrorMode_1_GlobalDep), new string[]
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_ErrorMode_1_GlobalDep), new string[]
 					{
 						"$.Parameters.TRDAdvSetupFMRBlockContainer.LE_CstLinType_1",
 						"$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1",

@@ -2,7 +2,6 @@ using System;
 
 using CoDIA.BasicDataTypes.Framework;
 using CoDIA.Services.Framework;
-using AllElementsTypes = CoDIA.Infrastructure.DataTypes.Framework.AllElementsTypes.AllElementsTypesLibrary;
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.Contexts;

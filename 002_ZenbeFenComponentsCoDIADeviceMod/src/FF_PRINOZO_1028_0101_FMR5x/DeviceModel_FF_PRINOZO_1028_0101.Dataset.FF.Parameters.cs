@@ -12,8 +12,6 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Interfaces;
 using CoDIA.FrameWorks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using Vif = CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Vif;
-using VifList = CoDIA.Extension.Frameworks.EDDDataObjects.Framework.VifList;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
     public partial class DatasetParameterContainer

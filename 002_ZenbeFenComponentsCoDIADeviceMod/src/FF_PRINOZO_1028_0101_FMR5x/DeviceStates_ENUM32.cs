@@ -12,7 +12,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.EDDEntities.Attributes;
 
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.Common;
-using FI = CoDIA.Extension.EDDDataTypes.DDSpecificationHelpers.DDRefForMenus;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {

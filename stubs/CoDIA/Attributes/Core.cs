@@ -32,6 +32,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public ConstantLabelAttribute(ResourceManager resources, string key, Guid guid, string text, string description)
             : this(resources?.BaseName, key, guid.ToString(), text, description) { }
 
+        public ConstantLabelAttribute(ResourceManager resources, string key, string guid)
+            : this(resources?.BaseName, key, guid, key, null) { }
+
         /// <summary>The label's description; setting it gives the label that description.</summary>
         public string Description
         {
@@ -52,6 +55,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 
         public ConstantHelpAttribute(string resourceName, string key, string guid, string text)
             : this(resourceName, key, guid, text, null) { }
+
+        public ConstantHelpAttribute(ResourceManager resources, string key, string guid)
+            : this(resources?.BaseName, key, guid, key, null) { }
 
         public LocalizedString Help { get; }
     }

@@ -11,10 +11,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
         public DeviceReadableWritableAttribute()
             : this(true, true) { }
 
-        public DeviceReadableWritableAttribute(bool readable, bool writable)
+        public DeviceReadableWritableAttribute(bool isReadable, bool isWritable)
         {
-            Readable = readable;
-            Writable = writable;
+            Readable = isReadable;
+            Writable = isWritable;
         }
 
         public bool Readable { get; }
@@ -132,6 +132,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
         public UserLevelValidityAttribute(Enum level, string path)
             : this(Convert.ToInt64(level), path) { }
+
+        public UserLevelValidityAttribute(Enum validValue)
+            : this(Convert.ToInt64(validValue), null) { }
 
         public int Level { get; }
         public string Path { get; }

@@ -215,5 +215,18 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public virtual string FormatValue(object value) => Convert.ToString(value, global::System.Globalization.CultureInfo.InvariantCulture);
 
         public override string ToString() => FullPath;
+
+        /// <summary>Raised when the object is published to its subscribers (the host queues a read or a write of it).</summary>
+        public event Action<DataObjectBase, PublishingReasons, object> Published;
+
+        /// <summary>Publishes the object with this reason and value to its subscribers.</summary>
+        public void FireSubscriber(PublishingReasons reason, object value) => Published?.Invoke(this, reason, value);
+    }
+
+    /// <summary>Why a data object is published to its subscribers.</summary>
+    public enum PublishingReasons
+    {
+        CreateToBeRead,
+        CreateToBeWritten,
     }
 }

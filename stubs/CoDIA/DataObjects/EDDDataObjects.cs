@@ -42,7 +42,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     /// <summary>The enumeration of a data object: its provider, and the validity a dependency gives each item.</summary>
     public sealed class EnumerationList
     {
-        private readonly Dictionary<uint, bool> _validity = new Dictionary<uint, bool>();
+        private readonly Dictionary<int, bool> _validity = new Dictionary<int, bool>();
         private object _provider;
 
         public Type ProviderType { get; private set; }
@@ -82,18 +82,19 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             }
         }
 
-        public void SetItemValidity(uint value, bool isValid) => _validity[value] = isValid;
+        /// <summary>Sets the validity of the item at this position of the provider's list (the order GetList gives).</summary>
+        public void SetItemValidity(int position, bool isValid) => _validity[position] = isValid;
 
-        public bool IsItemValid(uint value) => !_validity.TryGetValue(value, out var valid) || valid;
+        public bool IsItemValid(int position) => !_validity.TryGetValue(position, out var valid) || valid;
 
         public IReadOnlyList<EnumChoice> GetChoices()
         {
             switch (Provider)
             {
                 case IEDDEnumerationListProvider list:
-                    return (list.GetList() ?? new EnumItemsList()).Select(i => new EnumChoice(i.Value, i.Description, IsItemValid(i.Value))).ToList();
+                    return (list.GetList() ?? new EnumItemsList()).Select((i, position) => new EnumChoice(i.Value, i.Description, IsItemValid(position))).ToList();
                 case IEDDBitEnumerationListProvider bits:
-                    return (bits.GetList() ?? new BitEnumItemsList()).Select(i => new EnumChoice(i.Value, i.Description, IsItemValid(i.Value))).ToList();
+                    return (bits.GetList() ?? new BitEnumItemsList()).Select((i, position) => new EnumChoice(i.Value, i.Description, IsItemValid(position))).ToList();
                 default:
                     return new EnumChoice[0];
             }
@@ -264,7 +265,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public bool IsBitEnumeration => false;
         public Type ProviderType => List.ProviderType;
         public IReadOnlyList<EnumChoice> GetChoices() => List.GetChoices();
-        public void SetItemValidity(long value, bool isValid) => List.SetItemValidity((uint)value, isValid);
+        public void SetItemValidity(long position, bool isValid) => List.SetItemValidity((int)position, isValid);
         public EnumListItem GetCurrentItem() => List.Find(Value);
     }
 
@@ -279,7 +280,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public bool IsBitEnumeration => false;
         public Type ProviderType => List.ProviderType;
         public IReadOnlyList<EnumChoice> GetChoices() => List.GetChoices();
-        public void SetItemValidity(long value, bool isValid) => List.SetItemValidity((uint)value, isValid);
+        public void SetItemValidity(long position, bool isValid) => List.SetItemValidity((int)position, isValid);
         public EnumListItem GetCurrentItem() => List.Find(Value);
     }
 
@@ -294,7 +295,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public bool IsBitEnumeration => false;
         public Type ProviderType => List.ProviderType;
         public IReadOnlyList<EnumChoice> GetChoices() => List.GetChoices();
-        public void SetItemValidity(long value, bool isValid) => List.SetItemValidity((uint)value, isValid);
+        public void SetItemValidity(long position, bool isValid) => List.SetItemValidity((int)position, isValid);
         public EnumListItem GetCurrentItem() => List.Find(Value);
     }
 
@@ -309,7 +310,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public bool IsBitEnumeration => true;
         public Type ProviderType => List.ProviderType;
         public IReadOnlyList<EnumChoice> GetChoices() => List.GetChoices();
-        public void SetItemValidity(long value, bool isValid) => List.SetItemValidity((uint)value, isValid);
+        public void SetItemValidity(long position, bool isValid) => List.SetItemValidity((int)position, isValid);
         public override string FormatValue(object value) => value is byte b ? "0x" + b.ToString("X2") : base.FormatValue(value);
     }
 
@@ -324,7 +325,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public bool IsBitEnumeration => true;
         public Type ProviderType => List.ProviderType;
         public IReadOnlyList<EnumChoice> GetChoices() => List.GetChoices();
-        public void SetItemValidity(long value, bool isValid) => List.SetItemValidity((uint)value, isValid);
+        public void SetItemValidity(long position, bool isValid) => List.SetItemValidity((int)position, isValid);
         public override string FormatValue(object value) => value is ushort u ? "0x" + u.ToString("X4") : base.FormatValue(value);
     }
 
@@ -339,7 +340,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public bool IsBitEnumeration => true;
         public Type ProviderType => List.ProviderType;
         public IReadOnlyList<EnumChoice> GetChoices() => List.GetChoices();
-        public void SetItemValidity(long value, bool isValid) => List.SetItemValidity((uint)value, isValid);
+        public void SetItemValidity(long position, bool isValid) => List.SetItemValidity((int)position, isValid);
         public override string FormatValue(object value) => value is uint u ? "0x" + u.ToString("X8") : base.FormatValue(value);
     }
 
@@ -431,5 +432,16 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDMethodDataObject : DataObjectBase
     {
         public EDDMethodDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+    }
+}
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
+{
+    using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+    /// <summary>A data object whose value is made of several parts (records, arrays).</summary>
+    public abstract class EDDComplexValueDataObject : DataObjectBase
+    {
+        protected EDDComplexValueDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
     }
 }

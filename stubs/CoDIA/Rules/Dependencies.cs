@@ -100,6 +100,23 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         /// <summary>True when the parameter belongs to an online dataset.</summary>
         public bool IsParameterOnline(IDataObjectBase dataObject) => Online;
+
+        /// <summary>True when every checked argument is there (a missing one stops the calculation in <see cref="CheckArgument"/>).</summary>
+        public bool available => true;
+
+        /// <summary>The object whose dependency runs (set by whoever runs the calculation).</summary>
+        public DataObjectBase Owner { get; set; }
+
+        /// <summary>Writes the value to the parameter and publishes it to be written to the device.</summary>
+        public void WriteValueToDevice(IDataObjectBase dataObject, CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ITypedValue value)
+        {
+            if (dataObject is DataObjectBase target && target.TryWrite(value.ValueObject, out _))
+                target.FireSubscriber(PublishingReasons.CreateToBeWritten, value);
+        }
+
+        /// <summary>Sets the value of the object whose dependency runs.</summary>
+        public void ResetDataObjectValue(CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ITypedValue value) =>
+            Owner?.TryWrite(value.ValueObject, out _);
     }
 }
 
