@@ -1,10 +1,10 @@
-using DataObjects = CoDIA.Extension.Frameworks.DataObjects;
-using EDDBasicAttributes = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using EDDDataObjects = CoDIA.Extension.Frameworks.EDDDataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-    using System;    
+    using System;
+    using DataObjects = global::CoDIA.Extension.Frameworks.DataObjects;
+    using EDDBasicAttributes = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using EDDDataObjects = global::CoDIA.Extension.Frameworks.EDDDataObjects;    
     
     
     /// <summary>
