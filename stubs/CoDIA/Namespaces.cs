@@ -572,7 +572,6 @@ namespace CoDIA.Extension.Frameworks.Common.Logging { internal static class Name
 namespace CoDIA.Extension.Frameworks.Common.ObjectFrameworks { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.Common.Utils.ErrorUtilities { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.CommonElements { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension.Frameworks.CommonHelper { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.CommunicationModels { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.ControlSubscription { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.Controllers { internal static class NamespaceAnchor { } }
@@ -2321,7 +2320,6 @@ namespace CoDIA.Extension.Objects { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Operables { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.RulesAndDependencies.IL { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.ScriptServices { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension.Services { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Services.AddIn { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Services.AddIn.ThirdParty { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Services.ApplicationServices.EvaluationService { internal static class NamespaceAnchor { } }
@@ -2436,7 +2434,6 @@ namespace CoDIA.Extension.Services.Services.DDService { internal static class Na
 namespace CoDIA.Extension.Services.Services.WhatsChanged { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Services.Tracing { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Services.TypeProvider { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension.Services.UI { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Services.UI.GraphicalUserInterface { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Services.UI.LocalizationDataImplementationStrategy { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Services.UOM { internal static class NamespaceAnchor { } }
@@ -2486,7 +2483,6 @@ namespace CoDIA.Frameworks.DeviceApplicationModuleBuilder.Interfaces { internal 
 namespace CoDIA.Frameworks.DeviceApplicationModuleBuilder.Interfaces.ModuleClassification { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.ApplicationBlocks { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.Attributes { internal static class NamespaceAnchor { } }
-namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules.Companion.Transaction { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules.DataObjects { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules.EDDValues { internal static class NamespaceAnchor { } }
@@ -2871,7 +2867,6 @@ namespace ZenbeFen.CodiaImplementation.Extension.Frameworks.EDDDataObjects.Servi
 namespace ZenbeFen.Components.CoDIA.BasicDataTypes { internal static class NamespaceAnchor { } }
 namespace ZenbeFen.Components.CoDIA.BasicDataTypes.Masks { internal static class NamespaceAnchor { } }
 namespace ZenbeFen.Components.CoDIA.BasicDataTypes.RefTypes { internal static class NamespaceAnchor { } }
-namespace ZenbeFen.Components.CoDIA.CoDIAException { internal static class NamespaceAnchor { } }
 namespace ZenbeFen.Components.CoDIA.Common.Objects { internal static class NamespaceAnchor { } }
 namespace ZenbeFen.Components.CoDIA.CommonHierarchy { internal static class NamespaceAnchor { } }
 namespace ZenbeFen.Components.CoDIA.CommonUtility { internal static class NamespaceAnchor { } }
@@ -2884,6 +2879,7 @@ namespace ZenbeFen.Components.CoDIA.DataTypes.FF_452B48_1022_0101_FMP5x_6_Types 
 namespace ZenbeFen.Components.CoDIA.DeviceApplicationModules { internal static class NamespaceAnchor { } }
 namespace ZenbeFen.Components.CoDIA.DeviceApplicationModules.BaseModules { internal static class NamespaceAnchor { } }
 namespace ZenbeFen.Components.CoDIA.DeviceApplicationModules.FF_452B48_1022_0101_FMP5x { internal static class NamespaceAnchor { } }
+namespace ZenbeFen.Components.CoDIA.DeviceModelUtils.Constraints { internal static class NamespaceAnchor { } }
 namespace ZenbeFen.Components.CoDIA.FDICommServer { internal static class NamespaceAnchor { } }
 namespace ZenbeFen.Components.CoDIA.Frameworks.DeviceApplicationBase { internal static class NamespaceAnchor { } }
 namespace ZenbeFen.Components.CoDIA.Infrastructure { internal static class NamespaceAnchor { } }

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using ZenbeFen.Components.CoDIA.FDICommServer;
 using ZenbeFen.Components.CoDIA.CommonUtility;
 using ZenbeFen.Components.CoDIA.BasicDataTypes;
-using ZenbeFen.Components.CoDIA.CoDIAException;
 
 using CoDIA.Frameworks.DeviceApplicationModules.Infrastructure.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
