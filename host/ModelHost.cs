@@ -154,13 +154,40 @@ namespace DeviceModelHost
                 _out.WriteLine("refused: the parameter is read-only");
                 return false;
             }
+            var parameters = Dataset.Container.Descendants().Where(x => !(x is DataObjectContainerBase)).ToList();
+            var before = parameters.Select(Snapshot).ToList();
             if (!o.TryWrite(text, out var reason))
             {
                 _out.WriteLine("refused: " + reason);
                 return false;
             }
             _out.WriteLine($"{o.FullPath} = {Describe(o, o.ValueObject, formatted: false)}");
+            for (var i = 0; i < parameters.Count; i++)
+            {
+                var after = Snapshot(parameters[i]);
+                foreach (var attribute in after.Keys)
+                    if (before[i][attribute] != after[attribute] && !(parameters[i] == o && attribute == "value"))
+                        _out.WriteLine($"  {parameters[i].FullPath}: {attribute} {before[i][attribute]} -> {after[attribute]}");
+            }
             return true;
+        }
+
+        /// <summary>The attributes of a parameter that dependencies set, as text.</summary>
+        private static Dictionary<string, string> Snapshot(DataObjectBase o)
+        {
+            var formats = o as IValueDataObject;
+            var range = o is INumericRange r && !(o is IEnumeratedDataObject)
+                ? r.MinAsDouble.ToString("R", CultureInfo.InvariantCulture) + ".." + r.MaxAsDouble.ToString("R", CultureInfo.InvariantCulture)
+                : "-";
+            return new Dictionary<string, string>
+            {
+                ["value"] = ValueText(o),
+                ["writable"] = o.IsDeviceWritable ? "yes" : "no",
+                ["visible"] = o.IsVisible ? "yes" : "no",
+                ["unit"] = UnitText(o),
+                ["range"] = range,
+                ["format"] = formats == null || (formats.DisplayFormat == null && formats.EditFormat == null) ? "-" : $"display {formats.DisplayFormat ?? "-"}, edit {formats.EditFormat ?? "-"}",
+            };
         }
 
         private static string ChoiceText(IEnumeratedDataObject enumerated, EnumChoice choice) =>

@@ -1,8 +1,10 @@
 // Stand-in for the host framework: the base of a model's [Dataset] class, holding the dataset container and the host's objects (^. paths).
 using System;
 using System.Globalization;
+using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 {
@@ -22,7 +24,13 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
             Resolver = new DataObjectPathResolver(Container, HostObjects);
             Container.PathResolver = Resolver;
             HostObjects.PathResolver = Resolver;
+            Dependencies = new DependencyEngine(new DependencyHostState());
+            Dependencies.Build(new DataObjectBase[] { Container }.Concat(Container.Descendants()), Resolver);
+            Dependencies.RunAll();
         }
+
+        /// <summary>The dataset's dependencies, created, bound and run once when the dataset is built.</summary>
+        public DependencyEngine Dependencies { get; }
 
         /// <summary>The dataset container (the root of <c>$.</c> paths).</summary>
         public DataObjectContainerBase Container { get; }

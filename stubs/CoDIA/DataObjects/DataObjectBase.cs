@@ -180,6 +180,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                 LastWriteError = reason;
                 return false;
             }
+            var before = ValueObject;
             if (!StoreValue(converted))
             {
                 reason = $"'{value}' does not fit a {ValueType.Name} value";
@@ -188,8 +189,19 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             }
             LastWriteError = null;
             reason = null;
+            var after = ValueObject;
+            if (!SameValue(before, after))
+                ValueChanged?.Invoke(this, before, after);
             return true;
         }
+
+        /// <summary>Raised after a write changed the value (the object, the old value, the new value).</summary>
+        public event Action<DataObjectBase, object, object> ValueChanged;
+
+        private static bool SameValue(object a, object b) =>
+            a is Array || b is Array
+                ? global::System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(a, b)
+                : Equals(a, b);
 
         /// <summary>True when every constraint rule accepts the value; otherwise the first refusal's reason.</summary>
         public bool CheckRules(object value, out string reason)

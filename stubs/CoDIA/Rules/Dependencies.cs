@@ -1,4 +1,4 @@
-// Stand-in for the host framework: the bases of the model's dependency classes and the calculation context they get (the engine that runs them is not here).
+// Stand-in for the host framework: the bases of the model's dependency classes and the calculation context they get (DependencyEngine.cs runs them).
 using System;
 using System.Collections.Generic;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
