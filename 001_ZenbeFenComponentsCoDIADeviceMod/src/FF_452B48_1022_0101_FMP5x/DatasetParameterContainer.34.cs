@@ -17,11 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
     using global::CoDIA.Extension.Interfaces;
     using global::CoDIA.Extension.Attributes;
 
-    using BinaryReader = global::CoDIA.Extension.Reader.BinaryReader;
-    using BinaryWriter = global::CoDIA.Extension.Writer.BinaryWriter;
 
     using DatasetAffinityAttribute = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute;
-    using BlockAffinityAttribute = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.BlockAffinityAttribute;
 
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
@@ -45,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "b5f609d3-18be-a08f-8062-6cc293a08349", "unit", "UNIT"),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_ThicknessMeasuredWithOtherMeans_1_GlobalDep), crossingSlotPaths : new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_ThicknessMeasuredWithOtherMeans_1_GlobalDep), new string[] {
 							@"$.Parameters.TRDAdvSetupBlockContainer.SU_DecimalPlacesLength_1",
 							@"$.Parameters.TRDSetupBlockContainer.SU_Length_1",
 							@"$.Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1",
@@ -75,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "627d8533-b39f-8673-5b22-155b1440553d", "unit", "UNIT"),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_ThicknessFromDevice_1_GlobalDep),crossingSlotPaths : new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_ThicknessFromDevice_1_GlobalDep),new string[] {
 							@"$.Parameters.TRDAdvSetupBlockContainer.SU_DecimalPlacesLength_1",
 							@"$.Parameters.TRDSetupBlockContainer.SU_Length_1",
 							@"$.Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1"
@@ -102,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute((float)1f),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1e-005f),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_CalculatedDcValue_1_GlobalDep),crossingSlotPaths : new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_CalculatedDcValue_1_GlobalDep),new string[] {
 							@"$.Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1"
 						}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CalculatedDCValue","afa1da95-08ce-dcb4-6e5d-549b7951a37a", "Calculated DC value", "no description available"),
@@ -123,14 +120,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("SB_UseCalculatedDcValue_1_1.html"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((System.UInt16)202),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.DatasetParameterContainer.TRDAdvSetupBlockContainerParameter.UseCalculatedDcValue_ENUM16)),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.UseCalculatedDcValue_ENUM16)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_UseCalculatedDcValue_1_GlobalDep),crossingSlotPaths : new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_UseCalculatedDcValue_1_GlobalDep),new string[] {
 							@"$.Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1",
 							@"$.Parameters.TRDAdvSetupBlockContainer.STD_LockingState_1",
 							@"$.Parameters.TRDAdvSetupBlockContainer.ModeBlk.TRDASUP_ModeBlk_Target_1"
 						}),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(crossingSlotPaths : new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {
 							@"$.Parameters.TRDSetupBlockContainer.SB_UpperMediumFixDC_1"
 						}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UseCalculatedDcValue","91c9e4ae-3a05-b19b-a1a8-a80de4c8928f", "Use calculated DC value", "no description available"),
@@ -158,13 +155,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((System.UInt16)1342),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(CustomUnit_ENUM16)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_CustomUnit_1_GlobalDep),crossingSlotPaths : new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_CustomUnit_1_GlobalDep),new string[] {
 							@"$.Parameters.TRDAdvSetupBlockContainer.LE_CstLinType_1",
 							@"$.Parameters.TRDAdvSetupBlockContainer.LE_CustomUnitText_1",
 							@"$.Parameters.TRDAdvSetupBlockContainer.STD_LockingState_1",
 							@"$.Parameters.TRDAdvSetupBlockContainer.ModeBlk.TRDASUP_ModeBlk_Target_1"
 						}),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(crossingSlotPaths : new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {
 							@"$.Parameters.TRDExpertInfoBlockContainer.LE_ScndMaxLev_Val_1",
 							@"$.Parameters.TRDAdvSetupBlockContainer.LE_CT_SelectedYpoint_1",
 							@"$.Parameters.TRDAdvSetupBlockContainer.LE_MaximumScale_1",
@@ -211,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 							@"$.Parameters.TRDExpertInfoBlockContainer.UpPhCstOut.LE_UpPhCstOut_Val_1",
 							@"$.Parameters.TRDHistoROMBlockContainer.LE_CstEmptyValue_1"
 						}),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.DatasetParameterContainer.TRDAdvSetupBlockContainerParameter.LE_CustomUnit_1_OfflineUnitDep),crossingSlotPaths : new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.LE_CustomUnit_1_OfflineUnitDep),new string[] {
 							@"$.Parameters.LE_CustomUnit_1_Local",
 							@"$.Parameters.TRDExpertInfoBlockContainer.LE_ScndMaxLev_Val_1",
 							@"$.Parameters.TRDAdvSetupBlockContainer.LE_MaximumScale_1",
@@ -286,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,32}$"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute((byte)32),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.DatasetParameterContainer.TRDAdvSetupBlockContainerParameter.LE_CustomUnitText_1_GlobalDep),crossingSlotPaths : new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x.LE_CustomUnitText_1_GlobalDep),new string[] {
 							@"$.Parameters.TRDAdvSetupBlockContainer.LE_CstLinType_1",
 							@"$.Parameters.TRDAdvSetupBlockContainer.LE_CustomUnit_1",
 							@"$.Parameters.TRDAdvSetupBlockContainer.STD_LockingState_1",

@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                             typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
                         ),
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                            typeof(DatasetParameterContainer.TRDExpertInfoBlockContainerParameter.SB_ResetDragIndicators_1_GlobalDep), 
+                            typeof(SB_ResetDragIndicators_1_GlobalDep), 
                             new string[] {
                                 "$.Parameters.TRDAdvSetupBlockContainer.STD_LockingState_1",
                                 "$.Parameters.TRDExpertInfoBlockContainer.ModeBlk.TRDEXPIN_ModeBlk_Target_1"
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                             typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
                         ),
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                            typeof(DatasetParameterContainer.TRDExpertInfoBlockContainerParameter.SB_TargetUsedForDistanceCalculation_1_GlobalDep), 
+                            typeof(SB_TargetUsedForDistanceCalculation_1_GlobalDep), 
                             new string[] {
                                 "$.Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1"
                             }),
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                             typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f
                         ),
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                            typeof(DatasetParameterContainer.TRDExpertInfoBlockContainerParameter.LE_PrimMaxES_Val_1_GlobalDep), 
+                            typeof(LE_PrimMaxES_Val_1_GlobalDep), 
                             new string[] {
                                 "$.Parameters.TRDExpertInfoBlockContainer.ModeBlk.TRDEXPIN_ModeBlk_Target_1"
                             }),
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                             typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f
                         ),
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                            typeof(DatasetParameterContainer.TRDExpertInfoBlockContainerParameter.LE_PrimMaxFS_Val_1_GlobalDep), 
+                            typeof(LE_PrimMaxFS_Val_1_GlobalDep), 
                             new string[] {
                                 "$.Parameters.TRDExpertInfoBlockContainer.ModeBlk.TRDEXPIN_ModeBlk_Target_1"
                             }),
@@ -328,7 +328,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(@"DeviceModelResources", "_unit", "7e869958-675d-111c-370f-fb2f1c1aef0f", "unit", @"UNIT", null
                         ),
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                            typeof(DatasetParameterContainer.TRDExpertInfoBlockContainerParameter.LE_PrimMaxLev_Val_1_GlobalDep), 
+                            typeof(LE_PrimMaxLev_Val_1_GlobalDep), 
                             new string[] {
                                 "$.Parameters.TRDAdvSetupBlockContainer.LE_CstLinType_1",
                                 "$.Parameters.TRDAdvSetupBlockContainer.LE_CustomUnit_1",

@@ -37,11 +37,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 // lowest level used in this block.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new DeviceReadableWritableAttribute(bDeviceReadable:true, bDeviceWritable:false),
-                    new ConstantHelpLinkAttribute(cHelpLinkURL:""),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new ConstantHelpLinkAttribute(""),
                     new ConstraintAttribute(typeof(U32MinMaxRule)),
-                    new ConstantLabelAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"ColDir", cDataGuid:"c6b3b4ba-aa79-556a-5371-628c3f6e8397", cLabelText:"Collection Directory", cDescriptionText:"A directory that specifies the number, starting indicies, and DD Item IDs of the data collections in each transducer within a transducer block."),
-                    new ConstantHelpAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"BlkCharHelp", cDataGuid:"9A9FD5CD-E2DA-E4B9-8275-445B756D948E", cHelpText:"A directory that specifies the number, starting indicies, and DD Item IDs of the data collections in each transducer within a transducer block."),
+                    new ConstantLabelAttribute("DeviceModelResources", "ColDir", "c6b3b4ba-aa79-556a-5371-628c3f6e8397", "Collection Directory", "A directory that specifies the number, starting indicies, and DD Item IDs of the data collections in each transducer within a transducer block."),
+                    new ConstantHelpAttribute("DeviceModelResources", "BlkCharHelp", "9A9FD5CD-E2DA-E4B9-8275-445B756D948E", "A directory that specifies the number, starting indicies, and DD Item IDs of the data collections in each transducer within a transducer block."),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
                 };
             }
@@ -53,13 +53,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 // there fail validation. The default of 0 means no flag is set.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new DeviceReadableWritableAttribute(bDeviceReadable:true, bDeviceWritable:false),
-                    new ConstantEDDVariableClassAttribute(eEddVariableClass:((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
-                    new ConstantHelpLinkAttribute(cHelpLinkURL:""),
-                    new ConstantU32DefaultAttribute(uiDefaultOriginalTypeValue:0),
-                    new ConstantEDDBitEnumeratedListAttribute(cEnumeratedTypeContainer:typeof(BlockErrDescTRD1_BIT_ENUM32)),
-                    new ConstraintAttribute(typeOfRule:typeof(EDDBitEnumValidationRule)),
-                    new ConstantLabelAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"BlockErrDescLabel", cDataGuid:"a1aadfb5-fa91-b289-a7aa-5893775c83a3", cLabelText:"Block error description", cDescriptionText:"FF block error description as bit flags"),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
+                    new ConstantHelpLinkAttribute(""),
+                    new ConstantU32DefaultAttribute(0),
+                    new ConstantEDDBitEnumeratedListAttribute(typeof(BlockErrDescTRD1_BIT_ENUM32)),
+                    new ConstraintAttribute(typeof(EDDBitEnumValidationRule)),
+                    new ConstantLabelAttribute("DeviceModelResources", "BlockErrDescLabel", "a1aadfb5-fa91-b289-a7aa-5893775c83a3", "Block error description", "FF block error description as bit flags"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
                 };
             }
@@ -72,14 +72,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 // and guids differ between them.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new DeviceReadableWritableAttribute(bDeviceReadable:true, bDeviceWritable:false),
-                    new ConstantEDDVariableClassAttribute(eEddVariableClass:((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
-                    new ConstantHelpLinkAttribute(cHelpLinkURL:""),
-                    new ConstantFloatDefaultAttribute(fDefaultOriginalTypeValue:0),
-                    new ConstantEDDEditDisplayFormatAttribute(cEDDEditDisplayFormat:"6.0f" /* Edit and Display Format Resc */),
-                    new ConstantUnitAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"milliVolt_mV", cDataGuid:"46728e41-bcad-7868-7535-4a8069232ef3", cUnitDescription:"mV", cMappingType:"UNIT"),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
+                    new ConstantHelpLinkAttribute(""),
+                    new ConstantFloatDefaultAttribute(0),
+                    new ConstantEDDEditDisplayFormatAttribute("6.0f" /* Edit and Display Format Resc */),
+                    new ConstantUnitAttribute("DeviceModelResources", "milliVolt_mV", "46728e41-bcad-7868-7535-4a8069232ef3", "mV", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
-                    new ConstantLabelAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"AbsoluteEchoAmplitude", cDataGuid:"FCD3FAC7-D5FE-F5D9-B3D1-92F198E51D02", cLabelText:"Absolute echo amplitude", cDescriptionText:"absolute echo amplitude [mVdB]"),
+                    new ConstantLabelAttribute("DeviceModelResources", "AbsoluteEchoAmplitude", "FCD3FAC7-D5FE-F5D9-B3D1-92F198E51D02", "Absolute echo amplitude", "absolute echo amplitude [mVdB]"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
                 };
             }
@@ -92,14 +92,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 // a guid of its own.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new DeviceReadableWritableAttribute(bDeviceReadable:true, bDeviceWritable:false),
-                    new ConstantEDDVariableClassAttribute(eEddVariableClass:((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
-                    new ConstantHelpLinkAttribute(cHelpLinkURL:""),
-                    new ConstantFloatDefaultAttribute(fDefaultOriginalTypeValue:0),
-                    new ConstantEDDEditDisplayFormatAttribute(cEDDEditDisplayFormat:"6.0f" /* Edit and Display Format Resc */),
-                    new ConstantUnitAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"milliVolt_mV", cDataGuid:"496e8b4c-bd9c-7962-4763-58691f2b0020", cUnitDescription:"mV", cMappingType:"UNIT"),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
+                    new ConstantHelpLinkAttribute(""),
+                    new ConstantFloatDefaultAttribute(0),
+                    new ConstantEDDEditDisplayFormatAttribute("6.0f" /* Edit and Display Format Resc */),
+                    new ConstantUnitAttribute("DeviceModelResources", "milliVolt_mV", "496e8b4c-bd9c-7962-4763-58691f2b0020", "mV", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
-                    new ConstantLabelAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"AbsoluteEOPAmplitude", cDataGuid:"ccd5e7a4-eaec-bdd8-dca2-b9dbc5f2116c", cLabelText:"Absolute EOP amplitude", cDescriptionText:"absolute eop amplitude [mV]"),
+                    new ConstantLabelAttribute("DeviceModelResources", "AbsoluteEOPAmplitude", "ccd5e7a4-eaec-bdd8-dca2-b9dbc5f2116c", "Absolute EOP amplitude", "absolute eop amplitude [mV]"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
                 };
             }
@@ -112,16 +112,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 // shown.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new DeviceReadableWritableAttribute(bDeviceReadable:true, bDeviceWritable:false),
-                    new ConstantEDDVariableClassAttribute(eEddVariableClass:((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
                     new NotVisibleAttribute(),
-                    new ConstantHelpLinkAttribute(cHelpLinkURL:""),
-                    new ConstantFloatDefaultAttribute(fDefaultOriginalTypeValue:0),
-                    new ConstantEDDEditDisplayFormatAttribute(cEDDEditDisplayFormat:"6.0f" /* Edit and Display Format Resc */),
-                    new ConstantUnitAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"milliVolt_mV", cDataGuid:"acb9853d-89a5-846f-7f78-607b838e5584", cUnitDescription:"mV", cMappingType:"UNIT"),
+                    new ConstantHelpLinkAttribute(""),
+                    new ConstantFloatDefaultAttribute(0),
+                    new ConstantEDDEditDisplayFormatAttribute("6.0f" /* Edit and Display Format Resc */),
+                    new ConstantUnitAttribute("DeviceModelResources", "milliVolt_mV", "acb9853d-89a5-846f-7f78-607b838e5584", "mV", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                     new DependencyAttribute(typeof(SBS_AbsoluteInterfaceAmplitude_1_GlobalDep), new string[]{@"$.Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1"}),
-                    new ConstantLabelAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"AbsoluteInterfaceAmplitude", cDataGuid:"1ffd1b3a-6c41-645f-541c-3910bbf106b6", cLabelText:"Absolute interface amplitude", cDescriptionText:"absolute interface amplitude [mV]"),
+                    new ConstantLabelAttribute("DeviceModelResources", "AbsoluteInterfaceAmplitude", "1ffd1b3a-6c41-645f-541c-3910bbf106b6", "Absolute interface amplitude", "absolute interface amplitude [mV]"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
                 };
             }
@@ -136,13 +136,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new NotPersistentAttribute(),
-                    new DeviceReadableWritableAttribute(bDeviceReadable:true, bDeviceWritable:false),
-                    new ConstantEDDVariableClassAttribute(eEddVariableClass:((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
-                    new ConstantHelpLinkAttribute(cHelpLinkURL:""),
-                    new DynamicFloatDefaultAttribute(fDefaultOriginalTypeValue:0),
-                    new ConstantEDDEditDisplayFormatAttribute(cEDDEditDisplayFormat:"6.2f" /* Edit and Display Format Resc */),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
+                    new ConstantHelpLinkAttribute(""),
+                    new DynamicFloatDefaultAttribute(0),
+                    new ConstantEDDEditDisplayFormatAttribute("6.2f" /* Edit and Display Format Resc */),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
-                    new DynamicUnitAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"_unit", cDataGuid:"66849a2c-7246-391c-25f4-f43e0feb1e18", cUnitDescription:"unit", cMappingType:"UNIT"),
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "66849a2c-7246-391c-25f4-f43e0feb1e18", "unit", "UNIT"),
                     new DependencyAttribute(typeof(SBS_CalculatedEop_1_GlobalDep), new string[]{@"$.Parameters.TRDSetupBlockContainer.SU_Length_1"}),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
                 };
@@ -158,13 +158,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new NotPersistentAttribute(),
-                    new DeviceReadableWritableAttribute(bDeviceReadable:true, bDeviceWritable:false),
-                    new ConstantEDDVariableClassAttribute(eEddVariableClass:((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
-                    new ConstantHelpLinkAttribute(cHelpLinkURL:""),
-                    new DynamicFloatDefaultAttribute(fDefaultOriginalTypeValue:0),
-                    new ConstantEDDEditDisplayFormatAttribute(cEDDEditDisplayFormat:"6.2f" /* Edit and Display Format Resc */),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
+                    new ConstantHelpLinkAttribute(""),
+                    new DynamicFloatDefaultAttribute(0),
+                    new ConstantEDDEditDisplayFormatAttribute("6.2f" /* Edit and Display Format Resc */),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
-                    new DynamicUnitAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"_unit", cDataGuid:"57909475-c646-391c-25fb-0b6415271ed3", cUnitDescription:"unit", cMappingType:"UNIT"),
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "57909475-c646-391c-25fb-0b6415271ed3", "unit", "UNIT"),
                     new DependencyAttribute(typeof(SBS_CalculatedLevel_1_GlobalDep), new string[]{@"$.Parameters.TRDSetupBlockContainer.SU_Length_1"}),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
                 };
@@ -177,11 +177,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 // visible only from user level 3.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new DeviceReadableWritableAttribute(bDeviceReadable:true, bDeviceWritable:false),
-                    new ConstantEDDVariableClassAttribute(eEddVariableClass:((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
-                    new ConstantHelpLinkAttribute(cHelpLinkURL:""),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
+                    new ConstantHelpLinkAttribute(""),
                     new ConstraintAttribute(typeof(U32MinMaxRule)),
-                    new ConstantLabelAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"CapacityLongStatus", cDataGuid:"b6b1e6d8-06ec-e88a-d7b1-c5aa567ea39a", cLabelText:"Capacitance long status", cDescriptionText:"capacity long status"),
+                    new ConstantLabelAttribute("DeviceModelResources", "CapacityLongStatus", "b6b1e6d8-06ec-e88a-d7b1-c5aa567ea39a", "Capacitance long status", "capacity long status"),
                     new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel),
                 };
             }
@@ -194,16 +194,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 // radians, shown with two decimals.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new DeviceReadableWritableAttribute(bDeviceReadable:true, bDeviceWritable:false),
-                    new ConstantEDDVariableClassAttribute(eEddVariableClass:((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
                     new NotVisibleAttribute(),
-                    new ConstantHelpLinkAttribute(cHelpLinkURL:""),
-                    new ConstantFloatDefaultAttribute(fDefaultOriginalTypeValue:0),
-                    new ConstantEDDEditDisplayFormatAttribute(cEDDEditDisplayFormat:"6.2f" /* Edit and Display Format Resc */),
-                    new ConstantUnitAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"Radian_rad", cDataGuid:"1a708946-ac94-3759-7c65-631e181c3218", cUnitDescription:"rad", cMappingType:"UNIT"),
+                    new ConstantHelpLinkAttribute(""),
+                    new ConstantFloatDefaultAttribute(0),
+                    new ConstantEDDEditDisplayFormatAttribute("6.2f" /* Edit and Display Format Resc */),
+                    new ConstantUnitAttribute("DeviceModelResources", "Radian_rad", "1a708946-ac94-3759-7c65-631e181c3218", "rad", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                     new DependencyAttribute(typeof(SBS_CapacityPhaseAngle_1_GlobalDep), new string[]{@"$.Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1"}),
-                    new ConstantLabelAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"CapacityPhaseAngle", cDataGuid:"c882ecbe-09f0-b597-caa8-b7aa5a7796a6", cLabelText:"Capacitance phase angle", cDescriptionText:"phase angle of the complex resistance from the capacity measurement"),
+                    new ConstantLabelAttribute("DeviceModelResources", "CapacityPhaseAngle", "c882ecbe-09f0-b597-caa8-b7aa5a7796a6", "Capacitance phase angle", "phase angle of the complex resistance from the capacity measurement"),
                     new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel),
                 };
             }
@@ -221,15 +221,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 // the key as written. This parameter is visible only from user level 3.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new DeviceReadableWritableAttribute(bDeviceReadable:true, bDeviceWritable:false),
-                    new ConstantEDDVariableClassAttribute(eEddVariableClass:((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
-                    new ConstantHelpLinkAttribute(cHelpLinkURL:""),
-                    new DynamicFloatDefaultAttribute(fDefaultOriginalTypeValue:0),
-                    new DynamicEDDEditDisplayFormatAttribute(cEDDEditDisplayFormat:"6.0f" /* Edit and Display Format Resc */),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
+                    new ConstantHelpLinkAttribute(""),
+                    new DynamicFloatDefaultAttribute(0),
+                    new DynamicEDDEditDisplayFormatAttribute("6.0f" /* Edit and Display Format Resc */),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
-                    new DynamicUnitAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"_unit", cDataGuid:"89b8bc72-bd92-3d3b-7966-5e853f4d5128", cUnitDescription:"unit", cMappingType:"UNIT"),
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "89b8bc72-bd92-3d3b-7966-5e853f4d5128", "unit", "UNIT"),
                     new DependencyAttribute(typeof(SBS_CouplingEchoCorrection_1_GlobalDep), new string[]{@"$.Parameters.TRDAdvSetupBlockContainer.SU_DecimalPlacesLength_1",@"$.Parameters.TRDSetupBlockContainer.SU_Length_1"}),
-                    new ConstantLabelAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"PresentFineZeroDistanceCorrection", cDataGuid:"02345a42-1870-6f48-3c30-313201371a08", cLabelText:"Present fine zero distance correction", cDescriptionText:"no description available"),
+                    new ConstantLabelAttribute("DeviceModelResources", "PresentFineZeroDistanceCorrection", "02345a42-1870-6f48-3c30-313201371a08", "Present fine zero distance correction", "no description available"),
                     new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel),
                 };
             }
@@ -242,12 +242,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 // from user level 3.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new DeviceReadableWritableAttribute(bDeviceReadable:true, bDeviceWritable:false),
-                    new ConstantEDDVariableClassAttribute(eEddVariableClass:((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
-                    new ConstantHelpLinkAttribute(cHelpLinkURL:""),
-                    new ConstantUnitAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"milliSecond_ms", cDataGuid:"4c0222d9-5f28-11fb-f4f8-f2330feb1e20", cUnitDescription:"ms", cMappingType:"UNIT"),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
+                    new ConstantHelpLinkAttribute(""),
+                    new ConstantUnitAttribute("DeviceModelResources", "milliSecond_ms", "4c0222d9-5f28-11fb-f4f8-f2330feb1e20", "ms", "UNIT"),
                     new ConstraintAttribute(typeof(U16MinMaxRule)),
-                    new ConstantLabelAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"SensorCycleTime", cDataGuid:"3d568469-98b0-4b7c-6950-4b827778621e", cLabelText:"Sensor cycle time", cDescriptionText:"cycle time of sensormodul"),
+                    new ConstantLabelAttribute("DeviceModelResources", "SensorCycleTime", "3d568469-98b0-4b7c-6950-4b827778621e", "Sensor cycle time", "cycle time of sensormodul"),
                     new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel),
                 };
             }
@@ -259,13 +259,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 // with a minimum width of six. This parameter is visible only from user level 3.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new DeviceReadableWritableAttribute(bDeviceReadable:true, bDeviceWritable:false),
-                    new ConstantEDDVariableClassAttribute(eEddVariableClass:((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
-                    new ConstantHelpLinkAttribute(cHelpLinkURL:""),
-                    new ConstantFloatDefaultAttribute(fDefaultOriginalTypeValue:4),
-                    new ConstantEDDEditDisplayFormatAttribute(cEDDEditDisplayFormat:"6.5f" /* Edit and Display Format Resc */),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
+                    new ConstantHelpLinkAttribute(""),
+                    new ConstantFloatDefaultAttribute(4),
+                    new ConstantEDDEditDisplayFormatAttribute("6.5f" /* Edit and Display Format Resc */),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
-                    new ConstantLabelAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"DebugValue", cDataGuid:"49357b58-9f91-5d6d-745b-432d1e112bef", cLabelText:"Debug value", cDescriptionText:"debug value"),
+                    new ConstantLabelAttribute("DeviceModelResources", "DebugValue", "49357b58-9f91-5d6d-745b-432d1e112bef", "Debug value", "debug value"),
                     new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel),
                 };
             }
@@ -279,13 +279,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new NotPersistentAttribute(),
-                    new DeviceReadableWritableAttribute(bDeviceReadable:true, bDeviceWritable:false),
-                    new ConstantEDDVariableClassAttribute(eEddVariableClass:((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
-                    new ConstantHelpLinkAttribute(cHelpLinkURL:""),
-                    new DynamicFloatDefaultAttribute(fDefaultOriginalTypeValue:0),
-                    new ConstantEDDEditDisplayFormatAttribute(cEDDEditDisplayFormat:"6.2f" /* Edit and Display Format Resc */),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new ConstantEDDVariableClassAttribute(((global::CoDIA.Extension.EDDDataTypes.VariableClass)(4096)) /* Device Variable Standard Type */),
+                    new ConstantHelpLinkAttribute(""),
+                    new DynamicFloatDefaultAttribute(0),
+                    new ConstantEDDEditDisplayFormatAttribute("6.2f" /* Edit and Display Format Resc */),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
-                    new DynamicUnitAttribute(cContentDictionaryCollectionName:"DeviceModelResources", cDataKey:"_unit", cDataGuid:"99828a65-8a7b-8373-6e73-1d323f524d1a", cUnitDescription:"unit", cMappingType:"UNIT"),
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "99828a65-8a7b-8373-6e73-1d323f524d1a", "unit", "UNIT"),
                     new DependencyAttribute(typeof(SBS_DynPosWindowDownView_1_GlobalDep), new string[]{@"$.Parameters.TRDSetupBlockContainer.SU_Length_1"}),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
                 };

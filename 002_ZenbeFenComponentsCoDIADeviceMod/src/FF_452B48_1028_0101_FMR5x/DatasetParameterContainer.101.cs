@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
                     new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "5f909f69-c84c-1b1c-2d1f-095724341ed6", "unit", "UNIT"),
-                    new DependencyAttribute(typeof(SB_FillingVelocity_1_GlobalDep), new string[] {"$.Parameters.TRDSetupFMRBlockContainer.SU_Length_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_FillingVelocity_1_GlobalDep), new string[] {"$.Parameters.TRDSetupFMRBlockContainer.SU_Length_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
                     new DatasetAffinityAttribute((int)Dataset.Online_Parameters, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "FillingFilter", "c3dc830e-ae77-7a6c-7b60-418d5b849b9c", "Filling filter", "filling velocity"),
                     new UserLevelAttribute((int)Dataset.Online_Parameters, _String_Parameters_LocalUserLevel)
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
                     new ConstantU16DefaultAttribute(33006),
                     new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                    new DependencyAttribute(typeof(SB_EcStatisticOn_1_GlobalDep), new string[] {"$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EcStatisticOn_1_GlobalDep), new string[] {"$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
                     new DatasetAffinityAttribute((int)Dataset.Online_Parameters, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "EnvelopeCurveStatistic", "9c96e495-2102-f2cd-e769-557887819192", "Envelope curve statistic", "EcStatistic On/Off"),
                     new UserLevelAttribute((int)Dataset.Online_Parameters, _String_Parameters_LocalUserLevel)
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
                     new ConstantU16DefaultAttribute(4),
                     new ConstantRangeAttribute((ushort)0, (ushort)16),
                     new ConstraintAttribute(typeof(U16MinMaxRule)),
-                    new DependencyAttribute(typeof(SB_EcStatisticDown_1_GlobalDep), new string[] {"$.Parameters.TRDServiceSensorFMRBlockContainer.SB_EcStatisticOn_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EcStatisticDown_1_GlobalDep), new string[] {"$.Parameters.TRDServiceSensorFMRBlockContainer.SB_EcStatisticOn_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
                     new DatasetAffinityAttribute((int)Dataset.Online_Parameters, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "EnvelopeStatisticsDown", "d5c8f681-12c0-fab2-e9dc-cda57762848f", "Envelope statistics down", "statistic down of envelope"),
                     new UserLevelAttribute((int)Dataset.Online_Parameters, _String_Parameters_LocalUserLevel)
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
                     new ConstantU16DefaultAttribute(2),
                     new ConstantRangeAttribute((ushort)0, (ushort)16),
                     new ConstraintAttribute(typeof(U16MinMaxRule)),
-                    new DependencyAttribute(typeof(SB_EcStatisticUp_1_GlobalDep), new string[] {"$.Parameters.TRDServiceSensorFMRBlockContainer.SB_EcStatisticOn_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_EcStatisticUp_1_GlobalDep), new string[] {"$.Parameters.TRDServiceSensorFMRBlockContainer.SB_EcStatisticOn_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
                     new DatasetAffinityAttribute((int)Dataset.Online_Parameters, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "EnvelopeStatisticsUp", "bc96ec84-2be3-ee64-8469-558886709598", "Envelope statistics up", "statistic up of envelope"),
                     new UserLevelAttribute((int)Dataset.Online_Parameters, _String_Parameters_LocalUserLevel)
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
                     new DynamicEDDEditDisplayFormatAttribute("6.0f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "8898bc9f-c1b5-a15f-723c-1c8e989e9a7a", "unit", "UNIT"),
-                    new DependencyAttribute(typeof(SB_AdditionalMeasurementRange_1_GlobalDep), new string[] {"$.Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1", "$.Parameters.TRDSetupFMRBlockContainer.SU_Length_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_AdditionalMeasurementRange_1_GlobalDep), new string[] {"$.Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1", "$.Parameters.TRDSetupFMRBlockContainer.SU_Length_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
                     new DatasetAffinityAttribute((int)Dataset.Online_Parameters, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "AdditionalMeasurementRange", "04386015-a04a-4d5c-2532-a6eedbcbd7f1", "Additional measurement range", "additional measurement range"),
                     new UserLevelAttribute(UserLevelChangeMask.View, (int)Dataset.Online_Parameters, _String_Parameters_LocalUserLevel)
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
                     new ConstantRangeAttribute(-2000f, 2000f),
                     new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
-                    new DependencyAttribute(typeof(SB_AdditionalNumberOfEnvelopePoints_1_GlobalDep), new string[] {"$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_AdditionalNumberOfEnvelopePoints_1_GlobalDep), new string[] {"$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
                     new DatasetAffinityAttribute((int)Dataset.Online_Parameters, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "AdditionalNumberOfEnvelopePoints", "59afe057-bbb3-0d4c-1943-456156288267", "Additional number of envelope points", "number of the envelope points"),
                     new UserLevelAttribute(UserLevelChangeMask.View, (int)Dataset.Online_Parameters, _String_Parameters_LocalUserLevel)
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
                     new DynamicEDDEditDisplayFormatAttribute("6.0f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "6d8d9e74-744c-0c18-3104-151a1e1aef0c", "unit", "UNIT"),
-                    new DependencyAttribute(typeof(SB_MappingGapToLn_1_GlobalDep), new string[] {"$.Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1", "$.Parameters.TRDSetupFMRBlockContainer.SU_Length_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_MappingGapToLn_1_GlobalDep), new string[] {"$.Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1", "$.Parameters.TRDSetupFMRBlockContainer.SU_Length_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
                     new DatasetAffinityAttribute((int)Dataset.Online_Parameters, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "MapGap", "58505543-9496-8547-7067-c32219003b0b", "Map gap", "mapping gap to LN (for SML/SMLI)"),
                     new UserLevelAttribute((int)Dataset.Online_Parameters, _String_Parameters_LocalUserLevel)
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
                     new ConstantU16DefaultAttribute(32882),
                     new ConstantEDDEnumeratedListAttribute(typeof(FirstEchoMode_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                    new DependencyAttribute(typeof(SB_FirstEchoMode_1_GlobalDep), new string[] {"$.Parameters.TRDSetupFMRBlockContainer.SB_MeasurementMode_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_FirstEchoMode_1_GlobalDep), new string[] {"$.Parameters.TRDSetupFMRBlockContainer.SB_MeasurementMode_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
                     new DatasetAffinityAttribute((int)Dataset.Online_Parameters, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "FirstEchoMode", "49228323-b8a9-8b7f-2b56-4d9f438a9489", "First echo mode", "mode of the first echo"),
                     new UserLevelAttribute((int)Dataset.Online_Parameters, _String_Parameters_LocalUserLevel)
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
                     new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                     new ConstantUnitAttribute("DeviceModelResources", "deciBel_dB", "41737e74-a36e-6e69-7407-57a15f03281a", "dB", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
-                    new DependencyAttribute(typeof(SB_FixFactFromHighestEcho_1_GlobalDep), new string[] {"$.Parameters.TRDServiceSensorFMRBlockContainer.SB_FirstEchoMode_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_FixFactFromHighestEcho_1_GlobalDep), new string[] {"$.Parameters.TRDServiceSensorFMRBlockContainer.SB_FirstEchoMode_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
                     new DatasetAffinityAttribute((int)Dataset.Online_Parameters, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "FirstEchoFactor", "c59eecb8-33c8-afc3-e7d2-66925e82869b", "First echo factor", "first echo factor from Max Echo"),
                     new UserLevelAttribute((int)Dataset.Online_Parameters, _String_Parameters_LocalUserLevel)
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
                     new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                     new ConstantUnitAttribute("DeviceModelResources", "deciBel_dB", "383f6a64-a00b-06f9-15d5-f73d1d003616", "dB", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
-                    new DependencyAttribute(typeof(SB_FixFactFromEwc_1_GlobalDep), new string[] {"$.Parameters.TRDServiceSensorFMRBlockContainer.SB_FirstEchoMode_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_FixFactFromEwc_1_GlobalDep), new string[] {"$.Parameters.TRDServiceSensorFMRBlockContainer.SB_FirstEchoMode_1", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"}),
                     new DatasetAffinityAttribute((int)Dataset.Online_Parameters, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "FixFactorEWC", "4d50553c-95a6-633e-6567-37a28a5e6879", "Fix factor EWC", "first echo factor from EWC"),
                     new UserLevelAttribute((int)Dataset.Online_Parameters, _String_Parameters_LocalUserLevel)

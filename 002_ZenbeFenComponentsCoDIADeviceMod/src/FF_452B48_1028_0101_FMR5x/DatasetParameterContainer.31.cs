@@ -69,9 +69,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				  
 				  new ConstraintAttribute(typeof(U16MinMaxRule)), 
 				  
-				  new ConstantLabelAttribute(resources: "DeviceModelResources", id: "FdVerLabel", hash: "5b3d5858-9195-fafb-13ee-ad20ee102224", defaultString: "Revision", text: "The major version of the Field Diagnostics specification used for the development of this device."), 
+				  new ConstantLabelAttribute("DeviceModelResources", "FdVerLabel", "5b3d5858-9195-fafb-13ee-ad20ee102224", "Revision", "The major version of the Field Diagnostics specification used for the development of this device."), 
 				  
-				  new ConstantHelpAttribute(resources: "DeviceModelResources", id: "FdVerHelp", hash: "2146904d-4a1b-0a09-00c0-d70b170d2424", defaultString: "The major version of the Field Diagnostics specification used for the development of this device.", text: "The major version of the Field Diagnostics specification used for the development of this device."), 
+				  new ConstantHelpAttribute("DeviceModelResources", "FdVerHelp", "2146904d-4a1b-0a09-00c0-d70b170d2424", "The major version of the Field Diagnostics specification used for the development of this device.", "The major version of the Field Diagnostics specification used for the development of this device."), 
 				  
 				  new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 				};
@@ -109,9 +109,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				  
 				  new DependencyAttribute(typeof(RB2_FdFailActive_1_GlobalDep), "$.Parameters.ResourceBlock2BlockContainer.RB2_AccessLevel_1"),
 				  
-				  new ConstantLabelAttribute(resources: "DeviceModelResources", id: "FdFailActiveLabel", hash: "a984bba8-906f-4c61-763d-2198868ba770", defaultString: "Fail Active", text: "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown."), 
+				  new ConstantLabelAttribute("DeviceModelResources", "FdFailActiveLabel", "a984bba8-906f-4c61-763d-2198868ba770", "Fail Active", "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown."), 
 				  
-				  new ConstantHelpAttribute(resources: "DeviceModelResources", id: "FdFailActiveHelp", hash: "76b06a41-906c-6f6c-4e34-50a292926c76", defaultString: "This parameter reflects the error conditions that are being detected as active as selected for this category.", text: "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown."), 
+				  new ConstantHelpAttribute("DeviceModelResources", "FdFailActiveHelp", "76b06a41-906c-6f6c-4e34-50a292926c76", "This parameter reflects the error conditions that are being detected as active as selected for this category.", "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown."), 
 				  
 				  new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 				};
@@ -146,9 +146,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				  
 				  new DependencyAttribute(typeof(RB2_FdOffspecActive_1_GlobalDep), "$.Parameters.ResourceBlock2BlockContainer.RB2_AccessLevel_1"),
 				  
-				  new ConstantLabelAttribute(resources: "DeviceModelResources", id: "FdOffspecActiveLabel", hash: "b5dbc5cb-c2d4-9bc3-bbd5-53997c529274", defaultString: "Offspec Active", text: "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown."), 
+				  new ConstantLabelAttribute("DeviceModelResources", "FdOffspecActiveLabel", "b5dbc5cb-c2d4-9bc3-bbd5-53997c529274", "Offspec Active", "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown."), 
 				  
-				  new ConstantHelpAttribute(resources: "DeviceModelResources", id: "FdOffspecActiveHelp", hash: "c3aff973-f1bf-dbbc-7a66-5198597d747e", defaultString: "This parameter reflects the error conditions that are being detected as active as selected for this category.", text: "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown."), 
+				  new ConstantHelpAttribute("DeviceModelResources", "FdOffspecActiveHelp", "c3aff973-f1bf-dbbc-7a66-5198597d747e", "This parameter reflects the error conditions that are being detected as active as selected for this category.", "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown."), 
 				  
 				  new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 				};
@@ -183,9 +183,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				  
 				  new DependencyAttribute(typeof(RB2_FdMaintActive_1_GlobalDep), "$.Parameters.ResourceBlock2BlockContainer.RB2_AccessLevel_1"),
 				  
-				  new ConstantLabelAttribute(resources: "DeviceModelResources", id: "FdMaintActiveLabel", hash: "b39c89b7-d7f9-3f59-736c-65436f949eab", defaultString: "Maintenance Active", text: "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown."), 
+				  new ConstantLabelAttribute("DeviceModelResources", "FdMaintActiveLabel", "b39c89b7-d7f9-3f59-736c-65436f949eab", "Maintenance Active", "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown."), 
 				  
-				  new ConstantHelpAttribute(resources: "DeviceModelResources", id: "FdMaintActiveHelp", hash: "8077ef93-ae5f-6769-7d78-fa8b9b89ab7c", defaultString: "This parameter reflects the error conditions that are being detected as active as selected for this category.", text: "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown."), 
+				  new ConstantHelpAttribute("DeviceModelResources", "FdMaintActiveHelp", "8077ef93-ae5f-6769-7d78-fa8b9b89ab7c", "This parameter reflects the error conditions that are being detected as active as selected for this category.", "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown."), 
 				  
 				  new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 				};
@@ -221,9 +221,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				  
 				  new DependencyAttribute(typeof(RB2_FdCheckActive_1_GlobalDep), "$.Parameters.ResourceBlock2BlockContainer.RB2_AccessLevel_1"),
 				  
-				  new ConstantLabelAttribute(resources: "DeviceModelResources", id: "FdCheckActiveLabel", hash: "b39c89b7-d7f9-2b67-6b56-53436f949eab", defaultString: "Check Active", text: "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown.  See section 2.9"), 
+				  new ConstantLabelAttribute("DeviceModelResources", "FdCheckActiveLabel", "b39c89b7-d7f9-2b67-6b56-53436f949eab", "Check Active", "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown.  See section 2.9"), 
 				  
-				  new ConstantHelpAttribute(resources: "DeviceModelResources", id: "FdCheckActiveHelp", hash: "8077ef93-ae4b-7561-6766-fa8b9b89ab7c", defaultString: "This parameter reflects the error conditions that are being detected as active.  It is a bit string, so that multiple conditions may be shown.", text: "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown.  See section 2.9"), 
+				  new ConstantHelpAttribute("DeviceModelResources", "FdCheckActiveHelp", "8077ef93-ae4b-7561-6766-fa8b9b89ab7c", "This parameter reflects the error conditions that are being detected as active.  It is a bit string, so that multiple conditions may be shown.", "This parameter reflects the error conditions that are being detected as active as selected for this category.  It is a bit string, so that multiple conditions may be shown.  See section 2.9"), 
 				  
 				  new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 				};
@@ -267,9 +267,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				  
 				  new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter), 
 				  
-				  new ConstantLabelAttribute(resources: "DeviceModelResources", id: "FdFailMapLabel", hash: "2f553d57-9595-3859-7a48-2b847e77fc1e", defaultString: "Fail Map", text: "This parameter enables or disables conditions to be detected as active for this alarm category.  Thus the same condition may be active in all, some, or none of the 3 alarm categories."), 
+				  new ConstantLabelAttribute("DeviceModelResources", "FdFailMapLabel", "2f553d57-9595-3859-7a48-2b847e77fc1e", "Fail Map", "This parameter enables or disables conditions to be detected as active for this alarm category.  Thus the same condition may be active in all, some, or none of the 3 alarm categories."), 
 				  
-				  new ConstantHelpAttribute(resources: "DeviceModelResources", id: "FdFailMapHelp", hash: "3d278546-b658-6770-5542-46a512e71ef7", defaultString: "This parameter enables or disables conditions to be detected as active for this alarm category.", text: "This parameter enables or disables conditions to be detected as active for this alarm category.  Thus the same condition may be active in all, some, or none of the 3 alarm categories."), 
+				  new ConstantHelpAttribute("DeviceModelResources", "FdFailMapHelp", "3d278546-b658-6770-5542-46a512e71ef7", "This parameter enables or disables conditions to be detected as active for this alarm category.", "This parameter enables or disables conditions to be detected as active for this alarm category.  Thus the same condition may be active in all, some, or none of the 3 alarm categories."), 
 				  
 				  new UserLevelAttribute(1, _String_Parameters_LocalUserLevel)
 				};
@@ -304,9 +304,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				  
 				  new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter), 
 				  
-				  new ConstantLabelAttribute(resources: "DeviceModelResources", id: "FdOffspecMapLabel", hash: "a984bba8-9078-5a63-7a73-5289595a9d7b", defaultString: "Offspec Map", text: "This parameter enables or disables conditions to be detected as active for this alarm category.  Thus the same condition may be active in all, some, or none of the 3 alarm categories."), 
+				  new ConstantLabelAttribute("DeviceModelResources", "FdOffspecMapLabel", "a984bba8-9078-5a63-7a73-5289595a9d7b", "Offspec Map", "This parameter enables or disables conditions to be detected as active for this alarm category.  Thus the same condition may be active in all, some, or none of the 3 alarm categories."), 
 				  
-				  new ConstantHelpAttribute(resources: "DeviceModelResources", id: "FdOffspecMapHelp", hash: "76b06a41-997a-7170-8465-417561887776", defaultString: "This parameter enables or disables conditions to be detected as active for this alarm category.", text: "This parameter enables or disables conditions to be detected as active for this alarm category.  Thus the same condition may be active in all, some, or none of the 3 alarm categories."), 
+				  new ConstantHelpAttribute("DeviceModelResources", "FdOffspecMapHelp", "76b06a41-997a-7170-8465-417561887776", "This parameter enables or disables conditions to be detected as active for this alarm category.", "This parameter enables or disables conditions to be detected as active for this alarm category.  Thus the same condition may be active in all, some, or none of the 3 alarm categories."), 
 				  
 				  new UserLevelAttribute(1, _String_Parameters_LocalUserLevel)
 				};
@@ -342,9 +342,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				  
 				  new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter), 
 				  
-				  new ConstantLabelAttribute(resources: "DeviceModelResources", id: "FdMaintMapLabel", hash: "48375b43-8d92-606c-575f-615a6b7e905c", defaultString: "Maintenance Map", text: "This parameter enables or disables conditions to be detected as active for this alarm category.  Thus the same condition may be active in all, some, or none of the 3 alarm categories."), 
+				  new ConstantLabelAttribute("DeviceModelResources", "FdMaintMapLabel", "48375b43-8d92-606c-575f-615a6b7e905c", "Maintenance Map", "This parameter enables or disables conditions to be detected as active for this alarm category.  Thus the same condition may be active in all, some, or none of the 3 alarm categories."), 
 				  
-				  new ConstantHelpAttribute(resources: "DeviceModelResources", id: "FdMaintMapHelp", hash: "1f45713e-b380-7a4d-7074-0e8b8f86ef11", defaultString: "This parameter enables or disables conditions to be detected as active for this alarm category.", text: "This parameter enables or disables conditions to be detected as active for this alarm category.  Thus the same condition may be active in all, some, or none of the 3 alarm categories."), 
+				  new ConstantHelpAttribute("DeviceModelResources", "FdMaintMapHelp", "1f45713e-b380-7a4d-7074-0e8b8f86ef11", "This parameter enables or disables conditions to be detected as active for this alarm category.", "This parameter enables or disables conditions to be detected as active for this alarm category.  Thus the same condition may be active in all, some, or none of the 3 alarm categories."), 
 				  
 				  new UserLevelAttribute(1, _String_Parameters_LocalUserLevel)
 				};

@@ -7,12 +7,12 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using MI = CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using DOA = CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using Rules = CoDIA.Extension.Frameworks.DataObjects.Rules;
-using EDD = CoDIA.Extension.Frameworks.EDDDataObjects;
 using EDDA = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using EDDDO = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using EDD = global::CoDIA.Extension.Frameworks.EDDDataObjects;
     public partial class  DatasetParameterContainer
         :  global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {

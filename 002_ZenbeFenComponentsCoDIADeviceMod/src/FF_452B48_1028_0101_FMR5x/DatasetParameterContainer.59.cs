@@ -3,7 +3,6 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using EDD=CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -11,6 +10,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using EDD = global::CoDIA.Extension.EDDDataTypes;
    public partial class DatasetParameterContainer : DataObjectContainerBase
    {
 

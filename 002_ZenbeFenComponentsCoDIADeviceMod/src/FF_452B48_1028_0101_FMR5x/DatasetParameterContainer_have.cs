@@ -48,7 +48,7 @@ private static DataObjectDecoratorAttributeBase[] STD_LockingState_1_Attrs()
 
     // The device can read this value but not write it. Because the variable class is Dynamic, the
     // value is taken as changing on the device.
-    result[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(elementIsReadable:true, elementIsWritable:false);
+    result[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
     result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(variableClass: VariableClass.Dynamic);
     result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("STD_LockingState_1_1.html");
     // The default is 0 in a bit-enumerated type, so it means no bit of LockingStates_BIT_ENUM16 is
@@ -71,7 +71,7 @@ private static DataObjectDecoratorAttributeBase[] STD_FieldbusType_1_Attrs()
 {
     DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[7];
 
-    result[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(elementIsReadable:true, elementIsWritable:false);
+    result[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
     result[1] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("");
     result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0);
     // EDDEnumValidationRule checks that the value is one of the FieldbusType_ENUM8 entries. The
@@ -89,7 +89,7 @@ private static DataObjectDecoratorAttributeBase[] SBS_PresentFirstEchoAnchor_1_A
 {
     DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[8];
 
-    result[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(elementIsReadable:true, elementIsWritable:false);
+    result[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
     result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(variableClass: VariableClass.Dynamic);
     result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("");
     result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0);
@@ -108,7 +108,7 @@ private static DataObjectDecoratorAttributeBase[] SBS_PresentFirstEchoThreshold_
 {
     DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[8];
 
-    result[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(elementIsReadable:true, elementIsWritable:false);
+    result[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
     result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(variableClass: VariableClass.Dynamic);
     result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("");
     result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0);
@@ -126,7 +126,7 @@ private static DataObjectDecoratorAttributeBase[] LE_PrimCstOut_Val_1_Attrs()
 {
     DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[10];
 
-    result[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(elementIsReadable:true, elementIsWritable:false);
+    result[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
     result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(variableClass: VariableClass.Dynamic);
     result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("LE_PrimCstOut_Val_1_1.html");
     // Default, edit format and unit here are the Dynamic variants rather than the Constant ones

@@ -218,6 +218,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
             Pattern = pattern;
         }
 
+        public ConstantStringValidationRegexAttribute(string resourceName, string pattern, string errorText)
+            : this(pattern)
+        {
+        }
+
         public string Pattern { get; }
     }
 }
