@@ -1353,6 +1353,7 @@ namespace CoDIA.Extension.Frameworks.DataTypes.VariableType { internal static cl
 namespace CoDIA.Extension.Frameworks.DevApplicationModules.BaseModules { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DevelopmentEnvironment.Debugging.Interfaces { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DevelopmentEnvironment.Simulation.Interfaces { internal static class NamespaceAnchor { } }
+namespace CoDIA.Extension.Frameworks.Device.Interfaces { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplication.DataObjects { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplication.DataObjects.Attributes { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DeviceApplication.DataObjects.RulesAndDependencies { internal static class NamespaceAnchor { } }
@@ -2434,6 +2435,8 @@ namespace CoDIA.Extension.Services.Services.DDService { internal static class Na
 namespace CoDIA.Extension.Services.Services.WhatsChanged { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Services.Tracing { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Services.TypeProvider { internal static class NamespaceAnchor { } }
+namespace CoDIA.Extension.Services.UI.FieldLayoutProvider { internal static class NamespaceAnchor { } }
+namespace CoDIA.Extension.Services.UI.GraphicalParametersRepresentation { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Services.UI.GraphicalUserInterface { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Services.UI.LocalizationDataImplementationStrategy { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Services.UOM { internal static class NamespaceAnchor { } }
@@ -2483,6 +2486,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModuleBuilder.Interfaces { internal 
 namespace CoDIA.Frameworks.DeviceApplicationModuleBuilder.Interfaces.ModuleClassification { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.ApplicationBlocks { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.Attributes { internal static class NamespaceAnchor { } }
+namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules.ApplicationModel.DeviceModel { internal static class NamespaceAnchor { } }
+namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules.ApplicationModel.DialogExecution { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules.Companion.Transaction { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules.DataObjects { internal static class NamespaceAnchor { } }
 namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules.EDDValues { internal static class NamespaceAnchor { } }
