@@ -12,7 +12,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 namespace DeviceModelHost
 {
     /// <summary>One part's device model as the host sees it, and the commands that show and use it.</summary>
-    public class ModelHost
+    public partial class ModelHost
     {
         public const string ModelAssemblyName = "ZenbeFen.Components.CoDIA.DeviceModel";
 
@@ -65,7 +65,11 @@ namespace DeviceModelHost
                     if (words.Length < 3) return Fail("usage: set <path> <value>");
                     return SetValue(words[1], string.Join(" ", words.Skip(2)));
                 default:
-                    return Fail($"unknown command '{words[0]}' (commands: tree, show, choices, set, enum)");
+                    var command = GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                        .FirstOrDefault(m => m.GetCustomAttribute<HostCommandAttribute>()?.Name == words[0].ToLowerInvariant());
+                    if (command == null)
+                        return Fail($"unknown command '{words[0]}' (commands: tree, show, choices, set, enum{string.Concat(GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Select(m => m.GetCustomAttribute<HostCommandAttribute>()?.Name).Where(n => n != null).Select(n => ", " + n))})");
+                    return (bool)command.Invoke(this, new object[] { words });
             }
         }
 
@@ -238,6 +242,14 @@ namespace DeviceModelHost
                 default:
                     return Fail($"'{providerName}' in {Part} is not an enumeration provider");
             }
+        }
+
+        /// <summary>Marks a method `bool M(string[] words)` of a partial file as the host command of this name.</summary>
+        [AttributeUsage(AttributeTargets.Method)]
+        protected sealed class HostCommandAttribute : Attribute
+        {
+            public HostCommandAttribute(string name) { Name = name; }
+            public string Name { get; }
         }
 
         private bool Fail(string message)
