@@ -44,14 +44,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 
         static readonly String _String_LocalUserLevel = "$.Parameters.LocalUserLevel";
 
-        static readonly String _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
+        const String _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
 
         /// <summary>
         /// Same path text as _String_LocalUserLevel; every UserLevelAttribute and
         /// UserLevelValidityAttribute below reads this field, so changing only one of the two
         /// fields splits them.
         /// </summary>
-        static readonly String _String_Parameters_LocalUserLevel = "$.Parameters.LocalUserLevel";
+        const String _String_Parameters_LocalUserLevel = "$.Parameters.LocalUserLevel";
         
         #region Container definitions (eg. CHARCODE, BEREICHE usw)
 

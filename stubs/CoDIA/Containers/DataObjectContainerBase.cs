@@ -16,9 +16,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         private Dictionary<string, DataObjectBase> _byName;
         private readonly List<KeyValuePair<string, DataObjectBase>> _registered = new List<KeyValuePair<string, DataObjectBase>>();
 
-        protected DataObjectContainerBase() { }
+        protected DataObjectContainerBase() => Created?.Invoke(this);
 
-        protected DataObjectContainerBase(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        protected DataObjectContainerBase(AttributesProvider attributesProvider) : base(attributesProvider) => Created?.Invoke(this);
+
+        /// <summary>Raised in the constructor of every container (its fields are set); stand-in parts add the children the framework creates.</summary>
+        internal static event Action<DataObjectContainerBase> Created;
 
         public IReadOnlyList<DataObjectBase> Children
         {
@@ -30,7 +33,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         }
 
         /// <summary>Registers a child under a name; registered children come first, in registration order.</summary>
-        protected void RegisterDataObject(string name, DataObjectBase dataObject)
+        protected internal void RegisterDataObject(string name, DataObjectBase dataObject)
         {
             _registered.Add(new KeyValuePair<string, DataObjectBase>(name, dataObject));
             _children = null;
