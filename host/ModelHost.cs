@@ -191,6 +191,9 @@ namespace DeviceModelHost
                 ["unit"] = UnitText(o),
                 ["range"] = range,
                 ["format"] = formats == null || (formats.DisplayFormat == null && formats.EditFormat == null) ? "-" : $"display {formats.DisplayFormat ?? "-"}, edit {formats.EditFormat ?? "-"}",
+                ["not valid"] = o is IEnumeratedDataObject enumerated && enumerated.ProviderType != null
+                    ? string.Join(" ", enumerated.GetChoices().Where(c => !c.IsValid).Select(c => c.Value.ToString(CultureInfo.InvariantCulture))) is string invalid && invalid.Length > 0 ? invalid : "-"
+                    : "-",
             };
         }
 

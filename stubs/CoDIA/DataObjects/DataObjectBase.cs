@@ -21,11 +21,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         protected DataObjectBase(AttributesProvider attributesProvider)
         {
+            Decorating = true;
             Decorators = attributesProvider?.Invoke() ?? new DataObjectDecoratorAttributeBase[0];
             foreach (var decorator in Decorators)
                 if (decorator != null)
                     ApplyDecorator(decorator);
             OnDecorated();
+            Decorating = false;
         }
 
         /// <summary>The decorator array its provider gave.</summary>
@@ -233,12 +235,53 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         /// <summary>Publishes the object with this reason and value to its subscribers.</summary>
         public void FireSubscriber(PublishingReasons reason, object value) => Published?.Invoke(this, reason, value);
+
+        private readonly List<object> _usingSubscribers = new List<object>();
+
+        /// <summary>True while the object applies its decorators (in its constructor).</summary>
+        public bool Decorating { get; private set; }
+
+        /// <summary>How many subscribers use the object's value (a dependency that moved itself from listening to using).</summary>
+        public int NumberOfUsingSubscribers => _usingSubscribers.Count;
+
+        /// <summary>True when the object waits to be read from the device.</summary>
+        public bool ToBeRead { get; set; }
+
+        /// <summary>Dependencies listen to their owners and arguments through the engine; nothing to remove here.</summary>
+        public void RemoveListeningSubscriber(object subscriber) { }
+
+        public void AddUsingSubscriber(object subscriber)
+        {
+            if (!_usingSubscribers.Contains(subscriber))
+                _usingSubscribers.Add(subscriber);
+        }
+
+        public void RemoveUsingSubscriber(object subscriber) => _usingSubscribers.Remove(subscriber);
+
+        /// <summary>Notifies the object's subscribers of a change (a read or write request) of the object.</summary>
+        public void ChangeNotification(CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase sender, IPublishingReasons reason, object value)
+        {
+            if (reason is PublishingReasons known)
+                Published?.Invoke(this, known, value);
+        }
     }
 
     /// <summary>Why a data object is published to its subscribers.</summary>
-    public enum PublishingReasons
+    public interface IPublishingReasons
     {
-        CreateToBeRead,
-        CreateToBeWritten,
+        string Name { get; }
+    }
+
+    /// <summary>The reasons the framework publishes a data object for.</summary>
+    public sealed class PublishingReasons : IPublishingReasons
+    {
+        public static readonly PublishingReasons CreateToBeRead = new PublishingReasons(nameof(CreateToBeRead));
+        public static readonly PublishingReasons CreateToBeWritten = new PublishingReasons(nameof(CreateToBeWritten));
+
+        private PublishingReasons(string name) => Name = name;
+
+        public string Name { get; }
+
+        public override string ToString() => Name;
     }
 }

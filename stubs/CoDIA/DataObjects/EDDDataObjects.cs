@@ -217,6 +217,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDFloatDataObject : FloatDataObject
     {
         public EDDFloatDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+
+        /// <summary>Takes its attributes from an array the model built once.</summary>
+        public EDDFloatDataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
     }
 
     public class EDDDoubleDataObject : DoubleDataObject
@@ -227,16 +230,25 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     public class EDDU8DataObject : U8DataObject
     {
         public EDDU8DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+
+        /// <summary>Takes its attributes from an array the model built once.</summary>
+        public EDDU8DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
     }
 
     public class EDDU16DataObject : U16DataObject
     {
         public EDDU16DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+
+        /// <summary>Takes its attributes from an array the model built once.</summary>
+        public EDDU16DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
     }
 
     public class EDDU32DataObject : U32DataObject
     {
         public EDDU32DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+
+        /// <summary>Takes its attributes from an array the model built once.</summary>
+        public EDDU32DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
     }
 
     public class EDDI8DataObject : I8DataObject
@@ -260,6 +272,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public EDDEnumerated8DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
 
+        /// <summary>Takes its attributes from an array the model built once.</summary>
+        public EDDEnumerated8DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
+
         private EnumerationList List => _list ??= new EnumerationList();
         protected override void ApplyDecorator(DataObjectDecoratorAttributeBase decorator) { List.Take(decorator, false); base.ApplyDecorator(decorator); }
         public bool IsBitEnumeration => false;
@@ -274,6 +289,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         private EnumerationList _list;
 
         public EDDEnumerated16DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+
+        /// <summary>Takes its attributes from an array the model built once.</summary>
+        public EDDEnumerated16DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
 
         private EnumerationList List => _list ??= new EnumerationList();
         protected override void ApplyDecorator(DataObjectDecoratorAttributeBase decorator) { List.Take(decorator, false); base.ApplyDecorator(decorator); }
@@ -290,6 +308,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public EDDEnumerated32DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
 
+        /// <summary>Takes its attributes from an array the model built once.</summary>
+        public EDDEnumerated32DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
+
         private EnumerationList List => _list ??= new EnumerationList();
         protected override void ApplyDecorator(DataObjectDecoratorAttributeBase decorator) { List.Take(decorator, false); base.ApplyDecorator(decorator); }
         public bool IsBitEnumeration => false;
@@ -304,6 +325,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         private EnumerationList _list;
 
         public EDDBitEnumerated8DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+
+        /// <summary>Takes its attributes from an array the model built once.</summary>
+        public EDDBitEnumerated8DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
 
         private EnumerationList List => _list ??= new EnumerationList();
         protected override void ApplyDecorator(DataObjectDecoratorAttributeBase decorator) { List.Take(decorator, true); base.ApplyDecorator(decorator); }
@@ -320,6 +344,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public EDDBitEnumerated16DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
 
+        /// <summary>Takes its attributes from an array the model built once.</summary>
+        public EDDBitEnumerated16DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
+
         private EnumerationList List => _list ??= new EnumerationList();
         protected override void ApplyDecorator(DataObjectDecoratorAttributeBase decorator) { List.Take(decorator, true); base.ApplyDecorator(decorator); }
         public bool IsBitEnumeration => true;
@@ -334,6 +361,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         private EnumerationList _list;
 
         public EDDBitEnumerated32DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+
+        /// <summary>Takes its attributes from an array the model built once.</summary>
+        public EDDBitEnumerated32DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
 
         private EnumerationList List => _list ??= new EnumerationList();
         protected override void ApplyDecorator(DataObjectDecoratorAttributeBase decorator) { List.Take(decorator, true); base.ApplyDecorator(decorator); }

@@ -5,5 +5,13 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
     public interface IDataObjectBase
     {
         string Tag { get; }
+
+        bool Decorating { get; }
+
+        int NumberOfUsingSubscribers { get; }
+
+        bool ToBeRead { get; set; }
+
+        void ChangeNotification(IDataObjectBase sender, CoDIA.Extension.Frameworks.DataObjects.Framework.IPublishingReasons reason, object value);
     }
 }

@@ -19,7 +19,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         ILocalizedString Description { get; }
     }
 
-    public class EnumListItem : IEnumListItem
+    public class EnumListItem : CoDIA.Extension.Frameworks.DataObjects.Framework.ServiceParameterBase, IEnumListItem
     {
         public EnumListItem(long position, uint value, ILocalizedString description)
         {
@@ -128,4 +128,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     /// <summary>Marks a class whose GetList() gives an enumeration's choices.</summary>
     [AttributeUsage(AttributeTargets.Class)]
     public class EDDListProviderAttribute : Attribute { }
+}
+
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework
+{
+    /// <summary>The base of the framework's parameter items (an enumeration item is one).</summary>
+    public abstract class ServiceParameterBase { }
 }

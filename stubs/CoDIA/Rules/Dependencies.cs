@@ -114,6 +114,25 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
                 target.FireSubscriber(PublishingReasons.CreateToBeWritten, value);
         }
 
+        /// <summary>
+        /// Asks for a fresh read of the parameter: online it is published to be read from the device, and the
+        /// dependencies that take it run again (offline they recompute from the values in the dataset).
+        /// </summary>
+        public void RefreshParameter(IDataObjectBase dataObject)
+        {
+            if (!(dataObject is DataObjectBase target))
+                return;
+            if (Online)
+            {
+                target.ToBeRead = true;
+                target.FireSubscriber(PublishingReasons.CreateToBeRead, null);
+            }
+            Refreshed?.Invoke(target);
+        }
+
+        /// <summary>Raised by <see cref="RefreshParameter"/> (the engine re-runs the dependencies of the object).</summary>
+        public event Action<DataObjectBase> Refreshed;
+
         /// <summary>Sets the value of the object whose dependency runs.</summary>
         public void ResetDataObjectValue(CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ITypedValue value) =>
             Owner?.TryWrite(value.ValueObject, out _);

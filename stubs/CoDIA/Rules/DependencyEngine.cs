@@ -188,6 +188,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             }
         }
 
+        /// <summary>A refreshed object runs the dependencies it owns and those that take it (no value changed).</summary>
+        private void OnRefreshed(DataObjectBase refreshed)
+        {
+            foreach (var index in new[] { _byOwner, _byArgument })
+                if (index.TryGetValue(refreshed, out var bounds))
+                    foreach (var bound in bounds)
+                        if (_ranInWave.Add((bound, refreshed)))
+                            _queue.Enqueue((bound, false));
+        }
+
         private void Drain()
         {
             while (_queue.Count > 0)
@@ -217,6 +227,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             Runs++;
             _runsInWave++;
             var calcInfo = new CalcInfo(new CalcReason(valueChanged), HostState.IsOnline) { Owner = bound.Owner };
+            calcInfo.Refreshed += OnRefreshed;
             try
             {
                 bound.Dependency.DoCalculate(calcInfo);
