@@ -64,11 +64,14 @@ namespace DeviceModelHost
                 case "set":
                     if (words.Length < 3) return Fail("usage: set <path> <value>");
                     return SetValue(words[1], string.Join(" ", words.Skip(2)));
+                case "deps":
+                    if (words.Length > 2) return Fail("usage: deps [path]");
+                    return ShowDependencies(words.Length == 2 ? words[1] : null);
                 default:
                     var command = GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                         .FirstOrDefault(m => m.GetCustomAttribute<HostCommandAttribute>()?.Name == words[0].ToLowerInvariant());
                     if (command == null)
-                        return Fail($"unknown command '{words[0]}' (commands: tree, show, choices, set, enum{string.Concat(GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Select(m => m.GetCustomAttribute<HostCommandAttribute>()?.Name).Where(n => n != null).Select(n => ", " + n))})");
+                        return Fail($"unknown command '{words[0]}' (commands: tree, show, choices, set, deps, enum{string.Concat(GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Select(m => m.GetCustomAttribute<HostCommandAttribute>()?.Name).Where(n => n != null).Select(n => ", " + n))})");
                     return (bool)command.Invoke(this, new object[] { words });
             }
         }
@@ -245,6 +248,24 @@ namespace DeviceModelHost
                 default:
                     return Fail($"'{providerName}' in {Part} is not an enumeration provider");
             }
+        }
+
+        /// <summary>The dependencies the dataset runs (of one object, or all), and those it could not create, with why.</summary>
+        private bool ShowDependencies(string path)
+        {
+            var o = path == null ? null : Find(path);
+            if (path != null && o == null)
+                return Fail($"no parameter '{path}' in {Part}");
+            var engine = Dataset.Dependencies;
+            foreach (var bound in engine.Dependencies.Where(d => o == null || d.Owner == o || d.Arguments.Contains(o)))
+                _out.WriteLine($"runs: {bound.Dependency.GetType().Name} of {bound.Owner.FullPath} ({bound.Arguments.Count} arguments)");
+            foreach (var skipped in engine.Skipped.Where(d => o == null || d.Owner == o))
+                _out.WriteLine($"skipped: {skipped}");
+            if (o == null)
+                _out.WriteLine($"{engine.Dependencies.Count} run, {engine.Skipped.Count} skipped, {engine.Errors.Count} errors");
+            foreach (var error in engine.Errors)
+                _out.WriteLine($"error: {error}");
+            return true;
         }
 
         /// <summary>Marks a method `bool M(string[] words)` of a partial file as the host command of this name.</summary>

@@ -55,24 +55,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
     			break;
     		case 33044: //milliVolt_mV
     			outputDataObject.Unit = new LocalizedString("DeviceModelResources", "milliVolt_mV", "43588356-cf8b-782d-5374-454213230e16", "mV", "UNIT");
-    			outputDataObject.Min = -3e+038;
-    			outputDataObject.Max = 3e+038;
+    			outputDataObject.Min = -3e+038f;
+    			outputDataObject.Max = 3e+038f;
     			break;
     		case 33045:
     			// 33045 is handled exactly like 33044: same mV text and same open range.
     			outputDataObject.Unit = new LocalizedString("DeviceModelResources", "milliVolt_mV", "43588356-cf8b-782d-5374-454213230e16", "mV", "UNIT");
-    			outputDataObject.Min = -3e+038;
-    			outputDataObject.Max = 3e+038;
+    			outputDataObject.Min = -3e+038f;
+    			outputDataObject.Max = 3e+038f;
     			break;
     		case 89: //PICO_FARAD
     			outputDataObject.Unit = new LocalizedString("DeviceModelResources", "picoFarad_pF", "43588356-cf8b-782d-5377-354213230e16", "pF", "UNIT");
-    			outputDataObject.Min = -3e+038;
-    			outputDataObject.Max = 3e+038;
+    			outputDataObject.Min = -3e+038f;
+    			outputDataObject.Max = 3e+038f;
     			break;
     		case 211: //Volt_V
     			outputDataObject.Unit = new LocalizedString("DeviceModelResources", "Volt_V", "43588356-cf8b-782d-535d-ee4213230e16", "V", "UNIT");
-    			outputDataObject.Min = -3e+038;
-    			outputDataObject.Max = 3e+038;
+    			outputDataObject.Min = -3e+038f;
+    			outputDataObject.Max = 3e+038f;
     			break;
     		case 145:
     		case 32856: //_2_3_VAR_11_Z_VG_USEREINHEIT_TEXT_OTN
@@ -112,8 +112,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
     				outputDataObject.Max = 3e+35f;
     				break;
     			case 1013: //diCoV
-    				outputDataObject.Min = -3e+038;
-    				outputDataObject.Max = 3e+038;
+    				outputDataObject.Min = -3e+038f;
+    				outputDataObject.Max = 3e+038f;
     				break;
     			default:
     				break;
@@ -132,8 +132,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
     			{
     				Log.Error(this,"Current item is null! DataObject: " + refVAR_11_Z_VG_EINHEIT1.Tag);
     			}
-    			outputDataObject.Min = -3e+038;
-    			outputDataObject.Max = 3e+038;
+    			outputDataObject.Min = -3e+038f;
+    			outputDataObject.Max = 3e+038f;
     			break;
     		case 32938: //_2218_VAR_11_Z_VG_USEREINHEIT_TEXT_SENSOR_EU
     			calcInfo.CheckArgument(refVAR_11_Z_OTA_UNTEREINHEIT1);
