@@ -56,16 +56,3 @@ namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes
         public Color BackColor { get; }
     }
 }
-
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
-{
-    using Color = global::System.Drawing.Color;
-
-    /// <summary>The font of a text item, as the data objects' namespace names it.</summary>
-    public class Font : CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font
-    {
-        public Font(bool isBold, bool isItalic, bool isUnderline, double size, Color color) : base(isBold, isItalic, isUnderline, size, color) { }
-
-        public Font(bool isBold, bool isItalic, bool isUnderline, double size, Color color, Color backColor) : base(isBold, isItalic, isUnderline, size, color, backColor) { }
-    }
-}

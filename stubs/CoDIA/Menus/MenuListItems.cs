@@ -20,7 +20,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         /// <summary>Where the item is placed, as the item's first argument gives it (null when none was given).</summary>
         public object Position { get; }
 
-        public MenuListItemAttribute Attributes { get; }
+        public MenuListItemAttribute Attributes { get; protected set; }
 
         /// <summary>The kind of item: parameter, menu, method, image, text or break.</summary>
         public abstract string Kind { get; }
@@ -47,7 +47,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     /// <summary>A menu on a menu page, by its name.</summary>
     public class MenuMenuListItem : MenuListItem
     {
-        public MenuMenuListItem(string menuName) : base(null, MenuListItemAttribute.None) => MenuName = menuName;
+        public MenuMenuListItem(string name) : base(null, MenuListItemAttribute.None) => MenuName = name;
 
         public string MenuName { get; }
 
@@ -84,12 +84,14 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 
         public ImageMenuListItem(MenuListItemAttribute attributes, DataObjectReferenceValue image) : this(null, attributes, image) { }
 
-        public ImageMenuListItem(object position, MenuListItemAttribute attributes, DataObjectReferenceValue image) : this(position, attributes, image, false) { }
+        public ImageMenuListItem(object valueIndex, MenuListItemAttribute attributes, DataObjectReferenceValue defaultValue) : this(valueIndex, attributes, defaultValue, false) { }
 
-        public ImageMenuListItem(object position, MenuListItemAttribute attributes, DataObjectReferenceValue image, bool isLink) : base(position, attributes)
+        public ImageMenuListItem(object valueIndex, int attributes, DataObjectReferenceValue defaultValue, bool isLink) : this(valueIndex, (MenuListItemAttribute)attributes, defaultValue, isLink) { }
+
+        public ImageMenuListItem(object valueIndex, MenuListItemAttribute attributes, DataObjectReferenceValue defaultValue, bool isLink) : base(valueIndex, attributes)
         {
-            Image = image;
-            ImageName = image?.Name;
+            Image = defaultValue;
+            ImageName = defaultValue?.Name;
             IsLink = isLink;
         }
 
@@ -113,31 +115,47 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     /// <summary>A text on a menu page, in a font; the parameters it names have their values shown in it.</summary>
     public class StringMenuListItem : MenuListItem
     {
-        public StringMenuListItem(ILocalizedString text) : this(null, text) { }
+        public StringMenuListItem(ILocalizedString value, Font format = null, bool isEditable = false, params string[] editableExpressions)
+            : this(null, value, format, isEditable, editableExpressions) { }
 
-        public StringMenuListItem(object position, ILocalizedString text) : this(position, text, (Font)null) { }
+        public StringMenuListItem(ILocalizedString value, Font format, bool isEditable, string[] editableExpressions, string infoDocumentFileName)
+            : this(null, value, format, isEditable, editableExpressions)
+        {
+            InfoDocumentFileName = infoDocumentFileName;
+        }
 
-        public StringMenuListItem(object position, ILocalizedString text, Font font) : this(position, text, font, false) { }
+        public StringMenuListItem(object id, ILocalizedString label) : this(id, label, (Font)null) { }
 
-        public StringMenuListItem(object position, ILocalizedString text, CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectStringValue style)
-            : this(position, text, (Font)null, false, style?.RelevantParameterNames ?? new string[0])
+        public StringMenuListItem(object id, ILocalizedString label, Font font) : this(id, label, font, false) { }
+
+        public StringMenuListItem(object id, ILocalizedString label, CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectStringValue style)
+            : this(id, label, (Font)null, false, style?.RelevantParameterNames ?? new string[0])
         {
             Style = style;
         }
 
-        public StringMenuListItem(object position, ILocalizedString text, Font font, bool editInDevice, params string[] Reference)
-            : base(position, MenuListItemAttribute.None)
+        public StringMenuListItem(MenuListItemAttribute attributes, object id, ILocalizedString label, Font font, string hint, bool useOneLine, params string[] referenceNames)
+            : this(id, label, font, useOneLine, referenceNames)
         {
-            Text = text;
+            Attributes = attributes;
+            Hint = hint;
+        }
+
+        public StringMenuListItem(object id, ILocalizedString label, Font font, bool useOneLine, params string[] referenceNames)
+            : base(id, MenuListItemAttribute.None)
+        {
+            Text = label;
             Font = font;
-            EditInDevice = editInDevice;
-            ReferencedPaths = Reference ?? new string[0];
+            EditInDevice = useOneLine;
+            ReferencedPaths = referenceNames ?? new string[0];
         }
 
         public ILocalizedString Text { get; }
         public Font Font { get; }
         public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectStringValue Style { get; }
         public bool EditInDevice { get; }
+        public string Hint { get; }
+        public string InfoDocumentFileName { get; }
 
         /// <summary>The paths of the parameters the text names.</summary>
         public string[] ReferencedPaths { get; }
@@ -242,11 +260,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public const MenuListItemAttribute Attr_LocalObjectReference = MenuListItemAttribute.None;
     }
 
-    /// <summary>A reference to a data object of the model by its name.</summary>
-    public class DataObjectReferenceValue : CoDIA.BasicDataTypes.DataObjectReferenceValue
-    {
-        public DataObjectReferenceValue(string name) : base(name) { }
-    }
 
     /// <summary>The look of a text item and the parameters whose values it shows.</summary>
     public class DataObjectStringValue
@@ -288,6 +301,12 @@ namespace CoDIA.BasicDataTypes
     public enum ImageType
     {
         File = 0,
+    }
+
+    /// <summary>The break a menu item places before it.</summary>
+    public enum BreakType
+    {
+        None = 0,
     }
 
     /// <summary>How a menu item is positioned.</summary>
