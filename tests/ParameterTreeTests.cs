@@ -41,7 +41,7 @@ namespace DeviceModel.Tests
         [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1", "32938", "32938 (Interface)")]
         [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.SB_UpperRestrictedArea_1", "2.5", "2.5")]
         [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer.SB_MeasurementMode_1", "32949", "32949 (Level )")]
-        [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer.SB_TubeDiameter_1", "32.8", "32.8")]
+        [InlineData("FMR5x", "Parameters.Local_CopyHighBlockDistance_1", "32.8", "32.8")]
         public void A_write_in_range_is_stored(string part, string path, string value, string stored)
         {
             Assert.Equal($"{path} = {stored}\n", Run(part, "set", path, value));
@@ -49,7 +49,7 @@ namespace DeviceModel.Tests
 
         [Theory]
         [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.SB_UpperRestrictedArea_1", "700", "700 is above the maximum 656.16797")]
-        [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer.SB_TubeDiameter_1", "-1", "-1 is below the minimum 0")]
+        [InlineData("FMR5x", "Parameters.Local_CopyHighBlockDistance_1", "-1", "-1 is below the minimum 0")]
         public void A_write_out_of_range_is_refused_and_leaves_the_value(string part, string path, string value, string reason)
         {
             var output = new StringWriter();

@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 // pair.
                 @do[5] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDBitEnumValidationRule));
                 @do[6] = new ConstantLabelAttribute("DeviceModelResources", "SWOptionActiveOverview", "3a4239db-0dcf-cde4-e3e6-b0afbfc70aed", "Software option overview", "no description available");
-                @do[7] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UserLevel)1, _String_Parameters_LocalUserLevel);
+                @do[7] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel)1, _String_Parameters_LocalUserLevel);
                 return @do;
             }
 
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     // Unlike the other builders shown, this one uses UserLevelAttribute rather
                     // than UserLevelValidityAttribute and has no DeviceReadableWritableAttribute.
                     // Copying attributes between builders should keep the type each one has.
-                    @do[8] = new UserLevelAttribute((global::CoDIA.BasicDataTypes.UserLevel)1, _String_Parameters_LocalUserLevel);
+                    @do[8] = new UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel)1, _String_Parameters_LocalUserLevel);
                     return @do;
                 }
 
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     @do[2] = new ConstraintAttribute(typeof(U32MinMaxRule));
                     @do[3] = new ConstantLabelAttribute("DeviceModelResources", "DdItem", "ca604d3c-738f-4e63-422d-4b687838a885", "DD Item Id", "no description available");
                     @do[4] = new ConstantHelpAttribute("DeviceModelResources", "DdItemHelp", "909cd694-b06e-7138-3e5e-20943f938593", "A unique number which identifies the description of the object that is developed as part of its Device Description.", "no description available");
-                    @do[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UserLevel)1, _String_Parameters_LocalUserLevel);
+                    @do[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel)1, _String_Parameters_LocalUserLevel);
                     return @do;
                 }
 
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     @do[2] = new ConstraintAttribute(typeof(U32MinMaxRule));
                     @do[3] = new ConstantLabelAttribute("DeviceModelResources", "DdMember", "c2cdafa1-e980-5658-486e-4b557333986d", "DD Member Id", "no description available");
                     @do[4] = new ConstantHelpAttribute("DeviceModelResources", "DdMemberHelp", "b599cf9a-e9db-d2ae-7f5e-0d8f3a836d8b", "A unique number which identified the function of the block that is developed as part of its Device Description.", "no description available");
-                    @do[5] = new UserLevelValidityAttribute((global::CoDIA.BasicDataTypes.UserLevel)1, _String_Parameters_LocalUserLevel);
+                    @do[5] = new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel)1, _String_Parameters_LocalUserLevel);
                     return @do;
                 }
             }
