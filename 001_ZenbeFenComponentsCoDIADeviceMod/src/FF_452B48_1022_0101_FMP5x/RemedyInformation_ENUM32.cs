@@ -33,14 +33,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         {
         }
 
+        /// <summary>
+        /// Each code gets the recommended action of its event (the low 16 bits), as
+        /// FdRecommenAct_ENUM16 gives it; an event without one shows "-".
+        /// </summary>
         public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
         {
+            global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList remedies = new FdRecommenAct_ENUM16().GetList();
             global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList();
             global::System.Reflection.FieldInfo[] fields = typeof(RemedyInformation_ENUM32_List).GetFields(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static);
             for (int i = 0; i < fields.Length; i++)
             {
-                list.Add(new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(i, (uint)fields[i].GetValue(null),
-                    new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", fields[i].Name, string.Empty, fields[i].Name)));
+                uint code = (uint)fields[i].GetValue(null);
+                global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem remedy = null;
+                foreach (global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem item in remedies)
+                {
+                    if (item.Value == (code & 0xFFFF)) { remedy = item; break; }
+                }
+                list.Add(new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(i, code,
+                    remedy != null ? remedy.Description : new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", DeviceStates_ENUM32.EventName(fields[i].Name) + "_MI", string.Empty, "-")));
             }
             return list;
         }

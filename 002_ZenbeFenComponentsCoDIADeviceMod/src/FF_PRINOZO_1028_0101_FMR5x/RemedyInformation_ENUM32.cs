@@ -21,12 +21,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
         {
         }
 
+        /// <summary>
+        /// Each code gets the recommended action of its event (the low 16 bits), as
+        /// FdRecommenAct_ENUM16 gives it; an event without one shows "-".
+        /// </summary>
         public EnumItemsList GetList()
         {
+            EnumItemsList remedies = new FdRecommenAct_ENUM16().GetList();
             List<IEnumListItem> listItems = new List<IEnumListItem>();
             foreach (FieldInfo field in typeof(RemedyInformation_ENUM32_List).GetFields(BindingFlags.Public | BindingFlags.Static))
             {
-                listItems.Add(new EnumListItem(listItems.Count, (uint)field.GetValue(null), new LocalizedString("DeviceModelResources", field.Name, null, field.Name)));
+                uint code = (uint)field.GetValue(null);
+                IEnumListItem remedy = null;
+                foreach (IEnumListItem item in remedies)
+                {
+                    if (item.Value == (code & 0xFFFF)) { remedy = item; break; }
+                }
+                listItems.Add(new EnumListItem(listItems.Count, code, remedy != null ? remedy.Description : new LocalizedString("DeviceModelResources", DeviceStates_ENUM32.EventName(field.Name) + "_MI", null, "-")));
             }
             return new EnumItemsList(listItems.ToArray());
         }
