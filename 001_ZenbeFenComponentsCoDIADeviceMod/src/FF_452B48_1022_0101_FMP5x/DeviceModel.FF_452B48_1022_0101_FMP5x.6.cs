@@ -374,7 +374,7 @@ public class AI_Pv_Value_1_GlobalDep : AttributeDependency
         EnumListItem enumDataObject = doPV_Unit.GetCurrentItem();
         // When no item is selected, the old Unit is kept and only an error is logged. The
         // attribute checks below still run either way.
-        if ((ServiceParameterBase)enumDataObject != null)
+        if (enumDataObject != null)
         {
             thisDo.Unit = enumDataObject.Description;
         }
@@ -443,7 +443,7 @@ public class AI_Out_Value_1_GlobalDep : AttributeDependency
         calcInfo.CheckArgument(doPV_Unit);
 
         EnumListItem enumDataObject = doPV_Unit.GetCurrentItem();
-        if ((ServiceParameterBase)enumDataObject != null)
+        if (enumDataObject != null)
         {
             thisDo.Unit = enumDataObject.Description;
         }
@@ -538,7 +538,7 @@ public class AI_Simulate_SimulateValue_1_GlobalDep : AttributeDependency
         calcInfo.CheckArgument(doPV_Unit);
 
         EnumListItem enumDataObject = doPV_Unit.GetCurrentItem();
-        if ((ServiceParameterBase)enumDataObject != null)
+        if (enumDataObject != null)
         {
             thisDo.Unit = enumDataObject.Description;
         }
@@ -600,7 +600,7 @@ public class AI_Simulate_TransducerValue_1_GlobalDep : AttributeDependency
         calcInfo.CheckArgument(doPV_Unit);
 
         EnumListItem enumDataObject = doPV_Unit.GetCurrentItem();
-        if ((ServiceParameterBase)enumDataObject != null)
+        if (enumDataObject != null)
         {
             thisDo.Unit = enumDataObject.Description;
         }

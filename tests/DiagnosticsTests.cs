@@ -1,0 +1,55 @@
+using System.IO;
+using DeviceModelHost;
+using Xunit;
+
+namespace DeviceModel.Tests
+{
+    /// <summary>
+    /// Job 11 (diagnostics) through the offline dataset as the host builds it: a device state code in the diagnostic
+    /// block's list item reaches the copy of its category (bits 24-29), which `diag` shows with its text and remedy.
+    /// </summary>
+    public class DiagnosticsTests
+    {
+        private static string Diag(ModelHost host, StringWriter output)
+        {
+            output.GetStringBuilder().Clear();
+            Assert.True(host.Run("diag"));
+            return output.ToString().Replace("\r", "");
+        }
+
+        [Theory]
+        [InlineData("FMR5x", "Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem2Union_1")]
+        public void A_device_state_code_shows_with_its_category_text_and_remedy(string part, string deviceItem)
+        {
+            var output = new StringWriter();
+            var host = new ModelHost(part, output);
+            Assert.Contains("item 2: 0 Device OK\n", Diag(host, output));
+
+            Assert.True(host.Find(deviceItem).TryWrite("0x8100003A", out var reason), reason);
+
+            Assert.Contains("item 2: 0x8100003A category Failure: Electronic Memory Content (Failure, come); remedy: 1. Restart device,2. Contact service\n", Diag(host, output));
+            Assert.Equal(0x8100003Au, host.Find("Parameters.Failure_DiagListItem2Union_Local").ValueObject);
+            Assert.Equal(0u, host.Find("Parameters.Maintenance_DiagListItem2Union_Local").ValueObject);
+        }
+
+        [Fact]
+        public void A_going_maintenance_code_shows_in_the_maintenance_copy_with_its_remedy()
+        {
+            var output = new StringWriter();
+            var host = new ModelHost("FMR5x", output);
+            Assert.True(host.Find("Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem1Union_1").TryWrite("0x04000058", out var reason), reason);
+
+            Assert.Contains("item 1: 0x04000058 category Maintenance: Propagation Velocity Changed (Maintenance, go); remedy: 1. Check reference configuration,2. Check pressure,3. Check sensor\n", Diag(host, output));
+        }
+
+        [Fact]
+        public void An_event_without_a_recommended_action_shows_no_remedy_text()
+        {
+            var output = new StringWriter();
+            var host = new ModelHost("FMR5x", output);
+            Assert.True(host.Find("Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem1Union_1").TryWrite("0x81000057", out var reason), reason);
+
+            Assert.Contains("item 1: 0x81000057 category Failure: Reference Echo Not Found (Failure, come); remedy: -\n", Diag(host, output));
+        }
+    }
+}
