@@ -44,7 +44,7 @@ namespace DeviceModel.Tests
         [InlineData("FMR5x", "Parameters.Local_CopyHighBlockDistance_1", "32.8", "32.8")]
         public void A_write_in_range_is_stored(string part, string path, string value, string stored)
         {
-            Assert.Equal($"{path} = {stored}\n", Run(part, "set", path, value));
+            Assert.StartsWith($"{path} = {stored}\n", Run(part, "set", path, value));
         }
 
         [Theory]

@@ -4,6 +4,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using DataSet1Containers;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
 using DataSet12Containers;
 using DataSet13Containers;
 using DataSet14Containers;

@@ -21,3 +21,21 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Filters
     /// <summary>Reads four octets as an unsigned 32-bit value.</summary>
     public class ByteArrayToU32 { }
 }
+
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
+{
+    using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+    /// <summary>A device filter of a parameter: the filter class and its place in the chain of filters.</summary>
+    public class ConstantDeviceFilterAttribute : DataObjectDecoratorAttributeBase
+    {
+        public ConstantDeviceFilterAttribute(int order, global::System.Type filterType)
+        {
+            Order = order;
+            FilterType = filterType;
+        }
+
+        public int Order { get; }
+        public global::System.Type FilterType { get; }
+    }
+}
