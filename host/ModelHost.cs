@@ -64,6 +64,10 @@ namespace DeviceModelHost
                 case "set":
                     if (words.Length < 3) return Fail("usage: set <path> <value>");
                     return SetValue(words[1], string.Join(" ", words.Skip(2)));
+                case "online":
+                case "offline":
+                    if (words.Length != 1) return Fail($"usage: {words[0]}");
+                    return SwitchMode(words[0].ToLowerInvariant() == "online");
                 case "deps":
                     if (words.Length > 2) return Fail("usage: deps [path]");
                     return ShowDependencies(words.Length == 2 ? words[1] : null);
@@ -71,7 +75,7 @@ namespace DeviceModelHost
                     var command = GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                         .FirstOrDefault(m => m.GetCustomAttribute<HostCommandAttribute>()?.Name == words[0].ToLowerInvariant());
                     if (command == null)
-                        return Fail($"unknown command '{words[0]}' (commands: tree, show, choices, set, deps, enum{string.Concat(GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Select(m => m.GetCustomAttribute<HostCommandAttribute>()?.Name).Where(n => n != null).Select(n => ", " + n))})");
+                        return Fail($"unknown command '{words[0]}' (commands: tree, show, choices, set, deps, online, offline, enum{string.Concat(GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Select(m => m.GetCustomAttribute<HostCommandAttribute>()?.Name).Where(n => n != null).Select(n => ", " + n))})");
                     return (bool)command.Invoke(this, new object[] { words });
             }
         }
@@ -169,14 +173,20 @@ namespace DeviceModelHost
                 return false;
             }
             _out.WriteLine($"{o.FullPath} = {Describe(o, o.ValueObject, formatted: false)}");
+            PrintChanges(parameters, before, o);
+            return true;
+        }
+
+        /// <summary>Prints every attribute of these parameters that differs from its snapshot (the written value of <paramref name="written"/> aside).</summary>
+        private void PrintChanges(IReadOnlyList<DataObjectBase> parameters, IReadOnlyList<Dictionary<string, string>> before, DataObjectBase written)
+        {
             for (var i = 0; i < parameters.Count; i++)
             {
                 var after = Snapshot(parameters[i]);
                 foreach (var attribute in after.Keys)
-                    if (before[i][attribute] != after[attribute] && !(parameters[i] == o && attribute == "value"))
+                    if (before[i][attribute] != after[attribute] && !(parameters[i] == written && attribute == "value"))
                         _out.WriteLine($"  {parameters[i].FullPath}: {attribute} {before[i][attribute]} -> {after[attribute]}");
             }
-            return true;
         }
 
         /// <summary>The attributes of a parameter that dependencies set, as text.</summary>
@@ -250,6 +260,18 @@ namespace DeviceModelHost
             }
         }
 
+        /// <summary>Switches the host's mode for the dependencies that ask for it and runs them again; prints what changed.</summary>
+        private bool SwitchMode(bool online)
+        {
+            var parameters = Dataset.Container.Descendants().Where(x => !(x is DataObjectContainerBase)).ToList();
+            var before = parameters.Select(Snapshot).ToList();
+            Dataset.Dependencies.HostState.IsOnline = online;
+            Dataset.Dependencies.RunAll();
+            _out.WriteLine(online ? "online" : "offline");
+            PrintChanges(parameters, before, null);
+            return true;
+        }
+
         /// <summary>The dependencies the dataset runs (of one object, or all), and those it could not create, with why.</summary>
         private bool ShowDependencies(string path)
         {
@@ -263,7 +285,7 @@ namespace DeviceModelHost
                 _out.WriteLine($"skipped: {skipped}");
             if (o == null)
                 _out.WriteLine($"{engine.Dependencies.Count} run, {engine.Skipped.Count} skipped, {engine.Errors.Count} errors");
-            foreach (var error in engine.Errors)
+            foreach (var error in engine.Errors.Where(e => o == null || e.Contains(" of " + o.FullPath + ":")))
                 _out.WriteLine($"error: {error}");
             return true;
         }

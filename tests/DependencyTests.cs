@@ -28,5 +28,52 @@ namespace DeviceModel.Tests
             Assert.True(target.TryWrite("0x08", out reason), reason);
             Assert.True(tagDesc.IsDeviceWritable);
         }
+
+        [Theory]
+        [InlineData(false, false, "308")]
+        [InlineData(true, false, "33305")]
+        [InlineData(false, true, "33305")]
+        public void An_offline_search_mode_change_presets_the_history_reset_unless_up_download_or_restore_runs(bool upOrDownload, bool restore, string reset)
+        {
+            var host = new ModelHost("FMP5x", new StringWriter());
+            host.Dataset.Dependencies.HostState.IsUpOrDownloadActive = upOrDownload;
+            host.Dataset.Dependencies.HostState.IsRestoreActive = restore;
+
+            Assert.True(host.Find("Parameters.TRDServiceSensorBlockContainer.SB_EopSearchMode_1").TryWrite("32810", out var reason), reason);
+
+            Assert.Equal(reset, host.Find("Parameters.TRDExpertBlockContainer.SB_ResetHistoryCtrl_1").FormatValue(host.Find("Parameters.TRDExpertBlockContainer.SB_ResetHistoryCtrl_1").ValueObject));
+        }
+
+        [Fact]
+        public void An_out_scale_unit_change_from_metres_to_feet_converts_the_limits_of_its_own_analog_input_only()
+        {
+            var host = new ModelHost("FMP5x", new StringWriter());
+            foreach (var i in new[] { 0, 2 })
+            {
+                Assert.True(host.Find($"Parameters.AnalogInputBlockBlockContainer[{i}].OutScale.AI_OutScale_UnitsIndex_1").TryWrite("1010", out var reason), reason);
+                Assert.True(host.Find($"Parameters.AnalogInputBlockBlockContainer[{i}].AI_HiHiLim_1").TryWrite("2", out reason), reason);
+            }
+
+            Assert.True(host.Find("Parameters.AnalogInputBlockBlockContainer[2].OutScale.AI_OutScale_UnitsIndex_1").TryWrite("1018", out var written), written);
+
+            Assert.Equal(2 / 0.3048, (float)host.Find("Parameters.AnalogInputBlockBlockContainer[2].AI_HiHiLim_1").ValueObject, 3);
+            Assert.Equal(2f, host.Find("Parameters.AnalogInputBlockBlockContainer[0].AI_HiHiLim_1").ValueObject);
+        }
+
+        [Fact]
+        public void The_backup_status_is_writable_only_online()
+        {
+            var output = new StringWriter();
+            var host = new ModelHost("FMP5x", output);
+            var status = host.Find("Parameters.TRDDisplayBlockContainer.DISP_BackupStatus_1");
+            Assert.False(status.IsDeviceWritable);
+
+            Assert.True(host.Run("online"));
+            Assert.True(status.IsDeviceWritable);
+            Assert.Contains("Parameters.TRDDisplayBlockContainer.DISP_BackupStatus_1: writable no -> yes", output.ToString());
+
+            Assert.True(host.Run("offline"));
+            Assert.False(status.IsDeviceWritable);
+        }
     }
 }

@@ -46,8 +46,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
     /// that owner, bound to the objects its paths name (a placeholder fills <c>{0}</c> with the owner's array index); a
     /// dependency with a path that does not resolve is skipped. <see cref="RunAll"/> runs every dependency once; a value
     /// change of an owner runs its dependencies (their reason says the value changed), a value change of an argument runs
-    /// the dependencies that take it, and the changes they make run theirs in turn, in one wave in which a dependency runs
-    /// at most once for each changed object.
+    /// the attribute dependencies that take it (a far-value dependency's arguments are the values it writes, so only its
+    /// owner runs it), and the changes they make run theirs in turn, in one wave in which a dependency runs at most once for
+    /// each changed object.
     /// </summary>
     public class DependencyEngine
     {
@@ -131,6 +132,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             var bound = new BoundDependency(dependency, owner, arguments);
             _dependencies.Add(bound);
             Watch(_byOwner, owner, bound);
+            if (dependency is FarValueDependency)
+                return;
             foreach (var argument in arguments.Distinct(ReferenceEqualityComparer.Instance).Cast<DataObjectBase>())
                 Watch(_byArgument, argument, bound);
         }
