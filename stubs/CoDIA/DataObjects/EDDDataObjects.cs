@@ -266,7 +266,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDI32DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
     }
 
-    public class EDDEnumerated8DataObject : U8DataObject, IEnumeratedDataObject
+    public class EDDEnumerated8DataObject : EDDU8DataObject, IEnumeratedDataObject
     {
         private EnumerationList _list;
 
@@ -284,7 +284,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EnumListItem GetCurrentItem() => List.Find(Value);
     }
 
-    public class EDDEnumerated16DataObject : U16DataObject, IEnumeratedDataObject
+    public class EDDEnumerated16DataObject : EDDU16DataObject, IEnumeratedDataObject
     {
         private EnumerationList _list;
 
@@ -302,7 +302,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EnumListItem GetCurrentItem() => List.Find(Value);
     }
 
-    public class EDDEnumerated32DataObject : U32DataObject, IEnumeratedDataObject
+    public class EDDEnumerated32DataObject : EDDU32DataObject, IEnumeratedDataObject
     {
         private EnumerationList _list;
 
@@ -320,7 +320,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EnumListItem GetCurrentItem() => List.Find(Value);
     }
 
-    public class EDDBitEnumerated8DataObject : U8DataObject, IEnumeratedDataObject
+    public class EDDBitEnumerated8DataObject : EDDU8DataObject, IEnumeratedDataObject
     {
         private EnumerationList _list;
 
@@ -338,7 +338,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public override string FormatValue(object value) => value is byte b ? "0x" + b.ToString("X2") : base.FormatValue(value);
     }
 
-    public class EDDBitEnumerated16DataObject : U16DataObject, IEnumeratedDataObject
+    public class EDDBitEnumerated16DataObject : EDDU16DataObject, IEnumeratedDataObject
     {
         private EnumerationList _list;
 
@@ -356,7 +356,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public override string FormatValue(object value) => value is ushort u ? "0x" + u.ToString("X4") : base.FormatValue(value);
     }
 
-    public class EDDBitEnumerated32DataObject : U32DataObject, IEnumeratedDataObject
+    public class EDDBitEnumerated32DataObject : EDDU32DataObject, IEnumeratedDataObject
     {
         private EnumerationList _list;
 
