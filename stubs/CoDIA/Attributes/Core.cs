@@ -106,6 +106,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     public class ConstantU16DefaultAttribute : DefaultAttributeBase
     {
         public ConstantU16DefaultAttribute(ushort defaultValue) { Value = defaultValue; }
+
+        /// <summary>A default written as an unsigned constant (e.g. <c>1010U</c>); it must fit 16 bits.</summary>
+        public ConstantU16DefaultAttribute(uint defaultValue) : this(checked((ushort)defaultValue)) { }
         public ushort Value { get; }
         public override object DefaultValue => Value;
     }
@@ -223,6 +226,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         {
         }
 
+        /// <summary>The pattern first, then two texts and a flag the project passes as <c>null, null, true</c>.</summary>
+        public ConstantStringValidationRegexAttribute(string pattern, string resourceName, string errorText, bool flag)
+            : this(pattern)
+        {
+        }
+
         public string Pattern { get; }
     }
 }
@@ -237,6 +246,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
             Min = min;
             Max = max;
         }
+
+        /// <summary>The bounds and a third argument the project passes as <c>null</c>.</summary>
+        public ConstantRangeAttribute(object min, object max, object third)
+            : this(min, max) { }
 
         public object Min { get; }
         public object Max { get; }
@@ -253,6 +266,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
             Min = min;
             Max = max;
         }
+
+        /// <summary>The starting bounds and a third argument the project passes as <c>null</c>.</summary>
+        public DynamicRangeAttribute(object min, object max, object third)
+            : this(min, max) { }
 
         public DynamicRangeAttribute(DynamicRangeDelegate minDelegate, DynamicRangeDelegate maxDelegate)
         {

@@ -208,6 +208,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
             Size = size;
         }
 
+        /// <summary>The size given as an array of sizes (the project gives one); the string holds their sum.</summary>
+        public EDDStringSizeAttribute(int[] sizes)
+            : this(global::System.Linq.Enumerable.Sum(sizes)) { }
+
         public int Size { get; }
     }
 }
