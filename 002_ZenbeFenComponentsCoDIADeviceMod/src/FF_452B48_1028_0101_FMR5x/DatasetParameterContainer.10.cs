@@ -36,8 +36,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     return new DataObjectDecoratorAttributeBase[]
                         {
                             new DeviceReadableWritableAttribute(
-                                readable: true,
-                                writable: false),
+                                true,
+                                false),
                             new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
                             new ConstantHelpLinkAttribute("AI_Pv_Status_1_1.html"),
                             new ConstantU8DefaultAttribute(defaultValue: 0),
@@ -59,8 +59,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     return new DataObjectDecoratorAttributeBase[]
                         {
                             new DeviceReadableWritableAttribute(
-                                readable: true,
-                                writable: false),
+                                true,
+                                false),
                             new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
                             new ConstantHelpLinkAttribute("AI_Pv_Value_1_1.html"),
                             new DynamicFloatDefaultAttribute(defaultValue: 0F),

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[9];
                     // Read-only on the device: the transducer status is only shown, never written
                     // by a download.
-                    attributes[0] = new DeviceReadableWritableAttribute(bReadable: true, bWritable: false);
+                    attributes[0] = new DeviceReadableWritableAttribute(true, false);
                     attributes[1] = new ConstantEDDVariableClassAttribute(VariableClass.DynamicVariable);
                     attributes[2] = new ConstantHelpLinkAttribute("AI_Simulate_TransducerStatus_1_1.html");
                     attributes[3] = new ConstantU8DefaultAttribute(0);
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[11];
                     // Read-only on the device, like the status. Being a dynamic variable, it is
                     // read again rather than kept as a stored setting.
-                    attributes[0] = new DeviceReadableWritableAttribute(bReadable: true, bWritable: false);
+                    attributes[0] = new DeviceReadableWritableAttribute(true, false);
                     attributes[1] = new ConstantEDDVariableClassAttribute(VariableClass.DynamicVariable);
                     attributes[2] = new ConstantHelpLinkAttribute("AI_Simulate_TransducerValue_1_1.html");
                     attributes[3] = new DynamicFloatDefaultAttribute(0f);

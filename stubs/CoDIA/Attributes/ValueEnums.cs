@@ -128,6 +128,12 @@ namespace CoDIA.BasicDataTypes
 
 namespace CoDIA.Extension.EDDDataTypes
 {
+    /// <summary>The user level of a parameter.</summary>
+    public enum ParameterUserLevel
+    {
+        Standard = 1,
+    }
+
     /// <summary>A user level.</summary>
     public enum EnumUserLevel
     {
