@@ -145,6 +145,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     {
         public DynamicFloatDefaultAttribute(float defaultValue) { Value = defaultValue; }
 
+        /// <summary>The default given as a one-element array (the form some generated files write).</summary>
+        public DynamicFloatDefaultAttribute(float[] defaultValue) : this(defaultValue[0]) { }
+
         public DynamicFloatDefaultAttribute(DynamicFloatDefaultDelegate defaultDelegate, float defaultValue)
         {
             DefaultDelegate = defaultDelegate;
