@@ -6,21 +6,33 @@ namespace DeviceModelHost
     /// <summary>
     /// The start: does the host framework's part for one device model and takes typed commands,
     /// one a line on standard input, or one as arguments.
-    /// Usage: Host &lt;FMP5x|FMR5x&gt; [command…]
+    /// Usage: Host &lt;FMP5x|FMR5x&gt; [--device FILE] [command…] (FILE: the simulated device's settings).
     /// </summary>
     public static class Program
     {
         public static int Main(string[] args)
         {
+            string deviceFile = null;
+            var option = Array.IndexOf(args, "--device");
+            if (option >= 0)
+            {
+                if (option + 1 >= args.Length)
+                {
+                    Console.Error.WriteLine("--device needs a settings file");
+                    return 2;
+                }
+                deviceFile = args[option + 1];
+                args = args.Take(option).Concat(args.Skip(option + 2)).ToArray();
+            }
             if (args.Length == 0)
             {
-                Console.Error.WriteLine("usage: Host <" + string.Join("|", ModelHost.Parts) + "> [command…]");
+                Console.Error.WriteLine("usage: Host <" + string.Join("|", ModelHost.Parts) + "> [--device FILE] [command…]");
                 return 2;
             }
             ModelHost host;
             try
             {
-                host = new ModelHost(args[0], Console.Out);
+                host = new ModelHost(args[0], Console.Out) { DeviceFile = deviceFile };
             }
             catch (ArgumentException e)
             {

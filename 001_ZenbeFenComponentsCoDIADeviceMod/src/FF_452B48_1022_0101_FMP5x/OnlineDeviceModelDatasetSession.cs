@@ -1,4 +1,5 @@
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.Element.ElementPropertyTypes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.Session;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Framework;
@@ -16,5 +17,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         /// </summary>
         public DatasetParameterContainer Parameters = new DatasetParameterContainer(
                                 CommonContainerAttrProviders.NoAttribute);
+
+        public OnlineDeviceModelDatasetSession(global::CoDIA.Extension.EDDDataTypes.IDataContainer dataContainer, global::CoDIA.Extension.Frameworks.DataObjects.IDataObjectProvider provider)
+            : base(dataContainer, provider)
+        {
+        }
     }
 }

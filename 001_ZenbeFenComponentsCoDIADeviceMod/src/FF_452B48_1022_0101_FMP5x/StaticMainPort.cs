@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
   [RequiredService("Messaging", typeof(IMessagingServer))]
   [DynamicRequiredService("Communication", typeof(ITransactionManagementServer))]
   [RequiredService("BusParameterData", typeof(IBaseSubscriptionServer))]
-  [RequiredService("BusParameterData", typeof(DataAccessService.IDataAccessServer))]
+  [RequiredService("BusParameterData", typeof(global::CoDIA.Services.Application.DataAccess.DataAccessService.IDataAccessServer))]
   [global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes.StaticMainPortAttribute]
   public partial class StaticMainPort : FFH1DeviceModelStaticMainPortBase, IConnectionManager, IDeviceIdentificationManager
   {

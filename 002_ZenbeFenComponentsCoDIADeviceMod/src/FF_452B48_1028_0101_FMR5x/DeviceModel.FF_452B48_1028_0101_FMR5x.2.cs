@@ -71,6 +71,7 @@ using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.Methods;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjectsEnums.Framework.Methods;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x

@@ -10,10 +10,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
     public class OnlineDeviceModelDatasetSession : DatasetOnlineMenuContainer
     {
         /// <summary>
-        /// The enum value goes through ToString and Enum.Parse back to the same member, so the
-        /// container always starts with NoAttribute; a renamed member breaks the build, not
-        /// runtime.
+        /// The container always starts with NoAttribute.
         /// </summary>
-        public DatasetParameterContainer Parameters = new DatasetParameterContainer((global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders)Enum.Parse(typeof(global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders), global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders.NoAttribute.ToString()));
+        public DatasetParameterContainer Parameters = new DatasetParameterContainer(global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders.NoAttribute.Instance);
     }
 }

@@ -1,0 +1,205 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
+using CoDIA.Services.Application.UserInteraction.MessagingService;
+using DeviceModel.Device;
+
+namespace DeviceModelHost
+{
+    /// <summary>
+    /// The online start: the part's main port ([StaticMainPort]) with the stand-in services, the simulated device
+    /// (settings from <see cref="DeviceFile"/>), and reads and writes of the online model's parameters at the device.
+    /// </summary>
+    public partial class ModelHost
+    {
+        private FFH1DeviceModelStaticMainPortBase _port;
+        private SimulatedFFDevice _device;
+        private TextMessagingServer _messaging;
+        private OnlineDataset _online;
+
+        /// <summary>The simulated device's settings file (the host option --device); null: devices/&lt;part&gt;.json next to the host.</summary>
+        public string DeviceFile { get; set; }
+
+        public string DeviceSettingsFile => DeviceFile ?? Path.Combine(AppContext.BaseDirectory, "devices", Part + ".json");
+
+        /// <summary>The part's main port, created and loaded the way the framework does it, with the offline device model and the services.</summary>
+        public FFH1DeviceModelStaticMainPortBase Port => _port ??= CreatePort();
+
+        /// <summary>The simulated device, holding the part's block parameters, with identification and tag from the settings file.</summary>
+        public SimulatedFFDevice Device => _device ??= CreateDevice();
+
+        /// <summary>The messages the model showed.</summary>
+        public IReadOnlyList<string> Messages => _messaging?.Shown ?? new List<string>();
+
+        /// <summary>The online model's dataset while connected (null otherwise).</summary>
+        public DataObjectContainerDatasetBase OnlineModelDataset => _port != null && _port.IsConnected ? _online : null;
+
+        private FFH1DeviceModelStaticMainPortBase CreatePort()
+        {
+            var type = _model.GetTypes().FirstOrDefault(t => t.Namespace == Namespace && t.GetCustomAttributes(false).Any(a => a.GetType().Name == "StaticMainPortAttribute"))
+                ?? throw new InvalidOperationException($"{Part} has no [StaticMainPort] class");
+            var port = (FFH1DeviceModelStaticMainPortBase)Activator.CreateInstance(type);
+            _messaging = new TextMessagingServer(_out);
+            var busParameters = new InMemorySubscriptionServer();
+            var services = new RequiredServices()
+                .Add("HostData", new InMemorySubscriptionServer())
+                .Add("Messaging", _messaging)
+                .Add("BusParameterData", busParameters);
+            port.Load((OfflineDeviceModelBase)Dataset.Container, services);
+            return port;
+        }
+
+        private SimulatedFFDevice CreateDevice()
+        {
+            var device = new SimulatedFFDevice(DeviceSettings.Load(DeviceSettingsFile));
+            device.AddParameters(Dataset.Container.Descendants());
+            return device;
+        }
+
+        [HostCommand("connect")]
+        private bool Connect(string[] words)
+        {
+            if (words.Length != 1)
+                return Fail("usage: connect");
+            SimulatedFFDevice device;
+            try
+            {
+                device = Device;
+            }
+            catch (Exception e) when (e is IOException || e is InvalidDataException || e is System.Text.Json.JsonException || e is UnauthorizedAccessException)
+            {
+                return Fail("device settings: " + e.Message);
+            }
+            var result = Port.Connect(device);
+            if (result.Error is CoDIA.Infrastructure.Exceptions.DeviceIdentificationFailedException || result.Success)
+                _out.WriteLine($"identification: manufacturer 0x{result.ManufacturerId:X6}, device type 0x{result.DeviceType:X4}, revision 0x{result.DeviceRevision:X2}");
+            if (!result.Success)
+                return Fail("connect: " + result.Error.Message);
+            _out.WriteLine($"tag: {result.Tag}");
+            _online = new OnlineDataset((DataObjectContainerBase)(object)Port.OnlineDeviceModel);
+            return true;
+        }
+
+        [HostCommand("disconnect")]
+        private bool Disconnect(string[] words)
+        {
+            if (words.Length != 1)
+                return Fail("usage: disconnect");
+            if (_port == null || !_port.IsConnected)
+                return Fail("not connected");
+            _port.Disconnect();
+            _online = null;
+            _out.WriteLine("disconnected");
+            return true;
+        }
+
+        [HostCommand("online")]
+        private bool Online(string[] words) => words.Length == 1 ? SwitchMode(true) : Fail("usage: online");
+
+        [HostCommand("offline")]
+        private bool Offline(string[] words) => words.Length == 1 ? SwitchMode(false) : Fail("usage: offline");
+
+        /// <summary>Switches the host's mode for the dependencies that ask for it, runs them, and prints what changed.</summary>
+        private bool SwitchMode(bool online)
+        {
+            var parameters = Dataset.Container.Descendants().Where(x => !(x is DataObjectContainerBase)).ToList();
+            var before = parameters.Select(Snapshot).ToList();
+            Dataset.Dependencies.HostState.IsOnline = online;
+            Dataset.Dependencies.RunAll();
+            _out.WriteLine("mode: " + (online ? "online" : "offline"));
+            PrintChanges(parameters, before, null);
+            return true;
+        }
+
+        /// <summary>Reads a parameter of the online model from the device and prints it.</summary>
+        [HostCommand("read")]
+        private bool Read(string[] words)
+        {
+            if (words.Length != 2)
+                return Fail("usage: read <path>");
+            if (!TryFindOnline(words[1], out var o))
+                return false;
+            var result = Port.ReadFromDevice(o);
+            if (!result.IsSuccessful())
+                return Fail($"read {o.FullPath}: {result}");
+            _out.WriteLine($"{o.FullPath} = {Describe(o, o.ValueObject)}");
+            return true;
+        }
+
+        /// <summary>
+        /// Writes a value to a parameter of the online model through its rules, then to the device; prints the value and
+        /// the other parameters the dependencies changed. A write the device refuses is printed and the parameter read
+        /// back from the device.
+        /// </summary>
+        [HostCommand("write")]
+        private bool Write(string[] words)
+        {
+            if (words.Length < 3)
+                return Fail("usage: write <path> <value>");
+            if (!TryFindOnline(words[1], out var o))
+                return false;
+            if (o.ValueType == null)
+                return Fail($"'{o.FullPath}' holds no value");
+            if (!o.IsDeviceWritable)
+            {
+                _out.WriteLine("refused: the parameter is read-only");
+                return false;
+            }
+            var parameters = _online.Container.Descendants().Where(x => !(x is DataObjectContainerBase)).ToList();
+            var before = parameters.Select(Snapshot).ToList();
+            if (!o.TryWrite(string.Join(" ", words.Skip(2)), out var reason))
+            {
+                _out.WriteLine("refused: " + reason);
+                return false;
+            }
+            var result = Port.WriteToDevice(o);
+            if (!result.IsSuccessful())
+            {
+                _out.WriteLine($"refused by the device: {result}");
+                Port.ReadFromDevice(o);
+                return false;
+            }
+            _out.WriteLine($"{o.FullPath} = {Describe(o, o.ValueObject, formatted: false)} (written to the device)");
+            PrintChanges(parameters, before, o);
+            return true;
+        }
+
+        private bool TryFindOnline(string path, out DataObjectBase o)
+        {
+            o = null;
+            if (OnlineModelDataset == null)
+                return Fail("not connected: use connect first");
+            o = OnlineModelDataset.Resolve(path);
+            return o != null || Fail($"no parameter '{path}' in {Part}'s online model");
+        }
+
+        private void PrintChanges(List<DataObjectBase> parameters, List<Dictionary<string, string>> before, DataObjectBase written)
+        {
+            for (var i = 0; i < parameters.Count; i++)
+            {
+                var after = Snapshot(parameters[i]);
+                foreach (var attribute in after.Keys)
+                    if (before[i][attribute] != after[attribute] && !(parameters[i] == written && attribute == "value"))
+                        _out.WriteLine($"  {parameters[i].FullPath}: {attribute} {before[i][attribute]} -> {after[attribute]}");
+            }
+        }
+
+        /// <summary>The online device model as a dataset: its parameters, host objects and dependencies, in the online mode.</summary>
+        private sealed class OnlineDataset : DataObjectContainerDatasetBase
+        {
+            public OnlineDataset(DataObjectContainerBase onlineDeviceModel) : base(onlineDeviceModel)
+            {
+                HostObjects.DatasetState.IsOfflineDataset.Value = false;
+                Dependencies.HostState.IsOnline = true;
+                Dependencies.RunAll();
+            }
+        }
+    }
+}
