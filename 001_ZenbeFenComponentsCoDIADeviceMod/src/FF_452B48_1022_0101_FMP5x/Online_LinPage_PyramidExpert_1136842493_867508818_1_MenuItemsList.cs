@@ -1,6 +1,7 @@
 using System.Linq;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DeviceApplicationModuleBuilder.Base;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

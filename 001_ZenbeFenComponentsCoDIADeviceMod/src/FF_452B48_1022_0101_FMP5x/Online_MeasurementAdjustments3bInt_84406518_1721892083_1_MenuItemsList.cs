@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.Json;
 using CoDIA.Extension.GraphTypes;

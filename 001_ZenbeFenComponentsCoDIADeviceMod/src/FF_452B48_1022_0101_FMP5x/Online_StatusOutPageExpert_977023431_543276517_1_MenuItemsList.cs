@@ -1,4 +1,5 @@
 using CoDIA.Extension.EDDDataTypes;using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjectExtensions;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectExtensions;

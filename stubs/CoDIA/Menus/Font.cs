@@ -5,7 +5,7 @@ namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes
 {
     /// <summary>
     /// The font of a text item. The model names the same arguments in several spellings
-    /// (isBold/bold/Bold, size/fontSize/Size, color/fontForeColor/ForegroundColor, backColor/fontBackColor/BackgroundColor);
+    /// (isBold/bold/Bold, size/fontSize/Size/Width, color/fontColor/fontForeColor/ForegroundColor/Color, backColor/fontBackColor/BackgroundColor);
     /// each spelling has its constructor, and all of them set the same properties.
     /// </summary>
     public class Font
@@ -36,8 +36,8 @@ namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes
             BackColor = backColor;
         }
 
-        public Font(bool isBold = false, bool isItalic = false, bool isUnderlined = false, double size = DefaultSize, Color color = default, Color backColor = default, Spelling isUnderlinedSpelling = default)
-            : this(isBold, isItalic, isUnderlined, size, color, backColor) { }
+        public Font(bool isBold = false, bool isItalic = false, bool isUnderlined = false, double size = DefaultSize, Color color = default, Color backColor = default, Color fontColor = default, Spelling isUnderlinedSpelling = default)
+            : this(isBold, isItalic, isUnderlined, size, color.IsEmpty ? fontColor : color, backColor) { }
 
         public Font(bool bold = false, bool italic = false, bool underline = false, double size = DefaultSize, Color color = default, Spelling shortSpelling = default)
             : this(bold, italic, underline, size, color, Color.Empty) { }
@@ -45,8 +45,8 @@ namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes
         public Font(bool bold = false, bool italic = false, bool underline = false, double fontSize = DefaultSize, Color fontForeColor = default, Color fontBackColor = default, Spelling fontSpelling = default, Spelling _ = default)
             : this(bold, italic, underline, fontSize, fontForeColor, fontBackColor) { }
 
-        public Font(bool Bold = false, bool Italic = false, bool Underline = false, double Size = DefaultSize, Color ForegroundColor = default, Color BackgroundColor = default, Color Color = default, Spelling capitalSpelling = default)
-            : this(Bold, Italic, Underline, Size, ForegroundColor.IsEmpty ? Color : ForegroundColor, BackgroundColor) { }
+        public Font(bool Bold = false, bool Italic = false, bool Underline = false, double Size = DefaultSize, Color ForegroundColor = default, Color BackgroundColor = default, Color Color = default, double Width = 0, Spelling capitalSpelling = default)
+            : this(Bold, Italic, Underline, Width != 0 ? Width : Size, ForegroundColor.IsEmpty ? Color : ForegroundColor, BackgroundColor) { }
 
         public bool IsBold { get; }
         public bool IsItalic { get; }

@@ -141,6 +141,12 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
             Hint = hint;
         }
 
+        public StringMenuListItem(object id, ILocalizedString label, Font font, bool useOneLine, string[] referenceNames, string infoDocumentFileName)
+            : this(id, label, font, useOneLine, referenceNames)
+        {
+            InfoDocumentFileName = infoDocumentFileName;
+        }
+
         public StringMenuListItem(object id, ILocalizedString label, Font font, bool useOneLine, params string[] referenceNames)
             : base(id, MenuListItemAttribute.None)
         {
