@@ -28,6 +28,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Menus
 
         private static readonly Dictionary<Type, List<MethodInfo>> ProvidersByType = new Dictionary<Type, List<MethodInfo>>();
 
+        /// <summary>Gives every menu container, when it is created, its menu and image objects as children.</summary>
+        [ModuleInitializer]
+        internal static void Subscribe() => DataObjectContainerBase.Created += container =>
+        {
+            if (IsMenuContainer(container))
+                foreach (var created in CreateOnce(container))
+                    container.RegisterDataObject(created.Key, created.Value);
+        };
+
         /// <summary>The menu and image objects created for the container (empty when none were).</summary>
         public static IReadOnlyDictionary<string, DataObjectBase> Of(DataObjectContainerBase container) =>
             Created.TryGetValue(container, out var objects) ? objects : new Dictionary<string, DataObjectBase>();
