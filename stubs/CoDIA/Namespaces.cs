@@ -2906,3 +2906,5 @@ namespace ZenbeFen.Extension.Frameworks.ProcessDiagrams.Services { internal stat
 namespace ZenbeFen.Interfaces.DeviceApplicationModules { internal static class NamespaceAnchor { } }
 namespace ZenbeFen.Utils { internal static class NamespaceAnchor { } }
 namespace com.pepperl_fuchs.decom.codia.extension.frameworks.eddobjectframework { internal static class NamespaceAnchor { } }
+namespace Components.CoDIADevDescLight.AutoGen.FF_452B48 { internal static class NamespaceAnchor { } }
+namespace DeviceApplicationModules.BaseModules.DynamicContentParts { internal static class NamespaceAnchor { } }
