@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 // IndexOutOfRangeException.
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
                 // Read and written on the device side only; the controller side has no access.
-                attrs[0] = new DeviceReadableWritableAttribute(access_device:true, access_controller:false);
+                attrs[0] = new DeviceReadableWritableAttribute(true, false);
                 // Hidden by default; visibility is then driven by the dependency attribute below.
                 attrs[1] = new NotVisibleAttribute();
                 attrs[2] = new ConstantHelpLinkAttribute("");
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "BootloaderRevision", "23c6e7d4-f4fa-e3da-f2b0-9315e0c501df", "Bootloader revision", "no description available");
                 // Valid only from Service level, resolved against the local user-level context
                 // object.
-                attrs[6] = new UserLevelValidityAttribute(aUserLevel:(int)userLevel.Service, sContextObject:DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                attrs[6] = new UserLevelValidityAttribute((int)userLevel.Service, DatasetParameterContainer._String_Parameters_LocalUserLevel);
                 return attrs;
             }
             
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             private static DataObjectDecoratorAttributeBase[] MDI_ModuleFirmwareBuildNumber_2_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
-                attrs[0] = new DeviceReadableWritableAttribute(access_device:true, access_controller:false);
+                attrs[0] = new DeviceReadableWritableAttribute(true, false);
                 attrs[1] = new NotVisibleAttribute();
                 attrs[2] = new ConstantHelpLinkAttribute("");
                 // Build number is limited to the U16 range, 0..65535, while the revision
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 attrs[3] = new ConstraintAttribute(typeof(U16MinMaxRule));
                 attrs[4] = new DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_2_GlobalDep), Placeholder.This, new string[]{"$.Parameters.TRDServiceInfoBlockContainer.MDI_ModuleAvailable_2"});
                 attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware", "f9401fd7-01ee-e2c7-e4c7-97e2fcdee9f6", "Build no. software", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously.");
-                attrs[6] = new UserLevelValidityAttribute(aUserLevel:(int)userLevel.Service, sContextObject:DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                attrs[6] = new UserLevelValidityAttribute((int)userLevel.Service, DatasetParameterContainer._String_Parameters_LocalUserLevel);
                 return attrs;
             }
             
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             private static DataObjectDecoratorAttributeBase[] MDI_ModuleFirmwareRevision_2_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
-                attrs[0] = new DeviceReadableWritableAttribute(access_device:true, access_controller:false);
+                attrs[0] = new DeviceReadableWritableAttribute(true, false);
                 attrs[1] = new NotVisibleAttribute();
                 attrs[2] = new ConstantHelpLinkAttribute("");
                 attrs[3] = new ConstraintAttribute(typeof(U32MinMaxRule));
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 // revision 1.2.3 is held as 10203 and 12.34.56 as 123456; U32 leaves room for any
                 // Main value that fits the packing.
                 attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision", "cacfc1cd-0fef-e1eb-e5d6-8bcbe86cb286", "Software revision", "Main *10000 + Major *100 + Minor");
-                attrs[6] = new UserLevelValidityAttribute(aUserLevel:(int)userLevel.Service, sContextObject:DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                attrs[6] = new UserLevelValidityAttribute((int)userLevel.Service, DatasetParameterContainer._String_Parameters_LocalUserLevel);
                 return attrs;
             }
             
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "HardwareRevision", "bacfc1cd-0fef-e1eb-e5d6-8dc3e858a492", "Hardware revision", "no description available");
                 // Unlike the numeric revisions, string parameters carry separate service and
                 // operator access levels instead of a single validity level.
-                attrs[8] = new UserLevelAttribute(access_service:(int)userLevel.Service, access_operator:(int)userLevel.Operator, sContextObject:DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                attrs[8] = new UserLevelAttribute((int)userLevel.Service, (int)userLevel.Operator, DatasetParameterContainer._String_Parameters_LocalUserLevel);
                 return attrs;
             }
             
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 // Six slots: the availability flag has no hidden-state or dependency attribute, so
                 // it is always shown.
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
-                attrs[0] = new DeviceReadableWritableAttribute(access_device:true, access_controller:false);
+                attrs[0] = new DeviceReadableWritableAttribute(true, false);
                 attrs[1] = new ConstantHelpLinkAttribute("");
                 // A default of 1 keeps the module's dependent parameters governed by the device
                 // value until it is read.
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 // Operator, not Service, is deliberate here: see the label text above, which
                 // requires this flag to be reachable at the lowest level that views dependent
                 // parameters.
-                attrs[5] = new UserLevelValidityAttribute(aUserLevel:(int)userLevel.Operator, sContextObject:DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                attrs[5] = new UserLevelValidityAttribute((int)userLevel.Operator, DatasetParameterContainer._String_Parameters_LocalUserLevel);
                 return attrs;
             }
             
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 attrs[5] = new EDDStringSizeAttribute(16);
                 attrs[6] = new DependencyAttribute(typeof(MDI_ModuleName_3_GlobalDep), Placeholder.This, new string[]{"$.Parameters.TRDServiceInfoBlockContainer.MDI_ModuleAvailable_3", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceInfoBlockContainer.ModeBlk.TRDSRVIF_ModeBlk_Target_1"});
                 attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "ModuleName", "43407d5a-a8a0-6e5a-6e62-302216112bf1", "Module name", "no description available");
-                attrs[8] = new UserLevelAttribute(access_service:(int)userLevel.Service, access_operator:(int)userLevel.Operator, sContextObject:DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                attrs[8] = new UserLevelAttribute((int)userLevel.Service, (int)userLevel.Operator, DatasetParameterContainer._String_Parameters_LocalUserLevel);
                 return attrs;
             }
             
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 attrs[5] = new EDDStringSizeAttribute(16);
                 attrs[6] = new DependencyAttribute(typeof(MDI_ModuleSerialNumber_3_GlobalDep), Placeholder.This, new string[]{"$.Parameters.TRDServiceInfoBlockContainer.MDI_ModuleAvailable_3", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceInfoBlockContainer.ModeBlk.TRDSRVIF_ModeBlk_Target_1"});
                 attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "SerialNumber", "a7d5ddbd-0ba6-683f-6c48-359884769979", "Serial number", "no description available");
-                attrs[8] = new UserLevelAttribute(access_service:(int)userLevel.Service, access_operator:(int)userLevel.Operator, sContextObject:DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                attrs[8] = new UserLevelAttribute((int)userLevel.Service, (int)userLevel.Operator, DatasetParameterContainer._String_Parameters_LocalUserLevel);
                 return attrs;
             }
             
@@ -198,13 +198,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             private static DataObjectDecoratorAttributeBase[] MDI_ModuleBootloaderRevision_3_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
-                attrs[0] = new DeviceReadableWritableAttribute(access_device:true, access_controller:false);
+                attrs[0] = new DeviceReadableWritableAttribute(true, false);
                 attrs[1] = new NotVisibleAttribute();
                 attrs[2] = new ConstantHelpLinkAttribute("");
                 attrs[3] = new ConstraintAttribute(typeof(U32MinMaxRule));
                 attrs[4] = new DependencyAttribute(typeof(MDI_ModuleBootloaderRevision_3_GlobalDep), Placeholder.This, new string[]{"$.Parameters.TRDServiceInfoBlockContainer.MDI_ModuleAvailable_3"});
                 attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "BootloaderRevision", "23c6e7d4-f4fa-e3da-f2b0-9315e0c601df", "Bootloader revision", "no description available");
-                attrs[6] = new UserLevelValidityAttribute(aUserLevel:(int)userLevel.Service, sContextObject:DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                attrs[6] = new UserLevelValidityAttribute((int)userLevel.Service, DatasetParameterContainer._String_Parameters_LocalUserLevel);
                 return attrs;
             }
             
@@ -214,13 +214,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             private static DataObjectDecoratorAttributeBase[] MDI_ModuleFirmwareBuildNumber_3_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
-                attrs[0] = new DeviceReadableWritableAttribute(access_device:true, access_controller:false);
+                attrs[0] = new DeviceReadableWritableAttribute(true, false);
                 attrs[1] = new NotVisibleAttribute();
                 attrs[2] = new ConstantHelpLinkAttribute("");
                 attrs[3] = new ConstraintAttribute(typeof(U16MinMaxRule));
                 attrs[4] = new DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_3_GlobalDep), Placeholder.This, new string[]{"$.Parameters.TRDServiceInfoBlockContainer.MDI_ModuleAvailable_3"});
                 attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware", "f9401fd7-01ee-e2c7-e4c7-97e2fcdeeaf6", "Build no. software", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously.");
-                attrs[6] = new UserLevelValidityAttribute(aUserLevel:(int)userLevel.Service, sContextObject:DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                attrs[6] = new UserLevelValidityAttribute((int)userLevel.Service, DatasetParameterContainer._String_Parameters_LocalUserLevel);
                 return attrs;
             }
             
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             private static DataObjectDecoratorAttributeBase[] MDI_ModuleFirmwareRevision_3_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
-                attrs[0] = new DeviceReadableWritableAttribute(access_device:true, access_controller:false);
+                attrs[0] = new DeviceReadableWritableAttribute(true, false);
                 attrs[1] = new NotVisibleAttribute();
                 attrs[2] = new ConstantHelpLinkAttribute("");
                 attrs[3] = new ConstraintAttribute(typeof(U32MinMaxRule));
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 // Same packing as for module 2: Main*10000 + Major*100 + Minor, e.g. 2.0.15 is
                 // stored as 20015.
                 attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision", "cacfc1cd-0fef-e1eb-e5d6-8bcce86cb286", "Software revision", "Main *10000 + Major *100 + Minor");
-                attrs[6] = new UserLevelValidityAttribute(aUserLevel:(int)userLevel.Service, sContextObject:DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                attrs[6] = new UserLevelValidityAttribute((int)userLevel.Service, DatasetParameterContainer._String_Parameters_LocalUserLevel);
                 return attrs;
             }
             
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 attrs[5] = new EDDStringSizeAttribute(16);
                 attrs[6] = new DependencyAttribute(typeof(MDI_ModuleHardwareRevision_3_GlobalDep), Placeholder.This, new string[]{"$.Parameters.TRDServiceInfoBlockContainer.MDI_ModuleAvailable_3", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceInfoBlockContainer.ModeBlk.TRDSRVIF_ModeBlk_Target_1"});
                 attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "HardwareRevision", "bacfc1cd-0fef-e1eb-e5d6-8dc4e858a492", "Hardware revision", "no description available");
-                attrs[8] = new UserLevelAttribute(access_service:(int)userLevel.Service, access_operator:(int)userLevel.Operator, sContextObject:DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                attrs[8] = new UserLevelAttribute((int)userLevel.Service, (int)userLevel.Operator, DatasetParameterContainer._String_Parameters_LocalUserLevel);
                 return attrs;
             }
             
@@ -266,14 +266,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             private static DataObjectDecoratorAttributeBase[] MDI_ModuleAvailable_4_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
-                attrs[0] = new DeviceReadableWritableAttribute(access_device:true, access_controller:false);
+                attrs[0] = new DeviceReadableWritableAttribute(true, false);
                 attrs[1] = new ConstantHelpLinkAttribute("");
                 attrs[2] = new ConstantU8DefaultAttribute((byte)1);
                 attrs[3] = new ConstraintAttribute(typeof(U8MinMaxRule));
                 attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ResourceAvailable", "a7c8dfb6-c900-c071-8064-33a96d7a7996", "Resource available", "This parameter MUST have Visibility AccessLevel set to Operator since it is used in a lot of dependencies for  making  optional components visible or not, otherwise if the user level is lower some conditionals may not be evaluated dependening on the target system.");
                 // Same Operator-level rule as for module 3's available flag; every parameter of
                 // module 4 that depends on this flag needs it readable at that level.
-                attrs[5] = new UserLevelValidityAttribute(aUserLevel:(int)userLevel.Operator, sContextObject:DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                attrs[5] = new UserLevelValidityAttribute((int)userLevel.Operator, DatasetParameterContainer._String_Parameters_LocalUserLevel);
                 return attrs;
             }
             
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 // dependency class receives these paths in this order.
                 attrs[6] = new DependencyAttribute(typeof(MDI_ModuleName_4_GlobalDep), Placeholder.This, new string[]{"$.Parameters.TRDDisplayBlockContainer.MDI_ModuleAvailable_4", "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", "$.Parameters.TRDServiceInfoBlockContainer.ModeBlk.TRDSRVIF_ModeBlk_Target_1"});
                 attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "ModuleName", "43407d5a-a8a0-6e5a-6e62-302216112bf2", "Module name", "no description available");
-                attrs[8] = new UserLevelAttribute(access_service:(int)userLevel.Service, access_operator:(int)userLevel.Operator, sContextObject:DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                attrs[8] = new UserLevelAttribute((int)userLevel.Service, (int)userLevel.Operator, DatasetParameterContainer._String_Parameters_LocalUserLevel);
                 return attrs;
             }
         }

@@ -31,6 +31,13 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         BuiltIn = 4,
     }
 
+    /// <summary>A user level (the lower-case name the service-info parameters write).</summary>
+    public enum userLevel
+    {
+        Operator = 1,
+        Service = 3,
+    }
+
     /// <summary>A user level.</summary>
     public enum UserLevelEnum
     {
