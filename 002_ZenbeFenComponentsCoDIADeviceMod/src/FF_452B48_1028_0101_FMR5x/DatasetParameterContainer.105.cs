@@ -6,6 +6,7 @@ using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.DataTypes.Selector;
 using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.BaseModules;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
