@@ -37,5 +37,18 @@ namespace DeviceModel.Tests
             Assert.True(selectionOk.TryWrite("32979", out reason), reason);
             Assert.True(deviceName.IsDeviceWritable);
         }
+
+        [Fact]
+        public void A_length_unit_change_converts_the_local_values_and_records_the_unit()
+        {
+            var host = new ModelHost("FMR5x", new StringWriter());
+            var full = host.Find("Parameters.Local_Full_1");
+            Assert.Equal(2f, full.ValueObject);
+
+            Assert.True(host.Find("Parameters.TRDSetupFMRBlockContainer.SU_Length_1").TryWrite("1013", out var reason), reason);
+
+            Assert.Equal(2000f, (float)full.ValueObject, 3);
+            Assert.Equal((ushort)1013, host.Find("Parameters.SU_Length_1_Local1").ValueObject);
+        }
     }
 }
