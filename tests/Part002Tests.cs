@@ -1,0 +1,54 @@
+using System.IO;
+using System.Linq;
+using DeviceModelHost;
+using Xunit;
+
+namespace DeviceModel.Tests
+{
+    /// <summary>
+    /// Part 002 (FMR5x) through the offline dataset as the host builds it: blocks that were empty now hold their
+    /// parameters, and a dependency written for part 002 acts on its one argument.
+    /// </summary>
+    public class Part002Tests
+    {
+        [Theory]
+        [InlineData("Parameters.ResourceBlock2BlockContainer", "Parameters.ResourceBlock2BlockContainer.RB2_EnpDeviceTag_1", "Device tag")]
+        [InlineData("Parameters.TRDExpertInfoBlockContainer", "Parameters.TRDExpertInfoBlockContainer.ModeBlk.TRDEXPIN_ModeBlk_Target_1", "Target mode")]
+        public void A_block_that_was_empty_shows_its_parameters(string block, string path, string label)
+        {
+            var output = new StringWriter();
+            new ModelHost("FMR5x", output).Run("tree", block);
+            var lines = output.ToString().Replace("\r", "").Split('\n');
+
+            Assert.Contains(lines, line => line.StartsWith(path + "\t" + label + "\t"));
+            Assert.True(lines.Count(line => line.StartsWith(block + ".")) > 20);
+        }
+
+        [Fact]
+        public void Confirming_the_offline_selection_locks_the_device_name_and_undoing_it_unlocks_it()
+        {
+            var host = new ModelHost("FMR5x", new StringWriter());
+            var selectionOk = host.Find("Parameters.OfflineConfiguration_SelectionOk_Local");
+            var deviceName = host.Find("Parameters.OfflineConfiguration_DeviceName_Local");
+
+            Assert.True(selectionOk.TryWrite("33138", out var reason), reason);
+            Assert.False(deviceName.IsDeviceWritable);
+
+            Assert.True(selectionOk.TryWrite("32979", out reason), reason);
+            Assert.True(deviceName.IsDeviceWritable);
+        }
+
+        [Fact]
+        public void A_length_unit_change_converts_the_local_values_and_records_the_unit()
+        {
+            var host = new ModelHost("FMR5x", new StringWriter());
+            var full = host.Find("Parameters.Local_Full_1");
+            Assert.Equal(2f, full.ValueObject);
+
+            Assert.True(host.Find("Parameters.TRDSetupFMRBlockContainer.SU_Length_1").TryWrite("1013", out var reason), reason);
+
+            Assert.Equal(2000f, (float)full.ValueObject, 3);
+            Assert.Equal((ushort)1013, host.Find("Parameters.SU_Length_1_Local1").ValueObject);
+        }
+    }
+}
