@@ -159,6 +159,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Device
     /// the constructor, hands the port the offline device model and its services, and on connect: copies the
     /// communication settings to the online model, activates the online services, opens the connection at the online
     /// model's VFD tag, runs the after-open sequence and the identification manager's identification, reads the tag
+    /// (the tag object, and the online model's object of the same path, stand for the device's physical device tag)
     /// and asks whether the device data changed.
     /// </summary>
     public abstract class FFH1DeviceModelStaticMainPortBase : PortBase
@@ -263,6 +264,9 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Device
             if (tag != null)
             {
                 FFDataObjectAddressing.Assign(tag.DataObject, DeviceObjectAddress.PdTag);
+                var onlineTag = OnlineDeviceModel.Descendants().FirstOrDefault(o => o.FullPath == tag.DataObject.FullPath);
+                if (onlineTag != null)
+                    FFDataObjectAddressing.Assign(onlineTag, DeviceObjectAddress.PdTag);
                 var read = ReadFromDevice(tag.DataObject);
                 if (!read.IsSuccessful())
                 {
