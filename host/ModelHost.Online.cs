@@ -77,13 +77,22 @@ namespace DeviceModelHost
             {
                 return Fail("device settings: " + e.Message);
             }
-            var result = Port.Connect(device);
+            FFH1DeviceModelStaticMainPortBase port;
+            try
+            {
+                port = Port;
+            }
+            catch (InvalidOperationException e)
+            {
+                return Fail(e.Message);
+            }
+            var result = port.Connect(device);
             if (result.Error is CoDIA.Infrastructure.Exceptions.DeviceIdentificationFailedException || result.Success)
                 _out.WriteLine($"identification: manufacturer 0x{result.ManufacturerId:X6}, device type 0x{result.DeviceType:X4}, revision 0x{result.DeviceRevision:X2}");
             if (!result.Success)
                 return Fail("connect: " + result.Error.Message);
             _out.WriteLine($"tag: {result.Tag}");
-            _online = new OnlineDataset((DataObjectContainerBase)(object)Port.OnlineDeviceModel);
+            _online = new OnlineDataset(port.OnlineDeviceModel);
             return true;
         }
 
