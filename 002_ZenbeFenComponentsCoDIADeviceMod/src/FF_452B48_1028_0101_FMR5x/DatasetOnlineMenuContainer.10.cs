@@ -41,9 +41,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[4]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "AdvancedDiagnosticsXY_1__4",
-                                       guid: "4a2732ec-5758-15f8-2653-f72af2e02a12",
-                                       defaultLabel0: "Advanced diagnostics 1-4",
-                                       description: "Tooling Page #102.4");
+                                       "4a2732ec-5758-15f8-2653-f72af2e02a12",
+                                       "Advanced diagnostics 1-4",
+                                       "Tooling Page #102.4");
 
             // Level 2 is checked against the value held in _String_Parameters_LocalUserLevel. Only
             // the advanced diagnostics pages, the configuration backup display and envelope
@@ -78,9 +78,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[4]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "AdvancedDiagnosticsXY_2__4",
-                                       guid: "4a2732ec-5758-15f8-2653-f72af2e12a12",
-                                       defaultLabel0: "Advanced diagnostics 2-4",
-                                       description: "Tooling Page #102.4");
+                                       "4a2732ec-5758-15f8-2653-f72af2e12a12",
+                                       "Advanced diagnostics 2-4",
+                                       "Tooling Page #102.4");
 
             ret[5]
             = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
@@ -112,9 +112,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[4]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "AnalogInputX_LangNeutral_1",
-                                       guid: "3d0130e4-2eca-847f-8081-e1d7c7ef0d05",
-                                       defaultLabel0: "Analog input 1",
-                                       description: "no description available");
+                                       "3d0130e4-2eca-847f-8081-e1d7c7ef0d05",
+                                       "Analog input 1",
+                                       "no description available");
 
             // Level 1 makes this page available at the lower user level, unlike the diagnostics
             // pages that require 2.
@@ -145,9 +145,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[4]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "AnalogInputX_LangNeutral_2",
-                                       guid: "3d0130e4-2fca-847f-8081-e1d7c7ef0d05",
-                                       defaultLabel0: "Analog input 2",
-                                       description: "no description available");
+                                       "3d0130e4-2fca-847f-8081-e1d7c7ef0d05",
+                                       "Analog input 2",
+                                       "no description available");
 
             ret[5]
             = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
@@ -176,9 +176,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[4]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "AnalogInputX_LangNeutral_3",
-                                       guid: "3d0130e4-30ca-847f-8081-e1d7c7ef0d05",
-                                       defaultLabel0: "Analog input 3",
-                                       description: "no description available");
+                                       "3d0130e4-30ca-847f-8081-e1d7c7ef0d05",
+                                       "Analog input 3",
+                                       "no description available");
 
             ret[5]
             = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
@@ -207,9 +207,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[4]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "AnalogInputX_LangNeutral_4",
-                                       guid: "3d0130e4-31ca-847f-8081-e1d7c7ef0d05",
-                                       defaultLabel0: "Analog input 4",
-                                       description: "no description available");
+                                       "3d0130e4-31ca-847f-8081-e1d7c7ef0d05",
+                                       "Analog input 4",
+                                       "no description available");
 
             ret[5]
             = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
@@ -238,9 +238,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[4]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "AnalogInputX_LangNeutral_5",
-                                       guid: "3d0130e4-32ca-847f-8081-e1d7c7ef0d05",
-                                       defaultLabel0: "Analog input 5",
-                                       description: "no description available");
+                                       "3d0130e4-32ca-847f-8081-e1d7c7ef0d05",
+                                       "Analog input 5",
+                                       "no description available");
 
             ret[5]
             = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
@@ -279,9 +279,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[5]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "MeasurementAdjustments",
-                                       guid: "9dd9ccbb-03a2-0e08-10dc-1405f9382245",
-                                       defaultLabel0: "Measurement adjustments",
-                                       description: "no description available");
+                                       "9dd9ccbb-03a2-0e08-10dc-1405f9382245",
+                                       "Measurement adjustments",
+                                       "no description available");
 
             // This second user-level entry uses the same level and parameter as slot 4.
             ret[6]
@@ -311,9 +311,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[4]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "ConfigurationBackupDisplay",
-                                       guid: "5c7ba1ec-7442-aee3-3133-69602e504750",
-                                       defaultLabel0: "Configuration backup display",
-                                       description: "no description available");
+                                       "5c7ba1ec-7442-aee3-3133-69602e504750",
+                                       "Configuration backup display",
+                                       "no description available");
 
             ret[5]
             = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
@@ -343,9 +343,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[4]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "SwitchOutput",
-                                       guid: "86cdcb93-2819-d1ca-b1d8-8fdc8dcfdbe7",
-                                       defaultLabel0: "Switch output",
-                                       description: "no description available");
+                                       "86cdcb93-2819-d1ca-b1d8-8fdc8dcfdbe7",
+                                       "Switch output",
+                                       "no description available");
 
             ret[5]
             = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
@@ -375,9 +375,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[4]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "DeviceInformationX",
-                                       guid: "a6bcc686-edd0-a17b-c79a-d19b6e776242",
-                                       defaultLabel0: "Device information",
-                                       description: "no description available");
+                                       "a6bcc686-edd0-a17b-c79a-d19b6e776242",
+                                       "Device information",
+                                       "no description available");
 
             ret[5]
             = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
@@ -406,9 +406,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[4]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "DeviceCheck",
-                                       guid: "b8eb07c0-0fd1-6e83-937d-ae5c2d5448a0",
-                                       defaultLabel0: "Device check",
-                                       description: "no description available");
+                                       "b8eb07c0-0fd1-6e83-937d-ae5c2d5448a0",
+                                       "Device check",
+                                       "no description available");
 
             ret[5]
             = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
@@ -450,9 +450,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[5]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "OutputX",
-                                       guid: "37514f26-bb88-7568-7873-4b47cce8fe02",
-                                       defaultLabel0: "Output",
-                                       description: "no description available");
+                                       "37514f26-bb88-7568-7873-4b47cce8fe02",
+                                       "Output",
+                                       "no description available");
 
             ret[6]
             = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
@@ -482,9 +482,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[4]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "EnvelopeDiagnostics",
-                                       guid: "1e68411f-a214-c08b-a5ad-84a495b5d5da",
-                                       defaultLabel0: "Envelope diagnostics",
-                                       description: "no description available");
+                                       "1e68411f-a214-c08b-a5ad-84a495b5d5da",
+                                       "Envelope diagnostics",
+                                       "no description available");
 
             ret[5]
             = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
@@ -547,9 +547,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[5]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "DeviceInformationX",
-                                       guid: "473d4bc7-e7fd-8f62-997f-bbd0a4b8e5c6",
-                                       defaultLabel0: "Device information",
-                                       description: "no description available");
+                                       "473d4bc7-e7fd-8f62-997f-bbd0a4b8e5c6",
+                                       "Device information",
+                                       "no description available");
 
             ret[6]
             = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
@@ -588,9 +588,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             ret[5]
             = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources",
                                        "AnalogInputs",
-                                       guid: "dbd2f1b3-36f4-9467-a08c-bcdcb1597046",
-                                       defaultLabel0: "Analog inputs",
-                                       description: "no description available");
+                                       "dbd2f1b3-36f4-9467-a08c-bcdcb1597046",
+                                       "Analog inputs",
+                                       "no description available");
 
             ret[6]
             = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(

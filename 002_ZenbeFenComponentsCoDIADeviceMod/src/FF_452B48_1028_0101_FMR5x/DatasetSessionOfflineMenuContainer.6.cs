@@ -78,8 +78,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			);
 			returnValue[5] = new UserLevelValidityAttribute
 			(
-			_UserLevelAllowanceThreshold:1,
-			_EnablementPropertyExpressionString:_String_Parameters_LocalUserLevel // 'Local User Level'
+			1,
+			_String_Parameters_LocalUserLevel // 'Local User Level'
 			);
 			return returnValue;
 		}
@@ -126,8 +126,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			);
 			returnValue[5] = new UserLevelValidityAttribute
 			(
-			_UserLevelAllowanceThreshold:1,
-			_EnablementPropertyExpressionString:_String_Parameters_LocalUserLevel // 'Local User Level'
+			1,
+			_String_Parameters_LocalUserLevel // 'Local User Level'
 			);
 			return returnValue;
 		}
@@ -175,8 +175,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			);
 			returnValue[5] = new UserLevelValidityAttribute
 			(
-			_UserLevelAllowanceThreshold:1,
-			_EnablementPropertyExpressionString:_String_Parameters_LocalUserLevel // 'Local User Level'
+			1,
+			_String_Parameters_LocalUserLevel // 'Local User Level'
 			);
 			return returnValue;
 		}
@@ -200,8 +200,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			);
 			returnValue[5] = new UserLevelValidityAttribute
 			(
-			_UserLevelAllowanceThreshold:1,
-			_EnablementPropertyExpressionString:_String_Parameters_LocalUserLevel // 'Local User Level'
+			1,
+			_String_Parameters_LocalUserLevel // 'Local User Level'
 			);
 			return returnValue;
 		}
@@ -247,8 +247,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			);
 			returnValue[6] = new UserLevelValidityAttribute
 			(
-			_UserLevelAllowanceThreshold:1,
-			_EnablementPropertyExpressionString:_String_Parameters_LocalUserLevel // 'Local User Level'
+			1,
+			_String_Parameters_LocalUserLevel // 'Local User Level'
 			);
 			return returnValue;
 		}
@@ -274,8 +274,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			);
 			returnValue[5] = new UserLevelValidityAttribute
 			(
-			_UserLevelAllowanceThreshold:1,
-			_EnablementPropertyExpressionString:_String_Parameters_LocalUserLevel // 'Local User Level'
+			1,
+			_String_Parameters_LocalUserLevel // 'Local User Level'
 			);
 			return returnValue;
 		}
@@ -302,8 +302,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			// pages.
 			returnValue[5] = new UserLevelValidityAttribute
 			(
-			_UserLevelAllowanceThreshold:2,
-			_EnablementPropertyExpressionString:_String_Parameters_LocalUserLevel // 'Local User Level'
+			2,
+			_String_Parameters_LocalUserLevel // 'Local User Level'
 			);
 			return returnValue;
 		}
@@ -329,8 +329,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			// Lowering only one of the pair would expose half of the diagnostics set.
 			returnValue[5] = new UserLevelValidityAttribute
 			(
-			_UserLevelAllowanceThreshold:2,
-			_EnablementPropertyExpressionString:_String_Parameters_LocalUserLevel // 'Local User Level'
+			2,
+			_String_Parameters_LocalUserLevel // 'Local User Level'
 			);
 			return returnValue;
 		}
@@ -357,8 +357,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			// Keep this threshold equal to that of the first variant, for the reason given there.
 			returnValue[5] = new UserLevelValidityAttribute
 			(
-			_UserLevelAllowanceThreshold:2,
-			_EnablementPropertyExpressionString:_String_Parameters_LocalUserLevel // 'Local User Level'
+			2,
+			_String_Parameters_LocalUserLevel // 'Local User Level'
 			);
 			return returnValue;
 		}
@@ -385,8 +385,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			);
 			returnValue[5] = new UserLevelValidityAttribute
 			(
-			_UserLevelAllowanceThreshold:1,
-			_EnablementPropertyExpressionString:_String_Parameters_LocalUserLevel // 'Local User Level'
+			1,
+			_String_Parameters_LocalUserLevel // 'Local User Level'
 			);
 			return returnValue;
 		}
@@ -410,8 +410,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			);
 			returnValue[5] = new UserLevelValidityAttribute
 			(
-			_UserLevelAllowanceThreshold:1,
-			_EnablementPropertyExpressionString:_String_Parameters_LocalUserLevel // 'Local User Level'
+			1,
+			_String_Parameters_LocalUserLevel // 'Local User Level'
 			);
 			return returnValue;
 		}
@@ -435,8 +435,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			);
 			returnValue[5] = new UserLevelValidityAttribute
 			(
-			_UserLevelAllowanceThreshold:1,
-			_EnablementPropertyExpressionString:_String_Parameters_LocalUserLevel // 'Local User Level'
+			1,
+			_String_Parameters_LocalUserLevel // 'Local User Level'
 			);
 			return returnValue;
 		}
@@ -460,8 +460,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			);
 			returnValue[5] = new UserLevelValidityAttribute
 			(
-			_UserLevelAllowanceThreshold:1,
-			_EnablementPropertyExpressionString:_String_Parameters_LocalUserLevel // 'Local User Level'
+			1,
+			_String_Parameters_LocalUserLevel // 'Local User Level'
 			);
 			return returnValue;
 		}
@@ -485,8 +485,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			);
 			returnValue[5] = new UserLevelValidityAttribute
 			(
-			_UserLevelAllowanceThreshold:1,
-			_EnablementPropertyExpressionString:_String_Parameters_LocalUserLevel // 'Local User Level'
+			1,
+			_String_Parameters_LocalUserLevel // 'Local User Level'
 			);
 			return returnValue;
 		}
@@ -512,8 +512,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			// pages. All other pages in this file use threshold 1.
 			returnValue[5] = new UserLevelValidityAttribute
 			(
-			_UserLevelAllowanceThreshold:2,
-			_EnablementPropertyExpressionString:_String_Parameters_LocalUserLevel // 'Local User Level'
+			2,
+			_String_Parameters_LocalUserLevel // 'Local User Level'
 			);
 			return returnValue;
 		}
