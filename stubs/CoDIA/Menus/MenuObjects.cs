@@ -183,11 +183,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Menus
 
         public string Kind => Item.Kind;
 
-        /// <summary>The label: the target's label, the text of a text item, the image's name.</summary>
-        public string Label =>
-            Item is StringMenuListItem text ? text.Text?.Text
-            : Target is EDDImageDataObject image ? image.Path?.ImageName
-            : Target?.LabelText;
+        /// <summary>The label of the parameter, menu or method the item names (null for texts, images and breaks).</summary>
+        public string Label => Target is EDDImageDataObject ? null : Target?.LabelText;
     }
 
     /// <summary>
@@ -265,9 +262,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Menus
             switch (item)
             {
                 case ParameterMenuListItem parameter:
-                    return dataset?.Resolve(parameter.Path, menu);
+                    return dataset?.Resolve(parameter.Path);
                 case MethodMenuListItem method:
-                    return dataset?.Resolve(method.Path, menu);
+                    return dataset?.Resolve(method.Path);
                 case MenuMenuListItem subMenu:
                     return Find(subMenu.MenuName);
                 case ImageMenuListItem image when image.Image != null:

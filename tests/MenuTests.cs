@@ -1,0 +1,55 @@
+using System.IO;
+using System.Linq;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using DeviceModelHost;
+using Xunit;
+
+namespace DeviceModel.Tests
+{
+    /// <summary>Job 8 through the offline dataset as the host builds it: menu pages by name, item validity and images chosen by value.</summary>
+    public class MenuTests
+    {
+        [Theory]
+        [InlineData("FMP5x", "Offline_BasicSetupPage_1179226733_809068640_1", "Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1", "Parameters.TRDSetupBlockContainer.SU_Length_1", "BasicSetupPage_1179226733_809068640_1_Image")]
+        [InlineData("FMR5x", "Offline_AdvancedDiagnosticsPage2_859803617_1437918596_1", "Parameters.TRDAdvDiagBlockContainer.DIAG_ScanCycle_1", "Parameters.TRDAdvDiagBlockContainer.DIAG_CalculationMode_1", "AdvancedDiagnosticsPage2_859803617_1437918596_1_Image")]
+        public void A_page_gives_its_items_in_order_with_their_parameters_and_image(string part, string menuName, string first, string second, string image)
+        {
+            var host = new ModelHost(part, new StringWriter());
+            var page = host.Menus.Page(host.Menus.FindMenu(menuName));
+
+            Assert.Equal(new[] { "parameter", "parameter", "break", "image" }, page.Take(4).Select(e => e.Kind));
+            Assert.Same(host.Find(first), page[0].Target);
+            Assert.Same(host.Find(second), page[1].Target);
+            Assert.Same(host.Menus.Find(image), page[3].Target);
+            Assert.True(page.Take(4).All(e => e.IsValid));
+        }
+
+        [Fact]
+        public void A_menu_dependency_makes_the_interface_pages_valid_when_the_operating_mode_is_interface()
+        {
+            var host = new ModelHost("FMP5x", new StringWriter());
+            var menu = host.Menus.FindMenu("Offline_InterfaceExpert_1883532946_1804321566_1");
+            Assert.False(menu.IsItemValid(0));
+
+            Assert.True(host.Find("Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1").TryWrite("32938", out var reason), reason);
+
+            Assert.True(menu.IsItemValid(0));
+            Assert.False(menu.IsItemValid(1));
+            Assert.Equal(new[] { true, false }, host.Menus.Page(menu).Select(e => e.IsValid));
+        }
+
+        [Fact]
+        public void An_image_dependency_chooses_the_tube_diameter_image_by_tank_type()
+        {
+            var host = new ModelHost("FMP5x", new StringWriter());
+            var image = (EDDImageDataObject)host.Menus.Find("ApplicationAdjustments2_2082637657_1721892083_1_TubeDiameter_Instance_1_Image");
+            var tankType = host.Find("Parameters.TRDSetupBlockContainer.SB_TankType_1");
+
+            Assert.True(tankType.TryWrite("33438", out var reason), reason);
+            Assert.Equal("2_2_Liq_TankType_RodCenteringDiscWithDiameter.gif", image.Path.ImageName);
+
+            Assert.True(tankType.TryWrite("32816", out reason), reason);
+            Assert.Equal("2_2_Liq_TankType_StillingWellBypassPipeWithDiameter.gif", image.Path.ImageName);
+        }
+    }
+}
