@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             /// </summary>
             internal static string CodeText(uint code, string memberName)
             {
-                string text = Regex.Replace(EventName(memberName), "(?<=[a-z0-9])(?=[A-Z])|(?<=[A-Z])(?=[A-Z][a-z])", " ");
+                string text = Regex.Replace(EventName(memberName), "(?<=[a-z0-9])(?=[A-Z])|(?<=[A-Z])(?=[A-Z][a-z])", " ").Replace('_', ' ');
                 uint instance = ((code >> 16) & 0xFF) + 1;
                 if (instance > 1) text += " " + instance;
                 uint categoryBits = (code >> 24) & 0x3F;
