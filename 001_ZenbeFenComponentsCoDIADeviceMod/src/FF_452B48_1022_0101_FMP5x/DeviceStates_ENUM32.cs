@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
         }
 
         /// <summary>The NE107 category names of the category bits 24 to 29 of a code.</summary>
-        internal static readonly global::System.Collections.Generic.Dictionary<uint, string> Categories = new global::System.Collections.Generic.Dictionary<uint, string>
+        private static readonly global::System.Collections.Generic.Dictionary<uint, string> Categories = new global::System.Collections.Generic.Dictionary<uint, string>
         {
             { 0x01, "Failure" }, { 0x02, "Check" }, { 0x04, "Maintenance" }, { 0x08, "Out of specification" }, { 0x10, "Information" }, { 0x20, "Not categorized" }
         };
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
         /// category (bits 24 to 29) and, for a category other than Information, whether the event
         /// comes (bit 31 set) or goes.
         /// </summary>
-        internal static string CodeText(uint code, string memberName)
+        private static string CodeText(uint code, string memberName)
         {
             string text = global::System.Text.RegularExpressions.Regex.Replace(EventName(memberName), "(?<=[a-z0-9])(?=[A-Z])|(?<=[A-Z])(?=[A-Z][a-z])", " ").Replace('_', ' ');
             uint instance = ((code >> 16) & 0xFF) + 1;
