@@ -60,32 +60,32 @@ internal class Online_MeasurementAdjustments1_877382334_1721892083_1_MenuItemsLi
 						menuItems[4] = new ColumnbreakMenuListItem();
 						// The pictures are marked Optional, so the page can still be built when an
 						// image object is absent.
-						menuItems[5] = new ImageMenuListItem(Image:new DataObjectReferenceValue(@"MeasurementAdjustments1_877382334_1721892083_1_Image"), Attributes:MenuListItemAttribute.Optional);
-						menuItems[6] = new ImageMenuListItem(Image:new DataObjectReferenceValue(@"MeasurementAdjustments1_877382334_1721892083_1_Empty_Instance_1_Image"), Attributes:MenuListItemAttribute.Optional);
-						menuItems[7] = new ImageMenuListItem(Image:new DataObjectReferenceValue(@"MeasurementAdjustments1_877382334_1721892083_1_EmptyDistance_Instance_1_Image"), Attributes:MenuListItemAttribute.Optional);
-						menuItems[8] = new ImageMenuListItem(Image:new DataObjectReferenceValue(@"MeasurementAdjustments1_877382334_1721892083_1_Full_Instance_1_Image"), Attributes:MenuListItemAttribute.Optional);
+						menuItems[5] = new ImageMenuListItem(new DataObjectReferenceValue(@"MeasurementAdjustments1_877382334_1721892083_1_Image"), MenuListItemAttribute.Optional);
+						menuItems[6] = new ImageMenuListItem(new DataObjectReferenceValue(@"MeasurementAdjustments1_877382334_1721892083_1_Empty_Instance_1_Image"), MenuListItemAttribute.Optional);
+						menuItems[7] = new ImageMenuListItem(new DataObjectReferenceValue(@"MeasurementAdjustments1_877382334_1721892083_1_EmptyDistance_Instance_1_Image"), MenuListItemAttribute.Optional);
+						menuItems[8] = new ImageMenuListItem(new DataObjectReferenceValue(@"MeasurementAdjustments1_877382334_1721892083_1_Full_Instance_1_Image"), MenuListItemAttribute.Optional);
 						menuItems[9] = new ColumnbreakMenuListItem();
-						menuItems[10] = new StringMenuListItem(LocalizableString:new LocalizedString(__id:@"MeasurementAdjustments1_OH", __context:@"Wizard help text", __default:@"'Empty calibration' and 'Full calibration' define the measuring span.", __resource:@"DeviceModelResources", __guid:@"86e5cde5-1ff5-f6bf-feeb-acd7db745e5f"));
+						menuItems[10] = new StringMenuListItem(new LocalizedString(@"DeviceModelResources", @"MeasurementAdjustments1_OH", @"86e5cde5-1ff5-f6bf-feeb-acd7db745e5f", @"'Empty calibration' and 'Full calibration' define the measuring span.", @"Wizard help text"));
 						// A blank line that spaces the overview text from the per-parameter help
 						// blocks.
-						menuItems[11] = new StringMenuListItem(LocalizableString:new LocalizedString(__id:@"WizardEmptyLine", __context:@" ", __default:@" ", __resource:@"DeviceModelResources", __guid:@"12301900-5929-8f88-97aa-91d1aa8bcccf"));
+						menuItems[11] = new StringMenuListItem(new LocalizedString(@"DeviceModelResources", @"WizardEmptyLine", @"12301900-5929-8f88-97aa-91d1aa8bcccf", @" ", @" "));
 						// Each bold heading and the help text under it reference the same
 						// parameter, so the heading and text for Empty calibration stay tied to
 						// LE_Empty_1.
-						menuItems[12] = new StringMenuListItem(LocalizableString:new LocalizedString(__id:@"3_EmptyCalibration", __context:@"Wizard help text", __default:@"Empty calibration (3)", __resource:@"DeviceModelResources", __guid:@"576d673d-bf9e-7b82-6135-456376f0392f"), Font:new Font(Bold:true), editInDevice:true, Reference:new string[] { @"Parameters.TRDSetupFMRBlockContainer.LE_Empty_1" });
-						menuItems[13] = new StringMenuListItem(LocalizableString:new LocalizedString(__id:@"Empty_OH", __context:@"Wizard help text", __default:@"Distance between process connection and minimum level (0%).", __resource:@"DeviceModelResources", __guid:@"3e637907-450a-1207-1509-de132020423e"), editInDevice:true, Reference:new string[] { @"Parameters.TRDSetupFMRBlockContainer.LE_Empty_1" });
-						menuItems[14] = new StringMenuListItem(LocalizableString:new LocalizedString(__id:@"4_FullCalibration", __context:@"Wizard help text", __default:@"Full calibration (4)", __resource:@"DeviceModelResources", __guid:@"26559046-bda3-726a-3b5e-1f20ee21382b"), Font:new Font(Bold:true), editInDevice:true, Reference:new string[] { @"Parameters.TRDSetupFMRBlockContainer.LE_Full_1" });
-						menuItems[15] = new StringMenuListItem(LocalizableString:new LocalizedString(__id:@"Full_OH", __context:@"Wizard help text", __default:@"Distance between minimum level (0%) and maximum level (100%).", __resource:@"DeviceModelResources", __guid:@"27143107-450b-1a03-0dee-c5431f1c2d14"), editInDevice:true, Reference:new string[] { @"Parameters.TRDSetupFMRBlockContainer.LE_Full_1" });
+						menuItems[12] = new StringMenuListItem(new LocalizedString(@"DeviceModelResources", @"3_EmptyCalibration", @"576d673d-bf9e-7b82-6135-456376f0392f", @"Empty calibration (3)", @"Wizard help text"), new Font(Bold:true), true, new string[] { @"Parameters.TRDSetupFMRBlockContainer.LE_Empty_1" });
+						menuItems[13] = new StringMenuListItem(new LocalizedString(@"DeviceModelResources", @"Empty_OH", @"3e637907-450a-1207-1509-de132020423e", @"Distance between process connection and minimum level (0%).", @"Wizard help text"), null, true, new string[] { @"Parameters.TRDSetupFMRBlockContainer.LE_Empty_1" });
+						menuItems[14] = new StringMenuListItem(new LocalizedString(@"DeviceModelResources", @"4_FullCalibration", @"26559046-bda3-726a-3b5e-1f20ee21382b", @"Full calibration (4)", @"Wizard help text"), new Font(Bold:true), true, new string[] { @"Parameters.TRDSetupFMRBlockContainer.LE_Full_1" });
+						menuItems[15] = new StringMenuListItem(new LocalizedString(@"DeviceModelResources", @"Full_OH", @"27143107-450b-1a03-0dee-c5431f1c2d14", @"Distance between minimum level (0%) and maximum level (100%).", @"Wizard help text"), null, true, new string[] { @"Parameters.TRDSetupFMRBlockContainer.LE_Full_1" });
 						// The tank/silo height help is tied to SB_EmptyDistance_1, the parameter
 						// listed at index 3, not to a separate tank height parameter.
-						menuItems[16] = new StringMenuListItem(LocalizableString:new LocalizedString(__id:@"161_TankSiloHeight", __context:@"Wizard help text", __default:@"Tank/silo height (161)", __resource:@"DeviceModelResources", __guid:@"ae8bea75-fd66-7864-4667-5b8873869e6c"), Font:new Font(Bold:true), editInDevice:true, Reference:new string[] { @"Parameters.TRDSetupFMRBlockContainer.SB_EmptyDistance_1" });
-						menuItems[17] = new StringMenuListItem(LocalizableString:new LocalizedString(__id:@"EmptyDistance_OH", __context:@"Wizard help text", __default:@"If the parametrized measuring range (Empty calibration) differs significantly from the tank or silo height, it is recommended to enter the tank or silo height in this parameter.
+						menuItems[16] = new StringMenuListItem(new LocalizedString(@"DeviceModelResources", @"161_TankSiloHeight", @"ae8bea75-fd66-7864-4667-5b8873869e6c", @"Tank/silo height (161)", @"Wizard help text"), new Font(Bold:true), true, new string[] { @"Parameters.TRDSetupFMRBlockContainer.SB_EmptyDistance_1" });
+						menuItems[17] = new StringMenuListItem(new LocalizedString(@"DeviceModelResources", @"EmptyDistance_OH", @"a1c8d84c-b27a-8680-5972-37ab87929298", @"If the parametrized measuring range (Empty calibration) differs significantly from the tank or silo height, it is recommended to enter the tank or silo height in this parameter.
 
 Example:
 Continuous level monitoring in the upper third of a tank or silo.
 
 Note:
-For tanks with conical outlet, this parameter should not be changed as in this type of applications 'Empty calibration' is usually not << the tank or silo height.", __resource:@"DeviceModelResources", __guid:@"a1c8d84c-b27a-8680-5972-37ab87929298"), editInDevice:true, Reference:new string[] { @"Parameters.TRDSetupFMRBlockContainer.SB_EmptyDistance_1" });
+For tanks with conical outlet, this parameter should not be changed as in this type of applications 'Empty calibration' is usually not << the tank or silo height.", @"Wizard help text"), null, true, new string[] { @"Parameters.TRDSetupFMRBlockContainer.SB_EmptyDistance_1" });
 
 		return menuItems;
 	}
@@ -100,15 +100,15 @@ internal class Online_Wizard_MeasurementAdjustments1_877382334_1721892083_1_Menu
 	{
 		MenuListItem[] menuItems = new MenuListItem[4];
 
-		menuItems[0] = new ImageMenuListItem(Image:new DataObjectReferenceValue(@"MeasurementAdjustments1_877382334_1721892083_1_Progress_Image"), Attributes:MenuListItemAttribute.Optional);
+		menuItems[0] = new ImageMenuListItem(new DataObjectReferenceValue(@"MeasurementAdjustments1_877382334_1721892083_1_Progress_Image"), MenuListItemAttribute.Optional);
 						// The title is drawn bold, at size 200.0, in the colour RGB (0, 89, 122).
-						menuItems[1] = new StringMenuListItem(LocalizableString:new LocalizedString(__id:@"MeasurementAdjustments", __context:@"Wizard help text", __default:@"Measurement adjustments", __resource:@"DeviceModelResources", __guid:@"52683755-63cf-a356-9eb6-8ec6aac1f803"), Font:new Font(Bold:true, Size:200.0d, Color:Color.FromArgb(0, 89, 122)));
+						menuItems[1] = new StringMenuListItem(new LocalizedString(@"DeviceModelResources", @"MeasurementAdjustments", @"52683755-63cf-a356-9eb6-8ec6aac1f803", @"Measurement adjustments", @"Wizard help text"), new Font(Bold:true, Size:200.0d, Color:Color.FromArgb(0, 89, 122)));
 						// The row break puts the embedded menu on its own row below the title
 						// instead of beside it.
 						menuItems[2] = new RowbreakMenuListItem();
 						// This menu id must match the id the adjustment page is registered under,
 						// or the wizard step shows no content.
-						menuItems[3] = new MenuMenuListItem(menuId:@"Online_MeasurementAdjustments1_877382334_1721892083_1");
+						menuItems[3] = new MenuMenuListItem(@"Online_MeasurementAdjustments1_877382334_1721892083_1");
 
 		return menuItems;
 	}
@@ -126,7 +126,7 @@ internal class Online_LinPage_AngledBottomExpert_882254137_867508818_1_MenuItems
 		menuItems[0] = new ParameterMenuListItem("TRDAdvSetupFMRBlockContainer.LE_MaximumScale_1");
 						menuItems[1] = new ParameterMenuListItem("TRDAdvSetupFMRBlockContainer.LE_IntMedHeight_1");
 						menuItems[2] = new ColumnbreakMenuListItem();
-						menuItems[3] = new ImageMenuListItem(Image:new DataObjectReferenceValue(@"LinPage_AngledBottomExpert_882254137_867508818_1_Image"), Attributes:MenuListItemAttribute.Optional);
+						menuItems[3] = new ImageMenuListItem(new DataObjectReferenceValue(@"LinPage_AngledBottomExpert_882254137_867508818_1_Image"), MenuListItemAttribute.Optional);
 
 		return menuItems;
 	}
@@ -155,12 +155,12 @@ internal class Online_Display_2_900600838_2020233203_1_MenuItemsList : IEDDMenuI
 						menuItems[7] = new ParameterMenuListItem("TRDDisplayBlockContainer.DISP_BackLight_1");
 						menuItems[8] = new ParameterMenuListItem("TRDDisplayBlockContainer.DISP_Contrast_1");
 						menuItems[9] = new ColumnbreakMenuListItem();
-						menuItems[10] = new ImageMenuListItem(Image:new DataObjectReferenceValue(@"Display_2_900600838_2020233203_1_Image"), Attributes:MenuListItemAttribute.Optional);
+						menuItems[10] = new ImageMenuListItem(new DataObjectReferenceValue(@"Display_2_900600838_2020233203_1_Image"), MenuListItemAttribute.Optional);
 						menuItems[11] = new ColumnbreakMenuListItem();
 						// The help text describes SU_DecimalPlacesLength_1 at index 6, and is
 						// bound to it through the Reference path.
-						menuItems[12] = new StringMenuListItem(LocalizableString:new LocalizedString(__id:@"DecimalPlacesMenu", __context:@"Wizard help text", __default:@"Decimal places menu", __resource:@"DeviceModelResources", __guid:@"86d5f3a5-2504-ba9a-cfb5-3290737c929e"), Font:new Font(Bold:true), editInDevice:true, Reference:new string[] { @"Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1" });
-						menuItems[13] = new StringMenuListItem(LocalizableString:new LocalizedString(__id:@"DecimalPlaces_OH", __context:@"Wizard help text", __default:@"This selection does not affect the measurement and calculation accuracy of the device.", __resource:@"DeviceModelResources", __guid:@"94f3decf-19e3-ddb1-b141-469d6c899094"), editInDevice:true, Reference:new string[] { @"Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1" });
+						menuItems[12] = new StringMenuListItem(new LocalizedString(@"DeviceModelResources", @"DecimalPlacesMenu", @"86d5f3a5-2504-ba9a-cfb5-3290737c929e", @"Decimal places menu", @"Wizard help text"), new Font(Bold:true), true, new string[] { @"Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1" });
+						menuItems[13] = new StringMenuListItem(new LocalizedString(@"DeviceModelResources", @"DecimalPlaces_OH", @"94f3decf-19e3-ddb1-b141-469d6c899094", @"This selection does not affect the measurement and calculation accuracy of the device.", @"Wizard help text"), null, true, new string[] { @"Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1" });
 
 		return menuItems;
 	}
@@ -180,13 +180,13 @@ internal class Online_MediumPage_918829440_774019383_1_MenuItemsList : IEDDMenuI
 						menuItems[2] = new ParameterMenuListItem("TRDAdvSetupFMRBlockContainer.SB_UpperMediumFixDCRange_1");
 						menuItems[3] = new ParameterMenuListItem("TRDAdvSetupFMRBlockContainer.SB_UpperMediumDCValueDrag_1");
 						menuItems[4] = new ColumnbreakMenuListItem();
-						menuItems[5] = new ImageMenuListItem(Image:new DataObjectReferenceValue(@"MediumPage_918829440_774019383_1_Image"), Attributes:MenuListItemAttribute.Optional);
+						menuItems[5] = new ImageMenuListItem(new DataObjectReferenceValue(@"MediumPage_918829440_774019383_1_Image"), MenuListItemAttribute.Optional);
 						menuItems[6] = new ColumnbreakMenuListItem();
-						menuItems[7] = new StringMenuListItem(LocalizableString:new LocalizedString(__id:@"MediumGroup", __context:@"Wizard help text", __default:@"Medium group", __resource:@"DeviceModelResources", __guid:@"493e8948-b49e-7b53-8046-64a01e1c2bef"), Font:new Font(Bold:true), editInDevice:true, Reference:new string[] { @"Parameters.TRDSetupFMRBlockContainer.SB_MediumGroup_1" });
+						menuItems[7] = new StringMenuListItem(new LocalizedString(@"DeviceModelResources", @"MediumGroup", @"493e8948-b49e-7b53-8046-64a01e1c2bef", @"Medium group", @"Wizard help text"), new Font(Bold:true), true, new string[] { @"Parameters.TRDSetupFMRBlockContainer.SB_MediumGroup_1" });
 						// The help text names the two medium group choices and the DC limit of 4
 						// that separates them, so it has to stay in step with the choices
 						// SB_MediumGroup_1 offers.
-						menuItems[8] = new StringMenuListItem(LocalizableString:new LocalizedString(__id:@"MediumGroupWizard_OH", __context:@"Wizard help text", __default:@"The main criterion is the dielectric constant (DC) of the medium.
+						menuItems[8] = new StringMenuListItem(new LocalizedString(@"DeviceModelResources", @"MediumGroupWizard_OH", @"b0c5f5ba-f687-7742-7c74-62857c88bd96", @"The main criterion is the dielectric constant (DC) of the medium.
 
 'Others (e.g. oil)'
 Valid for DC < 4. Must also selected if two media is present. With this selection the total level will be measured (but not the interface height).
@@ -197,11 +197,11 @@ Valid for DC >= 4
 Note:
 Dielectric constants of many media are summarized in the DC compendium (see link below).
 
-", __resource:@"DeviceModelResources", __guid:@"b0c5f5ba-f687-7742-7c74-62857c88bd96"), editInDevice:true, Reference:new string[] { @"Parameters.TRDSetupFMRBlockContainer.SB_MediumGroup_1" });
+", @"Wizard help text"), null, true, new string[] { @"Parameters.TRDSetupFMRBlockContainer.SB_MediumGroup_1" });
 						// The link text is bold in RGB (0, 102, 204). The {LANG} placeholder in
 						// the Uri is left in the file name so the document can be picked per
 						// language.
-						menuItems[9] = new StringMenuListItem(LocalizableString:new LocalizedString(__id:@"DCCompendium", __context:@"DCCompendium", __default:@"DCCompendium", __resource:@"DeviceModelResources", __guid:@"051a24f5-2a08-e706-0e00-dd3317202136"), Font:new Font(Bold:true, Color:Color.FromArgb(0, 102, 204)), editInDevice:true, Reference:new string[] { @"Parameters.TRDSetupFMRBlockContainer.SB_MediumGroup_1" }, Uri:@"UpperMediumFixDCDocu_{LANG}.pdf");
+						menuItems[9] = new StringMenuListItem(new LocalizedString(@"DeviceModelResources", @"DCCompendium", @"051a24f5-2a08-e706-0e00-dd3317202136", @"DCCompendium", @"DCCompendium"), new Font(Bold:true, Color:Color.FromArgb(0, 102, 204)), true, new string[] { @"Parameters.TRDSetupFMRBlockContainer.SB_MediumGroup_1" }, @"UpperMediumFixDCDocu_{LANG}.pdf");
 
 		return menuItems;
 	}
@@ -217,11 +217,11 @@ internal class Online_AnalogInputsValues_935987388_1045914440_1_MenuItemsList : 
 
 		// Each menu id has to match the id of an analog input values menu, so the numbering here
 		// follows the numbering of those menus.
-		menuItems[0] = new MenuMenuListItem(menuId:@"Online_AnalogInput_X_Values_999764706_935987388_1");
-						menuItems[1] = new MenuMenuListItem(menuId:@"Online_AnalogInput_X_Values_999764706_935987388_2");
-						menuItems[2] = new MenuMenuListItem(menuId:@"Online_AnalogInput_X_Values_999764706_935987388_3");
-						menuItems[3] = new MenuMenuListItem(menuId:@"Online_AnalogInput_X_Values_999764706_935987388_4");
-						menuItems[4] = new MenuMenuListItem(menuId:@"Online_AnalogInput_X_Values_999764706_935987388_5");
+		menuItems[0] = new MenuMenuListItem(@"Online_AnalogInput_X_Values_999764706_935987388_1");
+						menuItems[1] = new MenuMenuListItem(@"Online_AnalogInput_X_Values_999764706_935987388_2");
+						menuItems[2] = new MenuMenuListItem(@"Online_AnalogInput_X_Values_999764706_935987388_3");
+						menuItems[3] = new MenuMenuListItem(@"Online_AnalogInput_X_Values_999764706_935987388_4");
+						menuItems[4] = new MenuMenuListItem(@"Online_AnalogInput_X_Values_999764706_935987388_5");
 
 		return menuItems;
 	}
@@ -248,7 +248,7 @@ internal class Online_DiagnosticListExpertPage_936810828_982390006_1_MenuItemsLi
 						menuItems[8] = new ParameterMenuListItem("TRDDiagnosticFMRBlockContainer.SPV_DiagListItem5Union_1");
 						menuItems[9] = new ParameterMenuListItem("TRDDiagnosticFMRBlockContainer.SPV_DiagItem5Timestamp_1");
 						menuItems[10] = new ColumnbreakMenuListItem();
-						menuItems[11] = new ImageMenuListItem(Image:new DataObjectReferenceValue(@"DiagnosticListExpertPage_936810828_982390006_1_Image"), Attributes:MenuListItemAttribute.Optional);
+						menuItems[11] = new ImageMenuListItem(new DataObjectReferenceValue(@"DiagnosticListExpertPage_936810828_982390006_1_Image"), MenuListItemAttribute.Optional);
 
 		return menuItems;
 	}
@@ -262,7 +262,7 @@ internal class Online_AnalogOutputsExpert_953160612_1074393018_1_MenuItemsList :
 	{
 		MenuListItem[] menuItems = new MenuListItem[1];
 
-		menuItems[0] = new MenuMenuListItem(menuId:@"Online_MultipleAnalogOutput_X_1331284272_953160612_1");
+		menuItems[0] = new MenuMenuListItem(@"Online_MultipleAnalogOutput_X_1331284272_953160612_1");
 
 		return menuItems;
 	}
