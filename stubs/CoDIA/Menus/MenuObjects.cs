@@ -28,6 +28,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Menus
 
         private static readonly Dictionary<Type, List<MethodInfo>> ProvidersByType = new Dictionary<Type, List<MethodInfo>>();
 
+        /// <summary>Gives every menu container, when it is created, its menu and image objects as children.</summary>
+        [ModuleInitializer]
+        internal static void Subscribe() => DataObjectContainerBase.Created += container =>
+        {
+            if (IsMenuContainer(container))
+                foreach (var created in CreateOnce(container))
+                    container.RegisterDataObject(created.Key, created.Value);
+        };
+
         /// <summary>The menu and image objects created for the container (empty when none were).</summary>
         public static IReadOnlyDictionary<string, DataObjectBase> Of(DataObjectContainerBase container) =>
             Created.TryGetValue(container, out var objects) ? objects : new Dictionary<string, DataObjectBase>();
@@ -174,11 +183,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Menus
 
         public string Kind => Item.Kind;
 
-        /// <summary>The label: the target's label, the text of a text item, the image's name.</summary>
-        public string Label =>
-            Item is StringMenuListItem text ? text.Text?.Text
-            : Target is EDDImageDataObject image ? image.Path?.ImageName
-            : Target?.LabelText;
+        /// <summary>The label of the parameter, menu or method the item names (null for texts, images and breaks).</summary>
+        public string Label => Target is EDDImageDataObject ? null : Target?.LabelText;
     }
 
     /// <summary>
@@ -256,9 +262,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Menus
             switch (item)
             {
                 case ParameterMenuListItem parameter:
-                    return dataset?.Resolve(parameter.Path, menu);
+                    return dataset?.Resolve(parameter.Path);
                 case MethodMenuListItem method:
-                    return dataset?.Resolve(method.Path, menu);
+                    return dataset?.Resolve(method.Path);
                 case MenuMenuListItem subMenu:
                     return Find(subMenu.MenuName);
                 case ImageMenuListItem image when image.Image != null:
