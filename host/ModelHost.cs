@@ -64,10 +64,6 @@ namespace DeviceModelHost
                 case "set":
                     if (words.Length < 3) return Fail("usage: set <path> <value>");
                     return SetValue(words[1], string.Join(" ", words.Skip(2)));
-                case "online":
-                case "offline":
-                    if (words.Length != 1) return Fail($"usage: {words[0]}");
-                    return SwitchMode(words[0].ToLowerInvariant() == "online");
                 case "deps":
                     if (words.Length > 2) return Fail("usage: deps [path]");
                     return ShowDependencies(words.Length == 2 ? words[1] : null);
@@ -75,7 +71,7 @@ namespace DeviceModelHost
                     var command = GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                         .FirstOrDefault(m => m.GetCustomAttribute<HostCommandAttribute>()?.Name == words[0].ToLowerInvariant());
                     if (command == null)
-                        return Fail($"unknown command '{words[0]}' (commands: tree, show, choices, set, deps, online, offline, enum{string.Concat(GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Select(m => m.GetCustomAttribute<HostCommandAttribute>()?.Name).Where(n => n != null).Select(n => ", " + n))})");
+                        return Fail($"unknown command '{words[0]}' (commands: tree, show, choices, set, deps, enum{string.Concat(GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Select(m => m.GetCustomAttribute<HostCommandAttribute>()?.Name).Where(n => n != null).Select(n => ", " + n))})");
                     return (bool)command.Invoke(this, new object[] { words });
             }
         }
@@ -177,18 +173,6 @@ namespace DeviceModelHost
             return true;
         }
 
-        /// <summary>Prints every attribute of these parameters that differs from its snapshot (the written value of <paramref name="written"/> aside).</summary>
-        private void PrintChanges(IReadOnlyList<DataObjectBase> parameters, IReadOnlyList<Dictionary<string, string>> before, DataObjectBase written)
-        {
-            for (var i = 0; i < parameters.Count; i++)
-            {
-                var after = Snapshot(parameters[i]);
-                foreach (var attribute in after.Keys)
-                    if (before[i][attribute] != after[attribute] && !(parameters[i] == written && attribute == "value"))
-                        _out.WriteLine($"  {parameters[i].FullPath}: {attribute} {before[i][attribute]} -> {after[attribute]}");
-            }
-        }
-
         /// <summary>The attributes of a parameter that dependencies set, as text.</summary>
         private static Dictionary<string, string> Snapshot(DataObjectBase o)
         {
@@ -258,18 +242,6 @@ namespace DeviceModelHost
                 default:
                     return Fail($"'{providerName}' in {Part} is not an enumeration provider");
             }
-        }
-
-        /// <summary>Switches the host's mode for the dependencies that ask for it and runs them again; prints what changed.</summary>
-        private bool SwitchMode(bool online)
-        {
-            var parameters = Dataset.Container.Descendants().Where(x => !(x is DataObjectContainerBase)).ToList();
-            var before = parameters.Select(Snapshot).ToList();
-            Dataset.Dependencies.HostState.IsOnline = online;
-            Dataset.Dependencies.RunAll();
-            _out.WriteLine(online ? "online" : "offline");
-            PrintChanges(parameters, before, null);
-            return true;
         }
 
         /// <summary>The dependencies the dataset runs (of one object, or all), and those it could not create, with why.</summary>

@@ -177,7 +177,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                 LastWriteError = reason;
                 return false;
             }
-            if (!TryConvertIn(value, out var converted, out reason) || !CheckRules(converted, out reason))
+            if (!TryConvertIn(value, out var converted, out reason) || (!WritingFromDependency && !CheckRules(converted, out reason)))
             {
                 LastWriteError = reason;
                 return false;
@@ -196,6 +196,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                 ValueChanged?.Invoke(this, before, after);
             return true;
         }
+
+        /// <summary>
+        /// True while a dependency calculates: its writes are the model's own follow-on values and are stored without the
+        /// constraint rules (a unit dependency converts a value before the range dependency widens the range).
+        /// </summary>
+        [global::System.ThreadStatic]
+        internal static bool WritingFromDependency;
 
         /// <summary>Raised after a write changed the value (the object, the old value, the new value).</summary>
         public event Action<DataObjectBase, object, object> ValueChanged;

@@ -231,6 +231,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             _runsInWave++;
             var calcInfo = new CalcInfo(new CalcReason(valueChanged), HostState.IsOnline) { Owner = bound.Owner };
             calcInfo.Refreshed += OnRefreshed;
+            var writing = DataObjectBase.WritingFromDependency;
+            DataObjectBase.WritingFromDependency = true;
             try
             {
                 bound.Dependency.DoCalculate(calcInfo);
@@ -243,6 +245,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
                 var message = $"{bound}: {e.GetType().Name}: {e.Message}";
                 _errors.Add(message);
                 Log.Error(bound.Dependency, message);
+            }
+            finally
+            {
+                DataObjectBase.WritingFromDependency = writing;
             }
         }
     }
