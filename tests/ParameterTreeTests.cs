@@ -84,5 +84,25 @@ namespace DeviceModel.Tests
             Assert.Equal(host.Namespace + ".OfflineDeviceModelDataset", host.Dataset.Container.GetType().FullName);
             Assert.Equal(host.Namespace + ".DatasetParameterContainer", host.Find("$.Parameters").GetType().FullName);
         }
+
+        [Fact]
+        public void A_resource_block_parameter_built_from_an_attribute_array_shows_its_label_default_and_bits()
+        {
+            var shown = Lines(Run("FMP5x", "show", "Parameters.ResourceBlock2BlockContainer.RB2_FeatureSel_1"));
+            Assert.Contains("label: Feature Selection", shown);
+            Assert.Contains("default: 0x0000", shown);
+            Assert.Contains("  0x8 Soft W Lock", shown);
+        }
+
+        [Theory]
+        [InlineData("AnalogInputBlockBlockContainer[4].OutScale.AI_OutScale_UnitsIndex_1")]
+        [InlineData("TRDDiagnosticBlockContainer.STD_LockingState_1")]
+        [InlineData("TRDDisplayBlockContainer.ModeBlk.TRDDISP_ModeBlk_Target_1")]
+        [InlineData("TRDServiceInfoBlockContainer.ModeBlk.TRDSRVIF_ModeBlk_Target_1")]
+        [InlineData("TRDExpertInfoBlockContainer.UpPhCstOut.LE_UpPhCstOut_Val_1")]
+        public void The_part_001_blocks_are_in_the_tree(string path)
+        {
+            Assert.Contains(Lines(Run("FMP5x", "tree", "Parameters")), line => line.StartsWith("Parameters." + path + "\t"));
+        }
     }
 }
