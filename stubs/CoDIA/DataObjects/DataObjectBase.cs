@@ -251,6 +251,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>How many subscribers use the object's value (a dependency that moved itself from listening to using).</summary>
         public int NumberOfUsingSubscribers => _usingSubscribers.Count;
 
+        /// <summary>True for a parameter the device holds (it stands in a block); false for the model's local values and the host's objects.</summary>
+        public bool IsDeviceParameter => CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.FFDataObjectAddressing.TryGetAddress(this, out _);
+
         /// <summary>True when the object waits to be read from the device.</summary>
         public bool ToBeRead { get; set; }
 
@@ -266,21 +269,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public void RemoveUsingSubscriber(object subscriber) => _usingSubscribers.Remove(subscriber);
 
         /// <summary>Notifies the object's subscribers of a change (a read or write request) of the object.</summary>
-        public void ChangeNotification(CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase sender, IPublishingReasons reason, object value)
+        public void ChangeNotification(CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase sender, CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IPublishingReasons reason, object value)
         {
             if (reason is PublishingReasons known)
                 Published?.Invoke(this, known, value);
         }
     }
 
-    /// <summary>Why a data object is published to its subscribers.</summary>
-    public interface IPublishingReasons
-    {
-        string Name { get; }
-    }
-
     /// <summary>The reasons the framework publishes a data object for.</summary>
-    public sealed class PublishingReasons : IPublishingReasons
+    public sealed class PublishingReasons : CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IPublishingReasons
     {
         public static readonly PublishingReasons CreateToBeRead = new PublishingReasons(nameof(CreateToBeRead));
         public static readonly PublishingReasons CreateToBeWritten = new PublishingReasons(nameof(CreateToBeWritten));

@@ -12,6 +12,12 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
 
         bool ToBeRead { get; set; }
 
-        void ChangeNotification(IDataObjectBase sender, CoDIA.Extension.Frameworks.DataObjects.Framework.IPublishingReasons reason, object value);
+        void ChangeNotification(IDataObjectBase sender, IPublishingReasons reason, object value);
+    }
+
+    /// <summary>Why a data object is published to its subscribers.</summary>
+    public interface IPublishingReasons
+    {
+        string Name { get; }
     }
 }
