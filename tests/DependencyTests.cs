@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using DeviceModelHost;
 using Xunit;
@@ -74,6 +75,26 @@ namespace DeviceModel.Tests
 
             Assert.True(host.Run("offline"));
             Assert.False(status.IsDeviceWritable);
+        }
+
+        [Fact]
+        public void An_access_code_sets_the_user_level_offline_and_asks_the_device_for_it_online()
+        {
+            var host = new ModelHost("FMP5x", new StringWriter());
+            var code = host.Find("Parameters.TRDExpertBlockContainer.STD_AccessCode_1");
+            var userLevel = host.Find("Parameters.TRDDisplayBlockContainer.STD_UserLevel_1");
+
+            Assert.True(code.TryWrite("6796", out var reason), reason);
+            Assert.Equal((ushort)32807, userLevel.ValueObject);
+
+            Assert.True(host.Run("online"));
+            var published = new List<string>();
+            userLevel.Published += (o, why, value) => published.Add(why.Name);
+            Assert.True(code.TryWrite("2750", out reason), reason);
+
+            Assert.Equal((ushort)32807, userLevel.ValueObject);
+            Assert.True(userLevel.ToBeRead);
+            Assert.Equal(new[] { "CreateToBeRead" }, published);
         }
     }
 }
