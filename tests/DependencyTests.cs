@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Collections.Generic;
 using System.IO;
 using DeviceModelHost;
@@ -95,6 +96,20 @@ namespace DeviceModel.Tests
             Assert.Equal((ushort)32807, userLevel.ValueObject);
             Assert.True(userLevel.ToBeRead);
             Assert.Equal(new[] { "CreateToBeRead" }, published);
+        }
+
+        [Fact]
+        public void A_permitted_mode_write_shows_which_target_modes_turned_invalid()
+        {
+            var output = new StringWriter();
+            var host = new ModelHost("FMP5x", output);
+            const string modeBlk = "Parameters.AnalogInputBlockBlockContainer[1].ModeBlk.";
+            Assert.True(host.Find(modeBlk + "AI_ModeBlk_Target_1").TryWrite("0x08", out var reason), reason);
+
+            Assert.True(host.Run("set", modeBlk + "AI_ModeBlk_Permitted_1", "0x88"));
+
+            Assert.Contains($"  {modeBlk}AI_ModeBlk_Target_1: not valid ", output.ToString());
+            Assert.EndsWith("-> 1 2 4 16 32 64", output.ToString().Split('\n').First(l => l.StartsWith($"  {modeBlk}AI_ModeBlk_Target_1: not valid")).TrimEnd());
         }
     }
 }
