@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
         /// moves all of them out of the upload and download dataset together.
         /// </summary>
         private static readonly string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
-        private static readonly string _String_Parameters_LocalUserLevel = "$.Parameters.LocalUserLevel";
+        private const string _String_Parameters_LocalUserLevel = "$.Parameters.LocalUserLevel";
 
         /// <summary>
         /// The attributes provider is handed straight to the base container. This class adds no
