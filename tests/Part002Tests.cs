@@ -14,6 +14,9 @@ namespace DeviceModel.Tests
         [Theory]
         [InlineData("Parameters.ResourceBlock2BlockContainer", "Parameters.ResourceBlock2BlockContainer.RB2_EnpDeviceTag_1", "Device tag")]
         [InlineData("Parameters.TRDExpertInfoBlockContainer", "Parameters.TRDExpertInfoBlockContainer.ModeBlk.TRDEXPIN_ModeBlk_Target_1", "Target mode")]
+        [InlineData("Parameters.AnalogInputBlockBlockContainer[0]", "Parameters.AnalogInputBlockBlockContainer[0].Pv.AI_Pv_Value_1", "Value")]
+        [InlineData("Parameters.DiscreteInputBlockBlockContainer", "Parameters.DiscreteInputBlockBlockContainer.BlockChar.DI_BlockChar_DdItem_1", "DD Item Id")]
+        [InlineData("Parameters.TRDDisplayBlockContainer", "Parameters.TRDDisplayBlockContainer.BlockChar.TRDDISP_BlockChar_DdItem_1", "DD Item Id")]
         public void A_block_that_was_empty_shows_its_parameters(string block, string path, string label)
         {
             var output = new StringWriter();
