@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			{
 				return new DataObjectDecoratorAttributeBase[]
 					{
-						new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.TimeAndDateView), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.LocalDisplay), new DynamicEDDMenuValueListAttribute(typeof(Offline_GasPhaseCompensation_467992811_1804321566_1_MenuItemsList), new[]{false}, new[]{false}), new DependencyAttribute(typeof(Offline_GasPhaseCompensation_467992811_1804321566_1_MenuItemsList_GlobalDep), new[]{"Parameters.TRDSetupFMRBlockContainer.SB_MeasurementMode_1"}), new ConstantLabelAttribute("DeviceModelResources", "GasPhaseCompensation", "141d3a24-6345-2b56-f8c5-92f3a050d7d2", "Gas phase compensation", "no description available"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
+						new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.TimeAndDateView), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.LocalDisplay), new DynamicEDDMenuValueListAttribute(typeof(Offline_GasPhaseCompensation_467992811_1804321566_1_MenuItemsList), new[]{false}, new[]{false}), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_GasPhaseCompensation_467992811_1804321566_1_MenuItemsList_GlobalDep), new[]{"Parameters.TRDSetupFMRBlockContainer.SB_MeasurementMode_1"}), new ConstantLabelAttribute("DeviceModelResources", "GasPhaseCompensation", "141d3a24-6345-2b56-f8c5-92f3a050d7d2", "Gas phase compensation", "no description available"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
 					};
 			}
 		/// <summary>
