@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.displayOnly),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_EnvelopeCurvePage2_580151620_1633818365_1_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_EnvelopeCurvePage2_580151620_1633818365_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "EnvelopeCurveX_2", "e5c7f3bf-ec07-9591-9b85-b8a5b9bfd0c2", "Envelope curve 2", "Tooling Page #63.2"),
                     new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)
                 };
@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.displayOnly),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_DiagnosticsPage_580272366_1045914440_1_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticsPage_580272366_1045914440_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "ccedeb83-f3ce-9589-a79e-4e5c29876093", "Diagnostics", "no description available"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogDisplay),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_EchoTracking_604510066_1804321566_1_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_EchoTracking_604510066_1804321566_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "EchoTracking", "a7bab183-e6cd-9708-3c36-686f628ba27c", "Echo tracking", "no description available"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -84,8 +84,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogDisplay),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new DynamicEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_SimulationExpert_615456446_1295858447_1_MenuItemsList), new bool[] {true, false, true}, new bool[] {true, false, true}),
-                    new DependencyAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_SimulationExpert_615456446_1295858447_1_MenuItemsList_GlobalDep), new string[] {"Parameters.TRDHistoROMBlockContainer.STD_FunctionBlockTable_Part1_1[8].STD_FunctionBlockTable_Part1_1"}),
+                    new DynamicEDDMenuValueListAttribute(typeof(Online_SimulationExpert_615456446_1295858447_1_MenuItemsList), new bool[] {true, false, true}, new bool[] {true, false, true}),
+                    new DependencyAttribute(typeof(Online_SimulationExpert_615456446_1295858447_1_MenuItemsList_GlobalDep), new string[] {"Parameters.TRDHistoROMBlockContainer.STD_FunctionBlockTable_Part1_1[8].STD_FunctionBlockTable_Part1_1"}),
                     new ConstantLabelAttribute("DeviceModelResources", "SimulationX", "d20108bd-e2d8-a78f-9ba0-47623831a38c", "Simulation", "no description available"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.displayOnly),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_AdministrationExpertPage_626579454_1348994385_1_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_AdministrationExpertPage_626579454_1348994385_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "Administration", "0d1434f2-57d9-cc7e-c2e6-e8fe91cfdde2", "Administration", "no description available"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.displayOnly),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_LevelSetupPage_667023259_809068640_1_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_LevelSetupPage_667023259_809068640_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "LevelX", "d5d8561b-856b-2b23-1d38-4a93526aa395", "Level", "Tooling Page #4a"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.displayOnly),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_LinPage_SphereExpert_669440992_867508818_1_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_LinPage_SphereExpert_669440992_867508818_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "Sphere", "a1c5e9cb-1e0b-c6a4-333a-3c473655696c", "Sphere", "Tooling Page #11a"),
                     new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
                 };
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.displayOnly),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_InfoPage2_672599193_1414535467_1_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_InfoPage2_672599193_1414535467_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "InformationX_2", "a1c5bf75-e893-362e-3e74-71606753616e", "Information 2", "Tooling Page #58.2"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.displayOnly),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_AdvancedDiagnosticsPage3_677320704_1437918596_1_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_AdvancedDiagnosticsPage3_677320704_1437918596_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_1__3", "492732ec-5758-15f8-2653-f62af2e02a12", "Advanced diagnostics 1-3", "Tooling Page #102.3"),
                     new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
                 };
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.displayOnly),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_AdvancedDiagnosticsPage3_677320704_1437918596_2_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_AdvancedDiagnosticsPage3_677320704_1437918596_2_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_2__3", "492732ec-5758-15f8-2653-f62af2e12a12", "Advanced diagnostics 2-3", "Tooling Page #102.3"),
                     new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
                 };
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.displayOnly),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_DisplayInfoPage_697643034_1122412189_1_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_DisplayInfoPage_697643034_1122412189_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "ModuleDisplay", "cffbe979-c5d3-a58f-92ab-996535836999", "Display module ", "Tooling Page #49.4"),
                     new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)
                 };
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.displayOnly),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_LinearizationPage_Base_716280854_1085615038_1_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_LinearizationPage_Base_716280854_1085615038_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "Linearization", "f821b888-0fc1-bfc1-d0c8-c3b9bcb4e5d1", "Linearization", "Tooling Page #10"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.displayOnly),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_LinPage_TableExpert_719463614_867508818_1_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_LinPage_TableExpert_719463614_867508818_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "Table", "a8edefb2-2f0d-3f18-313b-3a432f4f6966", "Table", "Tooling Page #11c"),
                     new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
                 };
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.displayOnly),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_MultipleDiscreteOutputX_Page2_720198632_1600565161_1_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_MultipleDiscreteOutputX_Page2_720198632_1600565161_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "MultipleDiscreteOutputXY_LangNeutral_2", "07dd7e2a-a590-7f64-834d-758d71ecd6be", "Multiple discrete output 2", "no description available"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.wizard),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_Wizard_AdditionalSettings5c_727552230_1721892083_1_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_AdditionalSettings5c_727552230_1721892083_1_MenuItemsList)),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
                     new ConstantLabelAttribute("DeviceModelResources", "DocumentMeasuringPoint", "23275af2-7e31-3b2e-08b3-ba9e9fa2d6e2", "Document measuring point", "no description available"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogDisplay),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_TankBottomEvaluation_750094133_1804321566_1_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_TankBottomEvaluation_750094133_1804321566_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "TankBottomEvaluation", "13424030-7c80-4362-a3bf-bed1a371e9c0", "Tank bottom evaluation", "no description available"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                     new EDDMenuConstraintAttribute(), 
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.displayOnly),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.@readonly),
-                    new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_AnalogInput_X_Page_760727687_999764706_1_MenuItemsList)),
+                    new ConstantEDDMenuValueListAttribute(typeof(Online_AnalogInput_X_Page_760727687_999764706_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_LangNeutral_1", "0c2e4629-9e5f-df02-04c5-bebba1a5c2ee", "Analog input 1", "Tooling Page #38"),
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };

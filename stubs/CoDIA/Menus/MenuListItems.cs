@@ -109,6 +109,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public enum ImageMenuListItemAlignment
         {
             None = 0,
+            Left = 1,
         }
     }
 
@@ -297,6 +298,8 @@ namespace CoDIA.BasicDataTypes
     public class DataObjectReferenceValue
     {
         public DataObjectReferenceValue(string name) => Name = name?.Trim();
+
+        public DataObjectReferenceValue(object name) : this(name?.ToString()) { }
 
         public string Name { get; }
 
