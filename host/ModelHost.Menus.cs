@@ -9,8 +9,17 @@ namespace DeviceModelHost
     {
         private MenuLookup _menus;
 
-        /// <summary>The menus of the host's model, looked up among the menu containers of its dataset.</summary>
-        public MenuLookup Menus => _menus ??= new MenuLookup(Dataset);
+        /// <summary>The menus of the host's mode: those of the online model while connected, else those of the offline dataset.</summary>
+        public MenuLookup Menus
+        {
+            get
+            {
+                var dataset = OnlineModelDataset ?? Dataset;
+                if (_menus == null || _menus.Datasets[0] != dataset)
+                    _menus = new MenuLookup(dataset);
+                return _menus;
+            }
+        }
 
         /// <summary>`menu` shows the root menu, `menu <MenuName>` a menu page: its items in order, with kind, target, label, value and validity.</summary>
         [HostCommand("menu")]
