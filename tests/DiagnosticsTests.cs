@@ -51,5 +51,21 @@ namespace DeviceModel.Tests
 
             Assert.Contains("item 1: 0x81000057 category Failure: Reference Echo Not Found (Failure, come); remedy: -\n", Diag(host, output));
         }
+
+        [Theory]
+        [InlineData("FMP5x")]
+        [InlineData("FMR5x")]
+        public void Each_code_of_the_diagnostic_enumerations_has_its_text(string part)
+        {
+            var output = new StringWriter();
+            var host = new ModelHost(part, output);
+            Assert.True(host.Run("enum", "DeviceStates_ENUM32"));
+            Assert.True(host.Run("enum", "RemedyInformation_ENUM32"));
+
+            var lines = output.ToString().Replace("\r", "");
+            Assert.Contains("\n33554520 Propagation Velocity Changed (Check, go)\n", lines);
+            Assert.Contains("\n268435545 Power On (Information)\n", lines);
+            Assert.Contains("\n2181038168 1. Check reference configuration,2. Check pressure,3. Check sensor\n", lines);
+        }
     }
 }
