@@ -169,13 +169,7 @@ namespace DeviceModelHost
                 return false;
             }
             _out.WriteLine($"{o.FullPath} = {Describe(o, o.ValueObject, formatted: false)}");
-            for (var i = 0; i < parameters.Count; i++)
-            {
-                var after = Snapshot(parameters[i]);
-                foreach (var attribute in after.Keys)
-                    if (before[i][attribute] != after[attribute] && !(parameters[i] == o && attribute == "value"))
-                        _out.WriteLine($"  {parameters[i].FullPath}: {attribute} {before[i][attribute]} -> {after[attribute]}");
-            }
+            PrintChanges(parameters, before, o);
             return true;
         }
 
@@ -263,7 +257,7 @@ namespace DeviceModelHost
                 _out.WriteLine($"skipped: {skipped}");
             if (o == null)
                 _out.WriteLine($"{engine.Dependencies.Count} run, {engine.Skipped.Count} skipped, {engine.Errors.Count} errors");
-            foreach (var error in engine.Errors)
+            foreach (var error in engine.Errors.Where(e => o == null || e.Contains(" of " + o.FullPath + ":")))
                 _out.WriteLine($"error: {error}");
             return true;
         }
