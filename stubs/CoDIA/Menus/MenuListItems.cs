@@ -86,6 +86,11 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 
         public ImageMenuListItem(object valueIndex, MenuListItemAttribute attributes, DataObjectReferenceValue defaultValue) : this(valueIndex, attributes, defaultValue, false) { }
 
+        public ImageMenuListItem(object valueIndex, ImageMenuListItemDisplayMode displayMode, DataObjectReferenceValue defaultValue) : this(valueIndex, MenuListItemAttribute.None, defaultValue, false)
+        {
+            DisplayMode = displayMode;
+        }
+
         public ImageMenuListItem(object valueIndex, int attributes, DataObjectReferenceValue defaultValue, bool isLink) : this(valueIndex, (MenuListItemAttribute)attributes, defaultValue, isLink) { }
 
         public ImageMenuListItem(object valueIndex, MenuListItemAttribute attributes, DataObjectReferenceValue defaultValue, bool isLink) : base(valueIndex, attributes)
@@ -101,6 +106,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public string ImageName { get; }
 
         public bool IsLink { get; }
+
+        public ImageMenuListItemDisplayMode DisplayMode { get; }
 
         public override string Kind => "image";
         public override string Target => ImageName;
