@@ -10,6 +10,24 @@ namespace DeviceModel.Tests
     public class MenuTests
     {
         [Theory]
+        [InlineData("FMR5x")]
+        public void The_offline_root_menu_lists_its_pages_which_open_once_the_offline_configuration_is_confirmed(string part)
+        {
+            var host = new ModelHost(part, new StringWriter());
+            var root = host.Menus.Root;
+            Assert.Equal("OfflineDeviceMenu", root.Name);
+            var pages = host.Menus.Page(root);
+            Assert.Equal(new[] { "RootOfflineConfigPageWithDeviceImage", "Offline_Setup_809068640_0_1", "Offline_Diagnostics_1045914440_0_1", "Offline_Expert_1074393018_0_1" },
+                pages.Select(e => e.Item.Target));
+            Assert.All(pages, e => Assert.Same(host.Menus.FindMenu(e.Item.Target), e.Target));
+            Assert.Equal(new[] { true, false, false, false }, pages.Select(e => e.IsValid));
+
+            Assert.True(host.Find("Parameters.OfflineConfiguration_SelectionOk_Local").TryWrite("33138", out var reason), reason);
+
+            Assert.All(host.Menus.Page(root), e => Assert.True(e.IsValid));
+        }
+
+        [Theory]
         [InlineData("FMP5x", "Offline_BasicSetupPage_1179226733_809068640_1", "Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1", "Parameters.TRDSetupBlockContainer.SU_Length_1", "BasicSetupPage_1179226733_809068640_1_Image")]
         [InlineData("FMR5x", "Offline_AdvancedDiagnosticsPage2_859803617_1437918596_1", "Parameters.TRDAdvDiagBlockContainer.DIAG_ScanCycle_1", "Parameters.TRDAdvDiagBlockContainer.DIAG_CalculationMode_1", "AdvancedDiagnosticsPage2_859803617_1437918596_1_Image")]
         public void A_page_gives_its_items_in_order_with_their_parameters_and_image(string part, string menuName, string first, string second, string image)
