@@ -18,6 +18,7 @@ namespace DeviceModel.Tests
         }
 
         [Theory]
+        [InlineData("FMP5x", "Parameters.TRDDiagnosticBlockContainer.SPV_DiagListItem2Union_1")]
         [InlineData("FMR5x", "Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem2Union_1")]
         public void A_device_state_code_shows_with_its_category_text_and_remedy(string part, string deviceItem)
         {
@@ -32,12 +33,14 @@ namespace DeviceModel.Tests
             Assert.Equal(0u, host.Find("Parameters.Maintenance_DiagListItem2Union_Local").ValueObject);
         }
 
-        [Fact]
-        public void A_going_maintenance_code_shows_in_the_maintenance_copy_with_its_remedy()
+        [Theory]
+        [InlineData("FMP5x", "Parameters.TRDDiagnosticBlockContainer.SPV_DiagListItem1Union_1")]
+        [InlineData("FMR5x", "Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem1Union_1")]
+        public void A_going_maintenance_code_shows_in_the_maintenance_copy_with_its_remedy(string part, string deviceItem)
         {
             var output = new StringWriter();
-            var host = new ModelHost("FMR5x", output);
-            Assert.True(host.Find("Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem1Union_1").TryWrite("0x04000058", out var reason), reason);
+            var host = new ModelHost(part, output);
+            Assert.True(host.Find(deviceItem).TryWrite("0x04000058", out var reason), reason);
 
             Assert.Contains("item 1: 0x04000058 category Maintenance: Propagation Velocity Changed (Maintenance, go); remedy: 1. Check reference configuration,2. Check pressure,3. Check sensor\n", Diag(host, output));
         }
