@@ -260,6 +260,7 @@ namespace CoDIA.Services.Application.Communication
             foreach (var o in dataObjects.OfType<DataObjectBase>())
             {
                 var code = Exchange(o, out _, read: false);
+                RecordWriteResponse(o, code == ResponseCode.Success);
                 if (code != ResponseCode.Success && first == ResponseCode.Success)
                 {
                     first = code;
@@ -267,6 +268,13 @@ namespace CoDIA.Services.Application.Communication
                 }
             }
             requestIdentifier.Respond(new ExecutionResult(first, failed == null ? null : "writing " + failed));
+        }
+
+        /// <summary>Records in the parameter's write address whether the device took the last write.</summary>
+        private static void RecordWriteResponse(DataObjectBase o, bool succeeded)
+        {
+            if (o.GetType().GetProperty("DeviceParameterWriteAddress")?.GetValue(o) is DeviceParameterAddress address)
+                address.GetCommunicationStatus().LastResponseSucceeded = succeeded;
         }
 
         private ResponseCode Exchange(DataObjectBase o, out object value, bool read)
