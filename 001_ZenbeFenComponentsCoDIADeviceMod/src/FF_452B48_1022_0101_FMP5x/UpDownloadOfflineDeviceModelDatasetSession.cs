@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 		/// Created once per session with NoAttribute and never reassigned, so every consumer of
 		/// this session sees the same container instance.
 		/// </summary>
-		public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(NoAttribute);
+		public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(NoAttribute.Instance);
 
 		/// <summary>
 		/// Empty on purpose; all setup comes from the base menu container and the field initializer
