@@ -110,6 +110,20 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
+        public void A_write_the_device_refuses_is_reported_and_the_download_goes_on_but_fails()
+        {
+            var output = new StringWriter();
+            var host = Connected("FMP5x", output);
+            Assert.True(FFDataObjectAddressing.TryGetAddress(host.Find("TRDSetupBlockContainer.SU_Length_1"), out var address));
+            host.Device.SetWritable(address, false);
+
+            Assert.False(host.Run("download"));
+
+            Assert.Contains("write Parameters.TRDSetupBlockContainer.SU_Length_1: AccessDenied", output.ToString());
+            Assert.Matches(@"download: [1-9]\d* written, 1 refused", output.ToString());
+        }
+
+        [Fact]
         public void Restore_writes_the_restore_list_and_a_transfer_needs_a_connection()
         {
             var output = new StringWriter();

@@ -67,6 +67,14 @@ namespace DeviceModel.Device
         /// <summary>The value the device holds at the address (null when it holds none).</summary>
         public object ValueAt(DeviceObjectAddress address) => _parameters.TryGetValue(address, out var p) ? p.Value : null;
 
+        /// <summary>Lets the device take writes of the parameter at the address, or refuse them (AccessDenied).</summary>
+        public void SetWritable(DeviceObjectAddress address, bool writable)
+        {
+            if (!_parameters.TryGetValue(address, out var parameter))
+                throw new ArgumentException($"the device holds no parameter at {address}", nameof(address));
+            parameter.Writable = writable;
+        }
+
         public ConnectionHandle OpenConnection(string vfdTag, out OpenResponseParameters response, out ResponseCode responseCode)
         {
             response = null;
