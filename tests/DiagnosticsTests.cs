@@ -18,6 +18,7 @@ namespace DeviceModel.Tests
         }
 
         [Theory]
+        [InlineData("FMP5x", "Parameters.TRDDiagnosticBlockContainer.SPV_DiagListItem2Union_1")]
         [InlineData("FMR5x", "Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem2Union_1")]
         public void A_device_state_code_shows_with_its_category_text_and_remedy(string part, string deviceItem)
         {
@@ -32,12 +33,14 @@ namespace DeviceModel.Tests
             Assert.Equal(0u, host.Find("Parameters.Maintenance_DiagListItem2Union_Local").ValueObject);
         }
 
-        [Fact]
-        public void A_going_maintenance_code_shows_in_the_maintenance_copy_with_its_remedy()
+        [Theory]
+        [InlineData("FMP5x", "Parameters.TRDDiagnosticBlockContainer.SPV_DiagListItem1Union_1")]
+        [InlineData("FMR5x", "Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem1Union_1")]
+        public void A_going_maintenance_code_shows_in_the_maintenance_copy_with_its_remedy(string part, string deviceItem)
         {
             var output = new StringWriter();
-            var host = new ModelHost("FMR5x", output);
-            Assert.True(host.Find("Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem1Union_1").TryWrite("0x04000058", out var reason), reason);
+            var host = new ModelHost(part, output);
+            Assert.True(host.Find(deviceItem).TryWrite("0x04000058", out var reason), reason);
 
             Assert.Contains("item 1: 0x04000058 category Maintenance: Propagation Velocity Changed (Maintenance, go); remedy: 1. Check reference configuration,2. Check pressure,3. Check sensor\n", Diag(host, output));
         }
@@ -50,6 +53,22 @@ namespace DeviceModel.Tests
             Assert.True(host.Find("Parameters.TRDDiagnosticFMRBlockContainer.SPV_DiagListItem1Union_1").TryWrite("0x81000057", out var reason), reason);
 
             Assert.Contains("item 1: 0x81000057 category Failure: Reference Echo Not Found (Failure, come); remedy: -\n", Diag(host, output));
+        }
+
+        [Theory]
+        [InlineData("FMP5x")]
+        [InlineData("FMR5x")]
+        public void Each_code_of_the_diagnostic_enumerations_has_its_text(string part)
+        {
+            var output = new StringWriter();
+            var host = new ModelHost(part, output);
+            Assert.True(host.Run("enum", "DeviceStates_ENUM32"));
+            Assert.True(host.Run("enum", "RemedyInformation_ENUM32"));
+
+            var lines = output.ToString().Replace("\r", "");
+            Assert.Contains("\n33554520 Propagation Velocity Changed (Check, go)\n", lines);
+            Assert.Contains("\n268435545 Power On (Information)\n", lines);
+            Assert.Contains("\n2181038168 1. Check reference configuration,2. Check pressure,3. Check sensor\n", lines);
         }
     }
 }

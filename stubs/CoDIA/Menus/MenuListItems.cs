@@ -86,6 +86,11 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 
         public ImageMenuListItem(object valueIndex, MenuListItemAttribute attributes, DataObjectReferenceValue defaultValue) : this(valueIndex, attributes, defaultValue, false) { }
 
+        public ImageMenuListItem(object valueIndex, ImageMenuListItemDisplayMode displayMode, DataObjectReferenceValue defaultValue) : this(valueIndex, MenuListItemAttribute.None, defaultValue, false)
+        {
+            DisplayMode = displayMode;
+        }
+
         public ImageMenuListItem(object valueIndex, int attributes, DataObjectReferenceValue defaultValue, bool isLink) : this(valueIndex, (MenuListItemAttribute)attributes, defaultValue, isLink) { }
 
         public ImageMenuListItem(object valueIndex, MenuListItemAttribute attributes, DataObjectReferenceValue defaultValue, bool isLink) : base(valueIndex, attributes)
@@ -102,6 +107,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 
         public bool IsLink { get; }
 
+        public ImageMenuListItemDisplayMode DisplayMode { get; }
+
         public override string Kind => "image";
         public override string Target => ImageName;
 
@@ -109,6 +116,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public enum ImageMenuListItemAlignment
         {
             None = 0,
+            Left = 1,
         }
     }
 
@@ -297,6 +305,8 @@ namespace CoDIA.BasicDataTypes
     public class DataObjectReferenceValue
     {
         public DataObjectReferenceValue(string name) => Name = name?.Trim();
+
+        public DataObjectReferenceValue(object name) : this(name?.ToString()) { }
 
         public string Name { get; }
 
