@@ -47,8 +47,6 @@ namespace DeviceModelHost
         /// <summary>Runs one command; false when it failed (the reason is printed).</summary>
         public bool Run(params string[] words)
         {
-            if (OnlineModelDataset != null && words.Length > 1 && (words[0] == "show" || words[0] == "set"))
-                words = new[] { words[0] == "show" ? "read" : "write" }.Concat(words.Skip(1)).ToArray();
             switch (words[0].ToLowerInvariant())
             {
                 case "enum":

@@ -11,7 +11,7 @@ using CoDIA.Infrastructure.Localization;
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
     /// <summary>A data object: it calls its attributes provider once, when it is created, and takes its attributes from the decorators.</summary>
-    public abstract class DataObjectBase : CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase
+    public abstract class DataObjectBase : CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase, CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectFlagsWritable
     {
         public delegate DataObjectDecoratorAttributeBase[] AttributesProvider();
 
