@@ -17,6 +17,7 @@ namespace DeviceModel.Tests
         [InlineData("Parameters.AnalogInputBlockBlockContainer[0]", "Parameters.AnalogInputBlockBlockContainer[0].Pv.AI_Pv_Value_1", "Value")]
         [InlineData("Parameters.DiscreteInputBlockBlockContainer", "Parameters.DiscreteInputBlockBlockContainer.BlockChar.DI_BlockChar_DdItem_1", "DD Item Id")]
         [InlineData("Parameters.TRDDisplayBlockContainer", "Parameters.TRDDisplayBlockContainer.BlockChar.TRDDISP_BlockChar_DdItem_1", "DD Item Id")]
+        [InlineData("Parameters.TRDExpertFMRBlockContainer", "Parameters.TRDExpertFMRBlockContainer.STD_AccessCode_1", "Enter access code")]
         public void A_block_that_was_empty_shows_its_parameters(string block, string path, string label)
         {
             var output = new StringWriter();
@@ -52,6 +53,22 @@ namespace DeviceModel.Tests
 
             Assert.Equal(2000f, (float)full.ValueObject, 3);
             Assert.Equal((ushort)1013, host.Find("Parameters.SU_Length_1_Local1").ValueObject);
+        }
+
+        [Theory]
+        [InlineData("6796", "32807 (Production)")]
+        [InlineData("1", "32959 (Maintenance)")]
+        public void An_access_code_written_offline_sets_the_user_level_its_code_selects(string code, string userLevel)
+        {
+            var output = new StringWriter();
+            var host = new ModelHost("FMR5x", output);
+            host.Run("set", "Parameters.TRDExpertFMRBlockContainer.STD_AccessCode_1", "5");
+            host.Run("set", "Parameters.TRDExpertFMRBlockContainer.STD_AccessCode_1", code);
+            output.GetStringBuilder().Clear();
+
+            host.Run("show", "Parameters.TRDExpertFMRBlockContainer.STD_UserLevel_1");
+
+            Assert.Contains("value: " + userLevel + "\n", output.ToString().Replace("\r", ""));
         }
     }
 }
