@@ -26,7 +26,7 @@ using ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x {
-public partial class DatasetSessionOfflineMenuContainer : FFH1.OfflineSessionBase {
+public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.OfflineSessionBase {
 
     /// <summary>
     /// Each call builds a new array, so no two callers share the same attribute instances. The file
