@@ -27,6 +27,21 @@ namespace DeviceModel.Tests
             Assert.All(host.Menus.Page(root), e => Assert.True(e.IsValid));
         }
 
+        [Fact]
+        public void While_connected_the_menus_are_the_online_models_and_the_setup_page_reaches_its_pages_by_name()
+        {
+            var host = new ModelHost("FMP5x", new StringWriter());
+            Assert.Null(host.Menus.FindMenu("Online_Setup_809068640_0_1"));
+            Assert.True(host.Run("connect"));
+
+            var page = host.Menus.Page(host.Menus.FindMenu("Online_Setup_809068640_0_1"));
+
+            Assert.Same(host.OnlineModelDataset, host.Menus.Datasets[0]);
+            Assert.Equal("Online_BasicSetupPage_1179226733_809068640_1", page[0].Item.Target);
+            Assert.Equal("Basic setup", page[0].Label);
+            Assert.Same(host.Menus.FindMenu("Online_BasicSetupPage_1179226733_809068640_1"), page[0].Target);
+        }
+
         [Theory]
         [InlineData("FMP5x", "Offline_BasicSetupPage_1179226733_809068640_1", "Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1", "Parameters.TRDSetupBlockContainer.SU_Length_1", "BasicSetupPage_1179226733_809068640_1_Image")]
         [InlineData("FMR5x", "Offline_AdvancedDiagnosticsPage2_859803617_1437918596_1", "Parameters.TRDAdvDiagBlockContainer.DIAG_ScanCycle_1", "Parameters.TRDAdvDiagBlockContainer.DIAG_CalculationMode_1", "AdvancedDiagnosticsPage2_859803617_1437918596_1_Image")]
