@@ -1,5 +1,5 @@
 using System.Linq;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.Menus;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
@@ -41,6 +41,7 @@ namespace DeviceModelHost
 
         private static string MenuValueText(MenuEntry entry) =>
             entry.Target is EDDImageDataObject image ? "image " + (image.Path?.ImageName ?? "-")
+            : entry.Item is ImageMenuListItem file && file.Image == null ? "image " + file.ImageName
             : entry.Target != null && entry.Target.ValueType != null ? ValueText(entry.Target)
             : entry.Target == null && entry.Kind != "text" && entry.Kind != "break" ? "(not found)"
             : "-";
