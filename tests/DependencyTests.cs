@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Collections.Generic;
 using System.IO;
 using DeviceModelHost;
 using Xunit;
@@ -74,6 +76,40 @@ namespace DeviceModel.Tests
 
             Assert.True(host.Run("offline"));
             Assert.False(status.IsDeviceWritable);
+        }
+
+        [Fact]
+        public void An_access_code_sets_the_user_level_offline_and_asks_the_device_for_it_online()
+        {
+            var host = new ModelHost("FMP5x", new StringWriter());
+            var code = host.Find("Parameters.TRDExpertBlockContainer.STD_AccessCode_1");
+            var userLevel = host.Find("Parameters.TRDDisplayBlockContainer.STD_UserLevel_1");
+
+            Assert.True(code.TryWrite("6796", out var reason), reason);
+            Assert.Equal((ushort)32807, userLevel.ValueObject);
+
+            Assert.True(host.Run("online"));
+            var published = new List<string>();
+            userLevel.Published += (o, why, value) => published.Add(why.Name);
+            Assert.True(code.TryWrite("2750", out reason), reason);
+
+            Assert.Equal((ushort)32807, userLevel.ValueObject);
+            Assert.True(userLevel.ToBeRead);
+            Assert.Equal(new[] { "CreateToBeRead" }, published);
+        }
+
+        [Fact]
+        public void A_permitted_mode_write_shows_which_target_modes_turned_invalid()
+        {
+            var output = new StringWriter();
+            var host = new ModelHost("FMP5x", output);
+            const string modeBlk = "Parameters.AnalogInputBlockBlockContainer[1].ModeBlk.";
+            Assert.True(host.Find(modeBlk + "AI_ModeBlk_Target_1").TryWrite("0x08", out var reason), reason);
+
+            Assert.True(host.Run("set", modeBlk + "AI_ModeBlk_Permitted_1", "0x88"));
+
+            Assert.Contains($"  {modeBlk}AI_ModeBlk_Target_1: not valid ", output.ToString());
+            Assert.EndsWith("-> 1 2 4 16 32 64", output.ToString().Split('\n').First(l => l.StartsWith($"  {modeBlk}AI_ModeBlk_Target_1: not valid")).TrimEnd());
         }
     }
 }
