@@ -10,7 +10,7 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
 	/// <summary>
-	/// Sequence rule of the commissioning wizard (Online_Commissioning_1721892083_0_1, 31 pages, see its
+	/// Sequence rule of the commissioning wizard (Online_Commissioning_1721892083_0_1, 30 pages, see its
 	/// MenuItemsList). Its arguments are the 47 paths of the SequenceDependencyAttribute in
 	/// DatasetOnlineMenuContainer.17.cs; the page logic follows part 001's rule for the pages both parts share.
 	/// Each visibility dependency runs only when its own arguments are there.
@@ -74,56 +74,55 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 				SetItemValidity(4, solid);
 				SetItemValidity(5, !solid);
 				SetItemValidity(8, solid);
-				SetItemValidity(20, !solid);
-				SetItemValidity(21, solid);
+				SetItemValidity(19, !solid);
+				SetItemValidity(20, solid);
 				// Dependency: IsMediumTypeNotSolidAndTankTypeBypassOrStillingWell
 				if (oTankType != null)
 				{
 					bool bypass = oTankType.Value == TankTypeBypass || oTankType.Value == TankTypeStillingWell;
 					SetItemValidity(9, !solid && !bypass);
 					SetItemValidity(10, !solid && bypass);
-					SetItemValidity(11, !solid && bypass);
 				}
 				// Dependency: IsSimulationActiveAndMediumTypeLiquid / IsSimulationActiveAndMediumTypeSolid
 				if (oSimulatMode != null && oStateSimulationMode != null)
 				{
 					bool simulation = oSimulatMode.Value != Off || oStateSimulationMode.Value != Off;
-					SetItemValidity(23, !solid && simulation);
-					SetItemValidity(24, solid && simulation);
+					SetItemValidity(22, !solid && simulation);
+					SetItemValidity(23, solid && simulation);
 				}
 			}
 			// Dependency: IsAssignAIChannelsYes
 			if (oAssignAIChannels != null)
 			{
-				SetItemValidity(15, oAssignAIChannels.Value == Yes);
+				SetItemValidity(14, oAssignAIChannels.Value == Yes);
 			}
 			// Dependency: IsPFSAvailable
 			if (oFunctionBlockTable != null)
 			{
-				SetItemValidity(16, oFunctionBlockTable.Value >= 1);
+				SetItemValidity(15, oFunctionBlockTable.Value >= 1);
 			}
 			// Dependency: IsVerifySettingsSimulationYes
 			if (oVerifySettingsSimulation != null)
 			{
-				SetItemValidity(22, oVerifySettingsSimulation.Value == Yes);
+				SetItemValidity(21, oVerifySettingsSimulation.Value == Yes);
 			}
 			// Dependency: user level 3 and above
 			if (oLocalUserLevel != null)
 			{
-				SetItemValidity(25, oLocalUserLevel.Value >= 3);
+				SetItemValidity(24, oLocalUserLevel.Value >= 3);
 			}
 			// Dependency: IsDisplayAvailable / IsDisplayNotAvailable
 			if (oModuleAvailable != null)
 			{
-				SetItemValidity(27, oModuleAvailable.Value == 1);
-				SetItemValidity(28, oModuleAvailable.Value != 1);
+				SetItemValidity(26, oModuleAvailable.Value == 1);
+				SetItemValidity(27, oModuleAvailable.Value != 1);
 			}
 
 			#endregion changeMenuItemsValidity
 
 			#region PageSwitches
 			Abort.Enable(CurrentPage != 0);		// Cancel: Enabled if not first page
-			bool lastPages = CurrentPage >= 29;
+			bool lastPages = CurrentPage >= 28;
 			SetAbortButton(lastPages);
 
 			int ipage = CurrentPage;
@@ -153,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 					if (oLocalBlockMode != null && (oLocalBlockMode.Value & 128) == 128)
 						Next.Enable();
 					break;
-				case 30:
+				case 29:
 					Next.Disable(); // force disable next button on last page
 					Next.Hide();
 					break;
@@ -170,8 +169,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 					JumpToPrevious();
 					return;
 				case EButtonType.Abort:
-					if (ipage == 29)
-						JumpTo(30);
+					if (ipage == 28)
+						JumpTo(29);
 					else
 						JumpTo(0);
 					return;
@@ -208,8 +207,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 							JumpTo(3);
 						}
 						return;
+					case 22:
 					case 23:
-					case 24:
 						// Deactivate all simulations: switch the simulation modes off.
 						if (oDeactivateAllSimulation != null && oDeactivateAllSimulation.Value == Yes)
 						{
@@ -225,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 							}
 						}
 						break;
-					case 27:
+					case 26:
 						// Display backup: Yes executes the backup in the display; the choice returns to No.
 						if (oDisplayBackup != null && oDisplayBackup.Value == Yes && oBackupAction != null && oBackupAction.IsDeviceWritable)
 						{
@@ -239,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 							_preventRecursion = false;
 						}
 						break;
-					case 30:
+					case 29:
 						return;
 				}
 				if (!WriteParameterFlag)

@@ -62,7 +62,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// <param name="button">the button pressed (null when no button is)</param>
         public abstract void DoCalculate(object sender, IPublishingReasons reason, ButtonControl button);
 
-        /// <summary>Sets whether the page at this index may be shown (JumpToNext and JumpToPrevious pass over invalid pages).</summary>
+        /// <summary>Sets whether the page at this index may be shown (JumpToNext passes over invalid pages).</summary>
         protected void SetItemValidity(int item, bool isValid) => Menu?.SetItemValidity(item, isValid);
 
         /// <summary>True when the page may be shown.</summary>
@@ -78,7 +78,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// <summary>Asks to show the next valid page once the calculation returned.</summary>
         protected void JumpToNext() => _jump = JumpKind.Next;
 
-        /// <summary>Asks to show the page shown before this one (the previous valid page when none was) once the calculation returned.</summary>
+        /// <summary>Asks to show the page shown before this one (the previous valid page when the wizard came to this one by no jump) once the calculation returned.</summary>
         protected void JumpToPrevious() => _jump = JumpKind.Previous;
 
         /// <summary>Asks to write the value to the parameter and to the device once the click's calculation returned.</summary>
@@ -153,7 +153,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
                     {
                         var last = _history[_history.Count - 1];
                         _history.RemoveAt(_history.Count - 1);
-                        if (last < CurrentPage && IsPageValid(last))
+                        if (last < CurrentPage)
                             target = last;
                     }
                     if (target < 0)
