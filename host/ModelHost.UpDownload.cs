@@ -14,7 +14,7 @@ namespace DeviceModelHost
     /// <summary>
     /// Upload, download and restore of the offline dataset against the connected device. Upload reads the parameters
     /// of the dataset <c>UpDownloadDatasetParameter</c> selects (their dataset affinity) from the device into the
-    /// offline dataset; download writes the offline values in the order of the download list: the clone list for the
+    /// offline dataset (a device value the parameter's rules refuse is printed and not taken); download writes the offline values in the order of the download list: the clone list for the
     /// clone dataset, for the restore dataset the restore list to an identical device or the not-same-device list to
     /// another one, as <c>DownloadMode</c> (DownloadMode_ENUM8) says; restore writes the restore list. While one runs
     /// the dataset is locked and the dependencies see it (see <see cref="DatasetTransfer"/>).
@@ -63,13 +63,18 @@ namespace DeviceModelHost
             var parameters = DatasetAffinity.SelectedMembers(Dataset.Container, Dataset.Resolver)
                 .Where(o => o.IsDeviceReadable && FFDataObjectAddressing.TryGetAddress(o, out _)).ToList();
             _out.WriteLine($"upload: {parameters.Count} parameters of dataset {ValueText(Find("UpDownloadDatasetParameter"))}");
-            int read = 0, failed = 0;
+            int read = 0, refused = 0, failed = 0;
             using (DatasetTransfer.Begin(Dataset, DatasetTransferKind.Upload))
             {
                 foreach (var o in parameters)
                 {
                     var result = Port.ReadFromDevice(o);
-                    if (result.IsSuccessful())
+                    if (result.IsSuccessful() && o.WriteError)
+                    {
+                        refused++;
+                        _out.WriteLine($"  read {o.FullPath}: the device's value is not taken: {o.LastWriteError}");
+                    }
+                    else if (result.IsSuccessful())
                     {
                         read++;
                         _out.WriteLine($"  read {o.FullPath} = {Describe(o, o.ValueObject, formatted: false)}");
@@ -82,7 +87,7 @@ namespace DeviceModelHost
                     Transferred?.Invoke(o);
                 }
             }
-            _out.WriteLine($"upload: {read} read, {failed} failed");
+            _out.WriteLine($"upload: {read} read, {refused} not taken by the model's rules, {failed} failed");
             return failed == 0;
         }
 
