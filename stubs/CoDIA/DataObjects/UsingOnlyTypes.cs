@@ -35,3 +35,18 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
 
     public interface ICtDynamicFDIFieldAttribute { }
 }
+
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.CommunicationElements
+{
+    public abstract class CommunicationBaseElement { }
+}
+
+namespace CoDIA.Extension.Interfaces.NetMethodsSupport
+{
+    public abstract class MethodPackage { }
+}
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Localization
+{
+    public static class EDDLocalizationService { }
+}
