@@ -10,17 +10,17 @@ namespace DeviceModel.Tests
     public class MenuTests
     {
         [Theory]
-        [InlineData("FMR5x")]
-        public void The_offline_root_menu_lists_its_pages_which_open_once_the_offline_configuration_is_confirmed(string part)
+        [InlineData("FMP5x", "RootOfflineConfigPageWithDeviceImage Offline_DisplayOperation_2016078477_0_1 Offline_Setup_809068640_0_1 Offline_Diagnostics_1045914440_0_1 Offline_Expert_1074393018_0_1")]
+        [InlineData("FMR5x", "RootOfflineConfigPageWithDeviceImage Offline_Setup_809068640_0_1 Offline_Diagnostics_1045914440_0_1 Offline_Expert_1074393018_0_1")]
+        public void The_offline_root_menu_lists_its_pages_which_open_once_the_offline_configuration_is_confirmed(string part, string pageNames)
         {
             var host = new ModelHost(part, new StringWriter());
             var root = host.Menus.Root;
             Assert.Equal("OfflineDeviceMenu", root.Name);
             var pages = host.Menus.Page(root);
-            Assert.Equal(new[] { "RootOfflineConfigPageWithDeviceImage", "Offline_Setup_809068640_0_1", "Offline_Diagnostics_1045914440_0_1", "Offline_Expert_1074393018_0_1" },
-                pages.Select(e => e.Item.Target));
+            Assert.Equal(pageNames.Split(' '), pages.Select(e => e.Item.Target));
             Assert.All(pages, e => Assert.Same(host.Menus.FindMenu(e.Item.Target), e.Target));
-            Assert.Equal(new[] { true, false, false, false }, pages.Select(e => e.IsValid));
+            Assert.Equal(pages.Select(e => e.Index == 0), pages.Select(e => e.IsValid));
 
             Assert.True(host.Find("Parameters.OfflineConfiguration_SelectionOk_Local").TryWrite("33138", out var reason), reason);
 
