@@ -1,6 +1,5 @@
 #region Using directives
 using System.Drawing;
-using EDD = CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Localization;
 using EF = CoDIA.Extension.EDDDataTypes.EDDDataTypes;
@@ -9,6 +8,7 @@ using DoF = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {
+    using EDD = global::CoDIA.Extension.EDDDataTypes.ListItem;
 	/// <summary>
 	///   <para>Menu items list provider for Online_Wizard_AdditionalSettings4c_962751942_1721892083_1.</para>
 	/// </summary>
