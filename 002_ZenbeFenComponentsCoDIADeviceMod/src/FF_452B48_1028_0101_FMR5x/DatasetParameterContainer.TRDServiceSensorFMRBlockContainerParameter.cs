@@ -28,28 +28,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     // Allows context-sensitive help to be configured per-connection and displayed by inserted UI components !!
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(_helpUri:""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(
-                        _dynamicDefaultFloat: SB_DistanceHysteresis_1_DynamicDefaultFloatFunc), // [m] default is 0, minimum is 0 [m], maximum is 656.16797[m]
+                        SB_DistanceHysteresis_1_DynamicDefaultFloatFunc), // [m] default is 0, minimum is 0 [m], maximum is 656.16797[m]
                     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(
-                        _dynamicMaxFloat: SB_DistanceHysteresis_1_DynamicMaxFloatFunc, /* [m] */
-                        _dynamicMinFloat: SB_DistanceHysteresis_1_DynamicMinFloatFunc /* [m] */),
+                        SB_DistanceHysteresis_1_DynamicMinFloatFunc, /* [m] */
+                        SB_DistanceHysteresis_1_DynamicMaxFloatFunc /* [m] */),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute(
-                        _dynamicReplacingType: typeof(DatasetParameterContainer), 
-                        _dynamicReplacingFunc: "SB_DistanceHysteresis_1_DynamicEDDEditDisplayFormatString"),
+                        typeof(DatasetParameterContainer), 
+                        "SB_DistanceHysteresis_1_DynamicEDDEditDisplayFormatString"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-                        _ruleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
-                        _lowerLimit: 0.00001f, 
-                        _upperLimit: null),
+                        typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
+                        0.00001f, 
+                        null),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-                        _dynamicUnitLineage: "DeviceModelResources", 
-                        _dynamicUnitFunc: "_unit", 
-                        _unitUUID: "73816a57-c996-7353-3a23-1a534240520d", 
-                        _unitName: "unit", 
-                        _unitText: "UNIT"),
+                        "DeviceModelResources", 
+                        "_unit", 
+                        "73816a57-c996-7353-3a23-1a534240520d", 
+                        "unit", 
+                        "UNIT"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        _globalFuncInterfaceType: typeof(SB_DistanceHysteresis_1_GlobalDep), 
-                        _publishers: new string[]
+                        typeof(SB_DistanceHysteresis_1_GlobalDep), 
+                        new string[]
                             {
                                 "$.Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1", 
                                 "$.Parameters.TRDSetupFMRBlockContainer.SU_Length_1", 
@@ -57,10 +57,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                                 "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"
                             }),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(
-                        _mask: 0b11,
-                        _path: _String_UpDownloadDatasetParameter),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(_lineage: "DeviceModelResources", _labelName: "HysteresisX", _uuid: "c5c9ef44-c297-4a57-576c-557d8791a597", _label: "Hysteresis", _labelName_help: "hysteresis [mm] for filtered distance"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(_userLevelMask: 0b11, _userLevelResourceLineage: _String_Parameters_LocalUserLevel)
+                        0b11,
+                        _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HysteresisX", "c5c9ef44-c297-4a57-576c-557d8791a597", "Hysteresis", "hysteresis [mm] for filtered distance"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(0b11, _String_Parameters_LocalUserLevel)
                 };
             }
 
@@ -81,32 +81,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     // Allows context-sensitive help to be configured per-connection and displayed by inserted UI components !!
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(_helpUri:""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(20f),
                     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0f, 200000f),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(
-                        _lineage: "DeviceModelResources",
-                        _labelName: "Second_s",
-                        _uuid: "4c826769-bb82-7a55-692d-59a622fd2e21", 
-                        _label: "s",
-                        _labelName_help: "UNIT"),
+                        "DeviceModelResources",
+                        "Second_s",
+                        "4c826769-bb82-7a55-692d-59a622fd2e21", 
+                        "s",
+                        "UNIT"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-                        _ruleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
-                        _lowerLimit:0.00001f, 
-                        _upperLimit:null),
+                        typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
+                        0.00001f, 
+                        null),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        _globalFuncInterfaceType: typeof(SB_AdaptFilterConstantMax_1_GlobalDep),
-                        _publishers: new string[]
+                        typeof(SB_AdaptFilterConstantMax_1_GlobalDep),
+                        new string[]
                             {
                                 "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1",
                                 "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"
                             }),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(
-                        _mask: 0b11,
-                        _path: _String_UpDownloadDatasetParameter),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(_lineage: "DeviceModelResources", _labelName: "MaxIntegrationTime", _uuid: "c6d8fda0-2bfb-d6d5-cec6-6efdc8e48777", _label: "Max. integration time", _labelName_help: "tau max [s] for adaptive distance filter"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(_userLevelMask: 0b11, _userLevelResourceLineage: _String_Parameters_LocalUserLevel)
+                        0b11,
+                        _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaxIntegrationTime", "c6d8fda0-2bfb-d6d5-cec6-6efdc8e48777", "Max. integration time", "tau max [s] for adaptive distance filter"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(0b11, _String_Parameters_LocalUserLevel)
                 };
             }
 
@@ -126,28 +126,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     // Allows context-sensitive help to be configured per-connection and displayed by inserted UI components !!
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(_helpUri:""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(
-                        _dynamicDefaultFloat: SB_InnovationAtFilterConstantMin_1_DynamicDefaultFloatFunc), // [m] default is 0.004, minimum is 0 [m], maximum is 656.16797[m]
+                        SB_InnovationAtFilterConstantMin_1_DynamicDefaultFloatFunc), // [m] default is 0.004, minimum is 0 [m], maximum is 656.16797[m]
                     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(
-                        _dynamicMaxFloat: SB_InnovationAtFilterConstantMin_1_DynamicMaxFloatFunc, /* [m] */
-                        _dynamicMinFloat: SB_InnovationAtFilterConstantMin_1_DynamicMinFloatFunc /* [m] */),
+                        SB_InnovationAtFilterConstantMin_1_DynamicMinFloatFunc, /* [m] */
+                        SB_InnovationAtFilterConstantMin_1_DynamicMaxFloatFunc /* [m] */),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute(
-                        _dynamicReplacingType: typeof(DatasetParameterContainer), 
-                        _dynamicReplacingFunc: "SB_InnovationAtFilterConstantMin_1_DynamicEDDEditDisplayFormatString"),
+                        typeof(DatasetParameterContainer), 
+                        "SB_InnovationAtFilterConstantMin_1_DynamicEDDEditDisplayFormatString"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-                        _ruleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
-                        _lowerLimit: 0.00001f, 
-                        _upperLimit: null),
+                        typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
+                        0.00001f, 
+                        null),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-                        _dynamicUnitLineage: "DeviceModelResources", 
-                        _dynamicUnitFunc: "_unit", 
-                        _unitUUID: "e5c9189b-dacd-8f94-a33e-638278589283", 
-                        _unitName: "unit", 
-                        _unitText: "UNIT"),
+                        "DeviceModelResources", 
+                        "_unit", 
+                        "e5c9189b-dacd-8f94-a33e-638278589283", 
+                        "unit", 
+                        "UNIT"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        _globalFuncInterfaceType: typeof(SB_InnovationAtFilterConstantMin_1_GlobalDep), 
-                        _publishers: new string[]
+                        typeof(SB_InnovationAtFilterConstantMin_1_GlobalDep), 
+                        new string[]
                             {
                                 "$.Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1", 
                                 "$.Parameters.TRDSetupFMRBlockContainer.SU_Length_1", 
@@ -155,10 +155,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                             "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"
                             }),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(
-                        _mask: 0b11,
-                        _path: _String_UpDownloadDatasetParameter),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(_lineage: "DeviceModelResources", _labelName: "DeltaAtIntegrationTime", _uuid: "140361f8-9a37-614a-1cec-900d009f11e5", _label: "Delta at integration time", _labelName_help: "Innovation at min delay constant"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(_userLevelMask: 0b11, _userLevelResourceLineage: _String_Parameters_LocalUserLevel)
+                        0b11,
+                        _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DeltaAtIntegrationTime", "140361f8-9a37-614a-1cec-900d009f11e5", "Delta at integration time", "Innovation at min delay constant"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(0b11, _String_Parameters_LocalUserLevel)
                 };
             }
 
@@ -179,23 +179,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     // Allows context-sensitive help to be configured per-connection and displayed by inserted UI components !!
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(_helpUri:""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
-                        _defaultUnsignedShort: 0x80C7), // 0, "Normal measurement", default 0x80C7
+                        0x80C7), // 0, "Normal measurement", default 0x80C7
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(BlockDistanceMeasMode_ENUM16)), 
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        _globalFuncInterfaceType: typeof(SB_BlockDistanceMeasMode_1_GlobalDep), 
-                        _publishers: new string[]
+                        typeof(SB_BlockDistanceMeasMode_1_GlobalDep), 
+                        new string[]
                             {
                                 "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", 
                                 "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"
                             }),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(
-                        _mask: 0b11,
-                        _path: _String_UpDownloadDatasetParameter),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(_lineage: "DeviceModelResources", _labelName: "BlockingDistanceEvaluationMode", _uuid: "02395600-7764-502d-188d-b4bceceafe05", _label: "Blocking distance evaluation mode", _labelName_help: "block distance measurement mode"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(_userLevelMask: 0b11, _userLevelResourceLineage: _String_Parameters_LocalUserLevel)
+                        0b11,
+                        _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BlockingDistanceEvaluationMode", "02395600-7764-502d-188d-b4bceceafe05", "Blocking distance evaluation mode", "block distance measurement mode"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(0b11, _String_Parameters_LocalUserLevel)
                 };
             }
 
@@ -217,28 +217,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 {
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                     // Allows context-sensitive help to be configured per-connection and displayed by inserted UI components !!
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(_helpUri:""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(
-                        _dynamicDefaultFloat: SB_CalibrationWindowSize_1_DynamicDefaultFloatFunc), // [m] default is 0.6, minimum is 0 [m], maximum is 656.16797[m]
+                        SB_CalibrationWindowSize_1_DynamicDefaultFloatFunc), // [m] default is 0.6, minimum is 0 [m], maximum is 656.16797[m]
                     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(
-                        _dynamicMaxFloat: SB_CalibrationWindowSize_1_DynamicMaxFloatFunc, /* [m] */
-                        _dynamicMinFloat: SB_CalibrationWindowSize_1_DynamicMinFloatFunc /* [m] */),
+                        SB_CalibrationWindowSize_1_DynamicMinFloatFunc, /* [m] */
+                        SB_CalibrationWindowSize_1_DynamicMaxFloatFunc /* [m] */),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute(
-                        _dynamicReplacingType: typeof(DatasetParameterContainer), 
-                        _dynamicReplacingFunc: "SB_CalibrationWindowSize_1_DynamicEDDEditDisplayFormatString"),
+                        typeof(DatasetParameterContainer), 
+                        "SB_CalibrationWindowSize_1_DynamicEDDEditDisplayFormatString"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-                        _ruleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
-                        _lowerLimit: 0.00001f, 
-                        _upperLimit: null),
+                        typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
+                        0.00001f, 
+                        null),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-                        _dynamicUnitLineage: "DeviceModelResources", 
-                        _dynamicUnitFunc: "_unit", 
-                        _unitUUID: "6ba4a85e-b757-7875-7e67-51573e3f4e3a", 
-                        _unitName: "unit", 
-                        _unitText: "UNIT"),
+                        "DeviceModelResources", 
+                        "_unit", 
+                        "6ba4a85e-b757-7875-7e67-51573e3f4e3a", 
+                        "unit", 
+                        "UNIT"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        _globalFuncInterfaceType: typeof(SB_CalibrationWindowSize_1_GlobalDep), 
-                        _publishers: new string[]
+                        typeof(SB_CalibrationWindowSize_1_GlobalDep), 
+                        new string[]
                             {
                                 "$.Parameters.TRDExpertFMRBlockContainer.SB_CalibrationDistanceMode_1", 
                                 "$.Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1", 
@@ -247,10 +247,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                                 "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"
                             }),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(
-                        _mask: 0b11,
-                        _path: _String_UpDownloadDatasetParameter),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(_lineage: "DeviceModelResources", _labelName: "ReferenceEchoWindow", _uuid: "bdc3f6b6-dffd-f0cd-c98b-bee0ecf7889a", _label: "Reference echo window", _labelName_help: "calibration window size"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(_userLevelMask: 0b11, _userLevelResourceLineage: _String_Parameters_LocalUserLevel)
+                        0b11,
+                        _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ReferenceEchoWindow", "bdc3f6b6-dffd-f0cd-c98b-bee0ecf7889a", "Reference echo window", "calibration window size"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(0b11, _String_Parameters_LocalUserLevel)
                 };
             }
 
@@ -275,25 +275,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 // 0.00001 with no upper limit means a factor of zero or below is rejected.
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(_deviceReadable: true, _deviceWritable: false),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Local),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                     // Allows context-sensitive help to be configured per-connection and displayed by inserted UI components !!
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(_helpUri:""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1f),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-                        _ruleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
-                        _lowerLimit: 0.00001f, 
-                        _upperLimit: null),
+                        typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
+                        0.00001f, 
+                        null),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        _globalFuncInterfaceType: typeof(SB_PresentCalibrationFactor_1_GlobalDep), 
-                        _publishers: new string[]
+                        typeof(SB_PresentCalibrationFactor_1_GlobalDep), 
+                        new string[]
                             {
                                 "$.Parameters.TRDExpertFMRBlockContainer.SB_CalibrationDistanceMode_1"
                             }),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(_lineage: "DeviceModelResources", _labelName: "PresentCalibrationFactor", _uuid: "f63a5639-aa26-dacb-ecd5-a4e2badded12", _label: "Present calibration factor", _labelName_help: "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(_userLevelMask: 0b11, _userLevelResourceLineage: _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PresentCalibrationFactor", "f63a5639-aa26-dacb-ecd5-a4e2badded12", "Present calibration factor", "no description available"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(0b11, _String_Parameters_LocalUserLevel)
                 };
             }
 
@@ -316,14 +316,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 {
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(), 
                     // Allows context-sensitive help to be configured per-connection and displayed by inserted UI components !!
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(_helpUri:""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
-                        _defaultUnsignedShort: 0x810C), // 0, "off", default 0x810C
+                        0x810C), // 0, "off", default 0x810C
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)), 
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        _globalFuncInterfaceType: typeof(SB_EchoHoldOn_1_GlobalDep), 
-                        _publishers: new string[]
+                        typeof(SB_EchoHoldOn_1_GlobalDep), 
+                        new string[]
                             {
                                 "$.Parameters.TRDSetupFMRBlockContainer.SB_MeasurementMode_1", 
                                 "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", 
@@ -331,10 +331,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                                 "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"
                             }),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(
-                        _mask: 0b11,
-                        _path: _String_UpDownloadDatasetParameter),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(_lineage: "DeviceModelResources", _labelName: "JumpDelayEchoLost", _uuid: "a866914c-8d92-8040-8941-447886576c91", _label: "Jump delay echo lost", _labelName_help: "echo hold on/off"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(_userLevelMask: 0b11, _userLevelResourceLineage: _String_Parameters_LocalUserLevel)
+                        0b11,
+                        _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "JumpDelayEchoLost", "a866914c-8d92-8040-8941-447886576c91", "Jump delay echo lost", "echo hold on/off"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(0b11, _String_Parameters_LocalUserLevel)
                 };
             }
 
@@ -358,28 +358,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 {
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                     // Allows context-sensitive help to be configured per-connection and displayed by inserted UI components !!
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(_helpUri:""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(
-                        _dynamicDefaultFloat: SB_EchoDelayOffsetDown_1_DynamicDefaultFloatFunc), // [m] default is 2, minimum is 0 [m], maximum is 328.08365[m]
+                        SB_EchoDelayOffsetDown_1_DynamicDefaultFloatFunc), // [m] default is 2, minimum is 0 [m], maximum is 328.08365[m]
                     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(
-                        _dynamicMaxFloat: SB_EchoDelayOffsetDown_1_DynamicMaxFloatFunc, /* [m] */
-                        _dynamicMinFloat: SB_EchoDelayOffsetDown_1_DynamicMinFloatFunc /* [m] */),
+                        SB_EchoDelayOffsetDown_1_DynamicMinFloatFunc, /* [m] */
+                        SB_EchoDelayOffsetDown_1_DynamicMaxFloatFunc /* [m] */),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute(
-                        _dynamicReplacingType: typeof(DatasetParameterContainer), 
-                        _dynamicReplacingFunc: "SB_EchoDelayOffsetDown_1_DynamicEDDEditDisplayFormatString"),
+                        typeof(DatasetParameterContainer), 
+                        "SB_EchoDelayOffsetDown_1_DynamicEDDEditDisplayFormatString"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-                        _ruleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
-                        _lowerLimit: 0.00001f, 
-                        _upperLimit: null),
+                        typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
+                        0.00001f, 
+                        null),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-                        _dynamicUnitLineage: "DeviceModelResources", 
-                        _dynamicUnitFunc: "_unit", 
-                        _unitUUID: "7185930c-aaa6-7479-6416-0c61354f2334", 
-                        _unitName: "unit", 
-                        _unitText: "UNIT"),
+                        "DeviceModelResources", 
+                        "_unit", 
+                        "7185930c-aaa6-7479-6416-0c61354f2334", 
+                        "unit", 
+                        "UNIT"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        _globalFuncInterfaceType: typeof(SB_EchoDelayOffsetDown_1_GlobalDep), 
-                        _publishers: new string[]
+                        typeof(SB_EchoDelayOffsetDown_1_GlobalDep), 
+                        new string[]
                             {
                                 "$.Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1", 
                                 "$.Parameters.TRDServiceSensorFMRBlockContainer.SB_EchoHoldOn_1", 
@@ -388,10 +388,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                             "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"
                             }),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(
-                        _mask: 0b11,
-                        _path: _String_UpDownloadDatasetParameter),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(_lineage: "DeviceModelResources", _labelName: "EchoLostWindowRight", _uuid: "c3bcd1b9-250b-ea5e-cea8-a917675ea1a5", _label: "Echo lost window right", _labelName_help: "delay offset of jump downwards"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(_userLevelMask: 0b11, _userLevelResourceLineage: _String_Parameters_LocalUserLevel)
+                        0b11,
+                        _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "EchoLostWindowRight", "c3bcd1b9-250b-ea5e-cea8-a917675ea1a5", "Echo lost window right", "delay offset of jump downwards"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(0b11, _String_Parameters_LocalUserLevel)
                 };
             }
 
@@ -414,28 +414,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 {
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                     // Allows context-sensitive help to be configured per-connection and displayed by inserted UI components !!
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(_helpUri:""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(
-                        _dynamicDefaultFloat: SB_EchoDelayOffsetUp_1_DynamicDefaultFloatFunc), // [m] default is 2, minimum is 0 [m], maximum is 328.08072[m]
+                        SB_EchoDelayOffsetUp_1_DynamicDefaultFloatFunc), // [m] default is 2, minimum is 0 [m], maximum is 328.08072[m]
                     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(
-                        _dynamicMaxFloat: SB_EchoDelayOffsetUp_1_DynamicMaxFloatFunc, /* [m] */
-                        _dynamicMinFloat: SB_EchoDelayOffsetUp_1_DynamicMinFloatFunc /* [m] */),
+                        SB_EchoDelayOffsetUp_1_DynamicMinFloatFunc, /* [m] */
+                        SB_EchoDelayOffsetUp_1_DynamicMaxFloatFunc /* [m] */),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute(
-                        _dynamicReplacingType: typeof(DatasetParameterContainer), 
-                        _dynamicReplacingFunc: "SB_EchoDelayOffsetUp_1_DynamicEDDEditDisplayFormatString"),
+                        typeof(DatasetParameterContainer), 
+                        "SB_EchoDelayOffsetUp_1_DynamicEDDEditDisplayFormatString"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-                        _ruleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
-                        _lowerLimit: 0.00001f, 
-                        _upperLimit: null),
+                        typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
+                        0.00001f, 
+                        null),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-                        _dynamicUnitLineage: "DeviceModelResources", 
-                        _dynamicUnitFunc: "_unit", 
-                        _unitUUID: "59489350-b99a-7a30-1016-0c61354f1415", 
-                        _unitName: "unit", 
-                        _unitText: "UNIT"),
+                        "DeviceModelResources", 
+                        "_unit", 
+                        "59489350-b99a-7a30-1016-0c61354f1415", 
+                        "unit", 
+                        "UNIT"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        _globalFuncInterfaceType: typeof(SB_EchoDelayOffsetUp_1_GlobalDep), 
-                        _publishers: new string[]
+                        typeof(SB_EchoDelayOffsetUp_1_GlobalDep), 
+                        new string[]
                             {
                                 "$.Parameters.TRDSetupFMRBlockContainer.SU_DecimalPlacesLength_1", 
                                 "$.Parameters.TRDServiceSensorFMRBlockContainer.SB_EchoHoldOn_1", 
@@ -444,10 +444,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                             "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"
                             }),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(
-                        _mask: 0b11,
-                        _path: _String_UpDownloadDatasetParameter),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(_lineage: "DeviceModelResources", _labelName: "EchoLostWindowLeft", _uuid: "b8d3ddbb-20aa-d886-dd64-4d866785a689", _label: "Echo lost window left", _labelName_help: "delay offset of jump upwards"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(_userLevelMask: 0b11, _userLevelResourceLineage: _String_Parameters_LocalUserLevel)
+                        0b11,
+                        _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "EchoLostWindowLeft", "b8d3ddbb-20aa-d886-dd64-4d866785a689", "Echo lost window left", "delay offset of jump upwards"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(0b11, _String_Parameters_LocalUserLevel)
                 };
             }
 
@@ -469,36 +469,36 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     // Allows context-sensitive help to be configured per-connection and displayed by inserted UI components !!
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(_helpUri:""),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(
-                        _dynamicDefaultFloat: SB_DrainingVelocity_1_DynamicDefaultFloatFunc), // [m/h] default is 17.999985, minimum is ? [m/h], maximum is ? [m/h]
+                        SB_DrainingVelocity_1_DynamicDefaultFloatFunc), // [m/h] default is 17.999985, minimum is ? [m/h], maximum is ? [m/h]
                     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(
-                        _dynamicMaxFloat: SB_DrainingVelocity_1_DynamicMaxFloatFunc, /* [m/h] */
-                        _dynamicMinFloat: SB_DrainingVelocity_1_DynamicMinFloatFunc /* [m/h] */),
+                        SB_DrainingVelocity_1_DynamicMinFloatFunc, /* [m/h] */
+                        SB_DrainingVelocity_1_DynamicMaxFloatFunc /* [m/h] */),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-                        _ruleType: typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
-                        _lowerLimit: 0.00001f, 
-                        _upperLimit: null),
+                        typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 
+                        0.00001f, 
+                        null),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-                        _dynamicUnitLineage: "DeviceModelResources", 
-                        _dynamicUnitFunc: "_unit", 
-                        _unitUUID: "3a6fa373-b8a7-2c0d-261c-1551392f3803", 
-                        _unitName: "unit", 
-                        _unitText: "UNIT"),
+                        "DeviceModelResources", 
+                        "_unit", 
+                        "3a6fa373-b8a7-2c0d-261c-1551392f3803", 
+                        "unit", 
+                        "UNIT"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        _globalFuncInterfaceType: typeof(SB_DrainingVelocity_1_GlobalDep), 
-                        _publishers: new string[]
+                        typeof(SB_DrainingVelocity_1_GlobalDep), 
+                        new string[]
                             {
                                 "$.Parameters.TRDSetupFMRBlockContainer.SU_Length_1", 
                                 "$.Parameters.TRDAdvDiagBlockContainer.STD_LockingState_1", 
                             "$.Parameters.TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_Target_1"
                             }),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(
-                        _mask: 0b11,
-                        _path: _String_UpDownloadDatasetParameter),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(_lineage: "DeviceModelResources", _labelName: "DrainingFilter", _uuid: "bfd903ac-8985-5277-6b67-52807c7f818b", _label: "Draining filter", _labelName_help: "draining velocity"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(_userLevelMask: 0b11, _userLevelResourceLineage: _String_Parameters_LocalUserLevel)
+                        0b11,
+                        _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DrainingFilter", "bfd903ac-8985-5277-6b67-52807c7f818b", "Draining filter", "draining velocity"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(0b11, _String_Parameters_LocalUserLevel)
                 };
             }
 

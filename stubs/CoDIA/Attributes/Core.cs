@@ -157,6 +157,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public DynamicFloatDefaultAttribute(float defaultValue, DynamicFloatDefaultDelegate defaultDelegate)
             : this(defaultDelegate, defaultValue) { }
 
+        /// <summary>The default the delegate supplies (it is asked once, when the attribute is made).</summary>
+        public DynamicFloatDefaultAttribute(DynamicFloatDefaultDelegate defaultDelegate)
+            : this(defaultDelegate, defaultDelegate()) { }
+
         public float Value { get; }
         public DynamicFloatDefaultDelegate DefaultDelegate { get; }
         public override object DefaultValue => Value;

@@ -195,6 +195,33 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
             FormatDelegate = formatDelegate;
         }
 
+        /// <summary>
+        /// The format given by name: a static string method, property or field of that name on the type (any
+        /// visibility); when the type has none, no format is given.
+        /// </summary>
+        public DynamicEDDEditDisplayFormatAttribute(Type replacingType, string replacingMember)
+            : this(FormatOf(replacingType, replacingMember))
+        {
+        }
+
+        private static string FormatOf(Type type, string name)
+        {
+            const global::System.Reflection.BindingFlags any = global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.FlattenHierarchy;
+            for (var t = type; t != null; t = t.DeclaringType)
+            {
+                var method = t.GetMethod(name, any, null, Type.EmptyTypes, null);
+                if (method != null && method.ReturnType == typeof(string))
+                    return (string)method.Invoke(null, null);
+                var property = t.GetProperty(name, any);
+                if (property != null && property.PropertyType == typeof(string))
+                    return (string)property.GetValue(null);
+                var field = t.GetField(name, any);
+                if (field != null && field.FieldType == typeof(string))
+                    return (string)field.GetValue(null);
+            }
+            return null;
+        }
+
         public string EditFormat { get; }
         public string DisplayFormat { get; }
         public DynamicEDDEditDisplayFormatDelegate FormatDelegate { get; }
