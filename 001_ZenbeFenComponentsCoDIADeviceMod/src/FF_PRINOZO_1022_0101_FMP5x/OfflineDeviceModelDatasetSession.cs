@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
         /// </summary>
         public readonly DatasetParameterContainer Parameters =
             new DatasetParameterContainer(
-            CommonContainerAttrProviders.NoAttribute);
+            global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders.NoAttribute.Instance);
 
         public OfflineDeviceModelDatasetSession() {
         }

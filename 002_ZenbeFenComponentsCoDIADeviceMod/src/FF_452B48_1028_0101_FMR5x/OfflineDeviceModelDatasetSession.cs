@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             /// without a live connection. The field is readonly, so the container itself can never
             /// be replaced, though its contents may still change.
             /// </summary>
-            public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(CommonContainerAttrProviders.NoAttribute);
+            public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders.NoAttribute.Instance);
 
       /// <summary>
       /// Adds no setup of its own beyond the base constructor, so the session starts with only the
