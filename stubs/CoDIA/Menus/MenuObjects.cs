@@ -26,7 +26,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Menus
         private static readonly ConditionalWeakTable<DataObjectContainerBase, Dictionary<string, DataObjectBase>> Created =
             new ConditionalWeakTable<DataObjectContainerBase, Dictionary<string, DataObjectBase>>();
 
-        private static readonly Dictionary<Type, List<MethodInfo>> ProvidersByType = new Dictionary<Type, List<MethodInfo>>();
+        private static readonly Dictionary<Type, List<MemberInfo>> ProvidersByType = new Dictionary<Type, List<MemberInfo>>();
 
         /// <summary>Gives every menu container, when it is created, its menu and image objects as children.</summary>
         [ModuleInitializer]
@@ -63,7 +63,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Menus
                 DataObjectDecoratorAttributeBase[] decorators;
                 try
                 {
-                    decorators = (DataObjectDecoratorAttributeBase[])provider.Invoke(null, null) ?? new DataObjectDecoratorAttributeBase[0];
+                    decorators = (DataObjectDecoratorAttributeBase[])(provider is MethodInfo method ? method.Invoke(null, null) : ((FieldInfo)provider).GetValue(null))
+                        ?? new DataObjectDecoratorAttributeBase[0];
                 }
                 catch (TargetInvocationException e)
                 {
@@ -108,23 +109,29 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Menus
             return null;
         }
 
-        /// <summary>The <c>static X_Attrs()</c> methods of the model's classes from the type up, that no public field of them uses.</summary>
-        private static List<MethodInfo> Providers(Type type)
+        /// <summary>
+        /// The <c>static X_Attrs()</c> methods and <c>static X_Attrs</c> array fields of the model's classes from the type up,
+        /// that no public field of them uses.
+        /// </summary>
+        private static List<MemberInfo> Providers(Type type)
         {
             lock (ProvidersByType)
             {
                 if (ProvidersByType.TryGetValue(type, out var found))
                     return found;
                 var fields = new HashSet<string>(type.GetFields(BindingFlags.Public | BindingFlags.Instance).Select(f => f.Name));
-                var methods = new List<MethodInfo>();
+                var providers = new List<MemberInfo>();
+                const BindingFlags statics = BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly;
                 for (var t = type; t != null && t.Assembly != typeof(MenuObjects).Assembly; t = t.BaseType)
-                    methods.AddRange(t.GetMethods(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly)
-                        .Where(m => m.Name.EndsWith("_Attrs", StringComparison.Ordinal) && m.GetParameters().Length == 0
-                            && m.ReturnType == typeof(DataObjectDecoratorAttributeBase[])
+                    providers.AddRange(t.GetMethods(statics)
+                        .Where(m => m.GetParameters().Length == 0 && m.ReturnType == typeof(DataObjectDecoratorAttributeBase[]))
+                        .Cast<MemberInfo>()
+                        .Concat(t.GetFields(statics).Where(f => f.FieldType == typeof(DataObjectDecoratorAttributeBase[])))
+                        .Where(m => m.Name.EndsWith("_Attrs", StringComparison.Ordinal)
                             && !fields.Contains(m.Name.Substring(0, m.Name.Length - "_Attrs".Length)))
                         .OrderBy(m => m.MetadataToken));
-                ProvidersByType.Add(type, methods);
-                return methods;
+                ProvidersByType.Add(type, providers);
+                return providers;
             }
         }
 

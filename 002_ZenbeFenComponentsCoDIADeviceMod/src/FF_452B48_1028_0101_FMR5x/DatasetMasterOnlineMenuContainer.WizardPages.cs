@@ -1,0 +1,169 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
+{
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+
+    /// <summary>
+    /// The content menus that the wizard pages (Online_Wizard_X) embed as their last item, Online_X, and no container file
+    /// provides, built like their sibling content menus (Online_AdditionalSettings4a_...): menu style, access and item list,
+    /// no label and no user level; the list's dependency where the model has one (it reads no parameter).
+    /// </summary>
+    public partial class DatasetMasterOnlineMenuContainer
+    {
+        private static DataObjectDecoratorAttributeBase[] Online_AdditionalSettings1_2132151614_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_AdditionalSettings1_2132151614_1721892083_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_AdditionalSettings1_2132151614_1721892083_1_MenuItemsList_GlobalDep))};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_AdditionalSettings3b_289058214_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_AdditionalSettings3b_289058214_1721892083_1_MenuItemsList))};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_AdditionalSettings4c_962751942_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_AdditionalSettings4c_962751942_1721892083_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_AdditionalSettings4c_962751942_1721892083_1_MenuItemsList_GlobalDep))};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_AdditionalSettings5b_1966142437_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_AdditionalSettings5b_1966142437_1721892083_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_AdditionalSettings5b_1966142437_1721892083_1_MenuItemsList_GlobalDep))};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_AdditionalSettings5c_727552230_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_AdditionalSettings5c_727552230_1721892083_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_AdditionalSettings5c_727552230_1721892083_1_MenuItemsList_GlobalDep))};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_DeviceInformation1_1811516439_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceInformation1_1811516439_1721892083_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_DeviceInformation1_1811516439_1721892083_1_MenuItemsList_GlobalDep))};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_DeviceInformation3_1481819672_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceInformation3_1481819672_1721892083_1_MenuItemsList))};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_MeasurementAdjustments1_877382334_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustments1_877382334_1721892083_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_MeasurementAdjustments1_877382334_1721892083_1_MenuItemsList_GlobalDep))};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_MeasurementAdjustments2LiqLevel_1153955879_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustments2LiqLevel_1153955879_1721892083_1_MenuItemsList))};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_MeasurementAdjustments2LiqLevelBypass_1239611995_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustments2LiqLevelBypass_1239611995_1721892083_1_MenuItemsList))};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_MeasurementAdjustments2S_1213987327_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustments2S_1213987327_1721892083_1_MenuItemsList))};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_MeasurementAdjustments2SmallEmpty_513315618_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustments2SmallEmpty_513315618_1721892083_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_MeasurementAdjustments2SmallEmpty_513315618_1721892083_1_MenuItemsList_GlobalDep))};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_OutputSettings3_956390946_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_OutputSettings3_956390946_1721892083_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_OutputSettings3_956390946_1721892083_1_MenuItemsList_GlobalDep))};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_OutputSettingsPAFF1a_1120330236_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_OutputSettingsPAFF1a_1120330236_1721892083_1_MenuItemsList))};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_OutputSettingsPAFF1b_2029223677_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_OutputSettingsPAFF1b_2029223677_1721892083_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_OutputSettingsPAFF1b_2029223677_1721892083_1_MenuItemsList_GlobalDep))};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_Welcome_838757596_1721892083_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_Welcome_838757596_1721892083_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_Welcome_838757596_1721892083_1_MenuItemsList_GlobalDep))};
+        }
+    }
+}
