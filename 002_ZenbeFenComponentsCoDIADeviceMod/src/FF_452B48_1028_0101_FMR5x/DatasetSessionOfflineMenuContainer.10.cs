@@ -28,7 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART1;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 	using OfflineSessionBase = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.OfflineSessionBase;
-    using static HARTDataTypesEnumerations;
     
     /// <summary>
     /// This class defines the menus defined for the offline dataset.
