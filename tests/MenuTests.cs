@@ -78,11 +78,12 @@ namespace DeviceModel.Tests
             var image = (EDDImageDataObject)host.Menus.Find("ApplicationAdjustments2_2082637657_1721892083_1_TubeDiameter_Instance_1_Image");
             var tankType = host.Find("Parameters.TRDSetupBlockContainer.SB_TankType_1");
 
-            Assert.True(tankType.TryWrite("33438", out var reason), reason);
-            Assert.Equal("2_2_Liq_TankType_RodCenteringDiscWithDiameter.gif", image.Path.ImageName);
-
-            Assert.True(tankType.TryWrite("32816", out reason), reason);
+            Assert.True(tankType.TryWrite("32816", out var reason), reason);
             Assert.Equal("2_2_Liq_TankType_StillingWellBypassPipeWithDiameter.gif", image.Path.ImageName);
+
+            Assert.True(host.Find("Parameters.TRDAdvSetupBlockContainer.SB_AntennaProbeType_1").TryWrite("33438", out reason), reason);
+            Assert.True(tankType.TryWrite("33438", out reason), reason);
+            Assert.Equal("2_2_Liq_TankType_RodCenteringDiscWithDiameter.gif", image.Path.ImageName);
         }
     }
 }

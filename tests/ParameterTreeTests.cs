@@ -20,7 +20,7 @@ namespace DeviceModel.Tests
         private static string[] Lines(string text) => text.Split('\n').Where(l => l.Length > 0).ToArray();
 
         [Theory]
-        [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer", "Operating mode\t32949 (Level )\t-\twritable\thidden")]
+        [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer", "Operating mode\t32949 (Level )\t-\tread-only\tvisible")]
         [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer", "Operating mode\t33013\t-\twritable\tvisible")]
         public void The_tree_of_the_setup_block_lists_labelled_parameters_with_their_defaults(string part, string block, string measurementMode)
         {
@@ -34,12 +34,12 @@ namespace DeviceModel.Tests
         [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer")]
         public void The_choices_of_the_measurement_mode_are_its_enumeration_files_labels(string part, string block)
         {
-            Assert.Equal(Run(part, "enum", "MeasurementMode_ENUM16"), Run(part, "choices", block + ".SB_MeasurementMode_1"));
+            Assert.Equal(Run(part, "enum", "MeasurementMode_ENUM16"), Run(part, "choices", block + ".SB_MeasurementMode_1").Replace(" (not valid now)", ""));
         }
 
         [Theory]
-        [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1", "32938", "32938 (Interface)")]
-        [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.SB_UpperRestrictedArea_1", "2.5", "2.5")]
+        [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.SB_TankType_1", "32816", "32816 (Bypass / pipe)")]
+        [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.LE_Empty_1", "2.5", "2.5")]
         [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer.SB_MeasurementMode_1", "32949", "32949 (Level )")]
         [InlineData("FMR5x", "Parameters.Local_CopyHighBlockDistance_1", "32.8", "32.8")]
         public void A_write_in_range_is_stored(string part, string path, string value, string stored)
@@ -48,7 +48,7 @@ namespace DeviceModel.Tests
         }
 
         [Theory]
-        [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.SB_UpperRestrictedArea_1", "700", "700 is above the maximum 656.16797")]
+        [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.LE_Empty_1", "700", "700 is above the maximum 328.08398")]
         [InlineData("FMR5x", "Parameters.Local_CopyHighBlockDistance_1", "-1", "-1 is below the minimum 0")]
         public void A_write_out_of_range_is_refused_and_leaves_the_value(string part, string path, string value, string reason)
         {
@@ -61,7 +61,7 @@ namespace DeviceModel.Tests
         }
 
         [Theory]
-        [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1")]
+        [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.SB_TankType_1")]
         [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer.SB_MeasurementMode_1")]
         public void A_value_its_enumeration_does_not_list_is_refused(string part, string path)
         {

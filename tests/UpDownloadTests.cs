@@ -65,7 +65,7 @@ namespace DeviceModel.Tests
             var selector = host.Find("UpDownloadDatasetParameter");
             var mode = host.Find("TRDSetupBlockContainer.SB_MeasurementMode_1");
             var attribute = mode.Decorators.OfType<DependencyAttribute>().Single(d => d.DependencyType.Name == "SB_MeasurementMode_1_OfflineDep");
-            // Bound to the objects its paths name; SB_MediumType_1 (part 001's TRDAdvSetup block, not built yet) is stood in for.
+            // Bound to the objects its paths name.
             var arguments = attribute.Paths.Select(p => host.Dataset.Resolve(p, mode) ?? new EDDEnumerated16DataObject((DataObjectBase.AttributesProvider)null)).ToArray();
             var preset = (AttributeDependency)Activator.CreateInstance(attribute.DependencyType);
             preset.Bind(mode, arguments, host.Dataset.Dependencies.HostState);
@@ -87,7 +87,7 @@ namespace DeviceModel.Tests
             Assert.False(writableDuring);
             Assert.Equal(before, Number(firstEcho));
             Assert.True(selector.IsDeviceWritable);
-            Assert.True(mode.TryWrite(32940, out _));
+            Assert.True(mode.TryWrite(32938, out _));
             preset.DoCalculate(new CalcInfo(new CalcReason(true), false));
             Assert.Equal(32907, Number(firstEcho));
         }

@@ -1,0 +1,29 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    /// <summary>
+    /// Offline dependency of SB_ProcessProperty_1 on the paths its DependencyAttribute names (draining and filling velocity, median filter delay, innovation and adaptive filter constants, targeting mode, measurement mode, maximum association count, medium type).
+    /// No file of the project gives the values it presets, so it presets none; it runs only
+    /// offline on a change of value, not while an upload, download or restore runs.
+    /// </summary>
+    public class SB_ProcessProperty_1_OfflineDep : FarValueDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
+
+            if ((!calcInfo.IsParameterOnline(dataObject)) &&
+                (!base.IsUpOrDownloadActive()) &&
+                (!base.IsRestoreActive()) &&
+                (calcInfo.Reason.ValueChanged))
+            {
+                for (int i = 0; i < _arguments.Length; i++)
+                {
+                    calcInfo.CheckArgument(_arguments[i]);
+                }
+            }
+        }
+    }
+}

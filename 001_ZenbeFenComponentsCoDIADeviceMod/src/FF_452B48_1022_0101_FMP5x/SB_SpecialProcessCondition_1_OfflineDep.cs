@@ -1,0 +1,29 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
+{
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    /// <summary>
+    /// Offline dependency of SB_SpecialProcessCondition_1 on the paths its DependencyAttribute names (medium type, upper area end-of-probe range, fix factor from highest echo, targeting mode, antenna/probe type, reset history control, tank type).
+    /// No file of the project gives the values it presets, so it presets none; it runs only
+    /// offline on a change of value, not while an upload, download or restore runs.
+    /// </summary>
+    public class SB_SpecialProcessCondition_1_OfflineDep : FarValueDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
+
+            if ((!calcInfo.IsParameterOnline(dataObject)) &&
+                (!base.IsUpOrDownloadActive()) &&
+                (!base.IsRestoreActive()) &&
+                (calcInfo.Reason.ValueChanged))
+            {
+                for (int i = 0; i < _arguments.Length; i++)
+                {
+                    calcInfo.CheckArgument(_arguments[i]);
+                }
+            }
+        }
+    }
+}
