@@ -70,5 +70,20 @@ namespace DeviceModel.Tests
 
             Assert.Contains("value: " + userLevel + "\n", output.ToString().Replace("\r", ""));
         }
+
+        [Fact]
+        public void An_analog_input_channel_is_writable_only_out_of_service()
+        {
+            var host = new ModelHost("FMR5x", new StringWriter());
+            var target = host.Find("Parameters.AnalogInputBlockBlockContainer[2].ModeBlk.AI_ModeBlk_Target_1");
+            var channel = host.Find("Parameters.AnalogInputBlockBlockContainer[2].AI_Channel_1");
+
+            Assert.True(target.TryWrite("0x08", out var reason), reason);
+            Assert.False(channel.IsDeviceWritable);
+            Assert.True(host.Find("Parameters.AnalogInputBlockBlockContainer[1].AI_Channel_1").IsDeviceWritable);
+
+            Assert.True(target.TryWrite("0x80", out reason), reason);
+            Assert.True(channel.IsDeviceWritable);
+        }
     }
 }
