@@ -33,11 +33,19 @@ namespace DeviceModelHost
             var provider = MenuLookup.ProviderType(menu);
             if (provider == null)
                 return Fail($"menu '{menu.Name}' names no items provider");
-            _out.WriteLine($"menu {menu.Name}: {menu.LabelText} (items of {provider.Name})");
+            _out.WriteLine($"menu {menu.Name}: {menu.LabelText} (items of {provider.Name})" + (menu.IsValidForUserLevel ? "" : $" (not valid for user level {menu.CurrentUserLevel}: needs {menu.AccessUserLevel})"));
             foreach (var entry in Menus.Page(menu))
-                _out.WriteLine(string.Join("\t", entry.Index, entry.Kind, OneLine(entry.Item.Target), OneLine(entry.Label), MenuValueText(entry), entry.IsValid ? "valid" : "not valid"));
+                _out.WriteLine(string.Join("\t", entry.Index, entry.Kind, OneLine(entry.Item.Target), OneLine(entry.Label), MenuValueText(entry), ValidityText(entry)));
             return true;
         }
+
+        /// <summary>True when the item is valid now: the menu's dependencies keep it valid and its target is valid for the current user level.</summary>
+        public static bool IsValidNow(MenuEntry entry) => entry.IsValid && (entry.Target == null || entry.Target.IsValidForUserLevel);
+
+        private static string ValidityText(MenuEntry entry) =>
+            !entry.IsValid ? "not valid"
+            : IsValidNow(entry) ? "valid"
+            : $"not valid for user level {entry.Target.CurrentUserLevel} (needs {entry.Target.AccessUserLevel})";
 
         private static string MenuValueText(MenuEntry entry) =>
             entry.Target is EDDImageDataObject image ? "image " + (image.Path?.ImageName ?? "-")

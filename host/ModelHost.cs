@@ -47,6 +47,9 @@ namespace DeviceModelHost
         /// <summary>Runs one command; false when it failed (the reason is printed).</summary>
         public bool Run(params string[] words)
         {
+            bool? result = null;
+            RunningCommand(words, ref result);
+            if (result.HasValue) return result.Value;
             switch (words[0].ToLowerInvariant())
             {
                 case "enum":
@@ -75,6 +78,9 @@ namespace DeviceModelHost
                     return (bool)command.Invoke(this, new object[] { words });
             }
         }
+
+        /// <summary>A command's other meaning in another host state (ModelHost.Online.cs: show/set while connected); result set: handled.</summary>
+        partial void RunningCommand(string[] words, ref bool? result);
 
         /// <summary>The part's class of this simple name, or null.</summary>
         public Type FindClass(string name) => _model.GetType(Namespace + "." + name, false);
@@ -124,7 +130,7 @@ namespace DeviceModelHost
                 _out.WriteLine($"unit: {UnitText(o)}");
                 _out.WriteLine(formats.DisplayFormat == null && formats.EditFormat == null ? "format: -" : $"format: display {formats.DisplayFormat ?? "-"}, edit {formats.EditFormat ?? "-"}");
             }
-            _out.WriteLine($"user level: {(o.AccessUserLevel == null ? "-" : $"{o.AccessUserLevel} (against {o.AccessUserLevelPath ?? "-"})")}");
+            _out.WriteLine($"user level: {UserLevelText(o)}");
             _out.WriteLine($"writable: {(o.IsDeviceWritable ? "yes" : "no")}, visible: {(o.IsVisible ? "yes" : "no")}");
             if (o.ConstraintRules.Count > 0)
                 _out.WriteLine($"rules: {string.Join(", ", o.ConstraintRules.Select(r => r.GetType().Name))}");
@@ -197,6 +203,12 @@ namespace DeviceModelHost
         private static string ChoiceText(IEnumeratedDataObject enumerated, EnumChoice choice) =>
             (enumerated.IsBitEnumeration ? $"0x{choice.Value:X}" : choice.Value.ToString()) + " " + choice.Label?.Text
             + (choice.IsValid ? "" : " (not valid now)");
+
+        /// <summary>The object's user level, the current level it is held against, and whether it is valid now.</summary>
+        private static string UserLevelText(DataObjectBase o) =>
+            o.AccessUserLevel == null ? "-"
+            : o.AccessUserLevelPath == null ? $"{o.AccessUserLevel} (against no user level parameter): valid now"
+            : $"{o.AccessUserLevel} (against {o.AccessUserLevelPath} = {o.CurrentUserLevel?.ToString(CultureInfo.InvariantCulture) ?? "no value"}): {(o.IsValidForUserLevel ? "valid now" : "not valid now")}";
 
         private static string ValueText(DataObjectBase o) => o.ValueType == null ? "-" : Describe(o, o.ValueObject);
 

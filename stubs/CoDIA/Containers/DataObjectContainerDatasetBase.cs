@@ -60,8 +60,8 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
     public class UserLevelContainer : DataObjectContainerBase
     {
-        /// <summary>The current user's level.</summary>
-        public U32DataObject Id = new U32DataObject(null);
+        /// <summary>The current user's level: a planning engineer (FDT level 3, the frame user who configures and downloads), until the host sets another.</summary>
+        public U32DataObject Id = new U32DataObject(null) { Default = 3, Value = 3 };
     }
 
     public class DatasetStateContainer : DataObjectContainerBase

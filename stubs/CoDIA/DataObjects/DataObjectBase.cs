@@ -77,6 +77,19 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public int? AccessUserLevel { get; set; }
         public string AccessUserLevelPath { get; set; }
 
+        /// <summary>The current user level: the value of the parameter its user-level path names (null: no path, or it names no value).</summary>
+        public int? CurrentUserLevel =>
+            AccessUserLevelPath != null && PathResolver?.Resolve(AccessUserLevelPath, this)?.ValueObject is IConvertible level
+                ? level.ToInt32(global::System.Globalization.CultureInfo.InvariantCulture)
+                : (int?)null;
+
+        /// <summary>
+        /// True when the object is valid for the current user level: it has no user level, or the current user level (read
+        /// now, so it follows every change the user level rule makes) is at least its level. Without a current level to
+        /// compare with, it is valid.
+        /// </summary>
+        public bool IsValidForUserLevel => AccessUserLevel == null || !(CurrentUserLevel is int current) || current >= AccessUserLevel.Value;
+
         public IReadOnlyList<ConstraintRuleBase> ConstraintRules => _rules;
 
         /// <summary>Why the last write was refused (null when it was accepted).</summary>
