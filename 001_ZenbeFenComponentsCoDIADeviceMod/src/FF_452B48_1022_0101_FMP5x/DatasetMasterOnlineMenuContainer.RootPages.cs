@@ -31,5 +31,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Diagnostics_1045914440_0_1_MenuItemsList)),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
+
+        /// <summary>The diagnostic page of the online root, built like its sibling pages Root_DiagnosticPageOk and Root_DiagnosticPageContent_*: menu style, access and item list.</summary>
+        private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPage_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.GROUP),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.EditNow),
+                new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPage_MenuItemsList))};
+        }
     }
 }

@@ -42,5 +42,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Expert", "76951ce3-5f35-f4f0-08fd-d51eda2d3c2e", "Expert", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
+
+        /// <summary>The diagnostic page of the online root, built like its sibling pages Root_DiagnosticPageOk and Root_DiagnosticPageContent_*: menu style, access and item list.</summary>
+        private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPage_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.TABEDPAGE),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
+                new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPage_MenuItemsList))};
+        }
     }
 }
