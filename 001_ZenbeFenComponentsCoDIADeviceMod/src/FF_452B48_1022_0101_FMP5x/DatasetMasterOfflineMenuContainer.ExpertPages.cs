@@ -7,8 +7,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
     /// <summary>
-    /// The System page of the Expert menu, which its item list names and no container file provides: built like its twin
-    /// in the FMR5x model (the same dependency on MDI_ModuleAvailable_4, which switches item 2; the other items of this
+    /// The Sensors and System pages of the Expert menu, which its item list names and no container file provides. Sensors is
+    /// built like the root page Setup (its dependency reads the measurement mode as Setup's does; it switches items 7, 13
+    /// and 17); System like its twin in the
+    /// FMR5x model (the same dependency on MDI_ModuleAvailable_4, which switches item 2; the other items of this
     /// model's four-item list valid).
     /// </summary>
     public partial class DatasetMasterOfflineMenuContainer
@@ -22,6 +24,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 new DynamicEDDMenuValueListAttribute(typeof(Offline_System_397366100_1074393018_1_MenuItemsList), new bool[] { true, true, false, true }, new bool[] { true, true, false, true }),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_System_397366100_1074393018_1_MenuItemsList_GlobalDep), "Parameters.TRDDisplayBlockContainer.MDI_ModuleAvailable_4"),
                 new ConstantLabelAttribute("DeviceModelResources", "System", "35565a37-7259-6e57-696e-809944c5fcf9", "System", "no description available"),
+                new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Offline_Sensors_1804321566_1074393018_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.HartNative),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.read_only),
+                new DynamicEDDMenuValueListAttribute(typeof(Offline_Sensors_1804321566_1074393018_1_MenuItemsList),
+                    new bool[] { true, true, true, true, true, true, true, false, true, true, true, true, true, false, true, true, true, false, true, true },
+                    new bool[] { true, true, true, true, true, true, true, false, true, true, true, true, true, false, true, true, true, false, true, true }),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_Sensors_1804321566_1074393018_1_MenuItemsList_GlobalDep), "Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
     }

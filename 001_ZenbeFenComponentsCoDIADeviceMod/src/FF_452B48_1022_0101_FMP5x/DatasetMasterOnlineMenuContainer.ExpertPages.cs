@@ -7,11 +7,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
     /// <summary>
-    /// Pages of the Expert menu that its item list names and no container file provides. System is built like its twin in
-    /// the FMR5x model (the same dependency on MDI_ModuleAvailable_4, which switches item 2; the other items of this
-    /// model's four-item list valid, as the Communication sibling starts its items the dependency does not switch); Communication like its offline sibling
-    /// Offline_Communication_1574283663_1074393018_1 (the same dependency arguments; the online list has two more leading
-    /// items, so the items the dependency switches are 3 to 10).
+    /// Pages of the Expert menu that its item list names and no container file provides. Sensors is built like the root
+    /// page Setup (its dependency reads the measurement mode as Setup's does; it switches items 7, 13 and 17). System like
+    /// its twin in the FMR5x model (the same dependency on MDI_ModuleAvailable_4, which switches item 2; the other items of
+    /// this model's four-item list valid). Communication like its offline sibling Offline_Communication_1574283663_1074393018_1
+    /// (the same dependency arguments; the online list has two more leading items, so the dependency switches items 3 to 10).
     /// </summary>
     public partial class DatasetMasterOnlineMenuContainer
     {
@@ -40,6 +40,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                     "Parameters.TRDHistoROMBlockContainer.STD_FunctionBlockTable_Part2_1[23].STD_FunctionBlockTable_Part2_1",
                     "Parameters.TRDHistoROMBlockContainer.STD_FunctionBlockTable_Part3_1[0].STD_FunctionBlockTable_Part3_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "Communication", "d8c0b77c-ebd9-9f96-a039-417f4d8da8a4", "Communication", "no description available"),
+                new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Online_Sensors_1804321566_1074393018_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Information),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
+                new DynamicEDDMenuValueListAttribute(typeof(Online_Sensors_1804321566_1074393018_1_MenuItemsList),
+                    new bool[] { true, true, true, true, true, true, true, false, true, true, true, true, true, false, true, true, true, false, true, true },
+                    new bool[] { true, true, true, true, true, true, true, false, true, true, true, true, true, false, true, true, true, false, true, true }),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_Sensors_1804321566_1074393018_1_MenuItemsList_GlobalDep), "Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
     }
