@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       /// Scaled 32-bit floating point
       /// </summary>
       [ElementDescriptionAttribute("LE_CT_X_Point_1_Attrs")]
-      [DataContractAttribute(Name = "LE_CT_X_Point_1", Namespace=DatasetParameterContainer.ContainerInfo.EDDNamespace)]
+      [DataMemberAttribute(Name = "LE_CT_X_Point_1")]
         [ContainerBaseGenerationAttribute(
           Indices = new string[] { "$.ConstantFields.UINT32_15", "$REFPARA(15)" },
           DependencyProperties = new string[] { "SU_DecimalPlacesLength[1]", "SU_LevelWithConversion[1]", "STD_LockingState[1]", "ModeBlk.TRDASUR_ModeBlk_Target[1]" },
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       /// Scaled 32-bit floating point
       /// </summary>
       [ElementDescriptionAttribute("LE_CT_Y_Point_1_Attrs")]
-      [DataContractAttribute(Name = "LE_CT_Y_Point_1", Namespace=DatasetParameterContainer.ContainerInfo.EDDNamespace)]
+      [DataMemberAttribute(Name = "LE_CT_Y_Point_1")]
         [ContainerBaseGenerationAttribute(
           Indices = new string[] { "$.ConstantFields.UINT32_15", "$REFPARA(15)" },
           DependencyProperties = new string[] { "LE_CustomUnit[1]", "SU_DecimalPlacesLength[1]", "STD_LockingState[1]", "SU_CustomVolumeOffset[1]", "SU_CustomVolumeScale[1]", "ModeBlk.TRDASUR_ModeBlk_Target[1]" },
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       /// Scaled 32-bit floating point
       /// </summary>
       [ElementDescriptionAttribute("LE_CT_X_Point_1_Attrs")]
-      [DataContractAttribute(Name = "LE_CT_X_Point_1", Namespace=DatasetParameterContainer.ContainerInfo.EDDNamespace)]
+      [DataMemberAttribute(Name = "LE_CT_X_Point_1")]
         [ContainerBaseGenerationAttribute(
           Indices = new string[] { "$.ConstantFields.UINT32_23", "$REFPARA(23)" },
           DependencyProperties = new string[] { "SU_DecimalPlacesLength[1]", "SU_LevelWithConversion[1]", "STD_LockingState[1]", "ModeBlk.TRDASUR_ModeBlk_Target[1]" },
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       /// Scaled 32-bit floating point
       /// </summary>
       [ElementDescriptionAttribute("LE_CT_Y_Point_1_Attrs")]
-      [DataContractAttribute(Name = "LE_CT_Y_Point_1", Namespace=DatasetParameterContainer.ContainerInfo.EDDNamespace)]
+      [DataMemberAttribute(Name = "LE_CT_Y_Point_1")]
         [ContainerBaseGenerationAttribute(
           Indices = new string[] { "$.ConstantFields.UINT32_23", "$REFPARA(23)" },
           DependencyProperties = new string[] { "LE_CustomUnit[1]", "SU_DecimalPlacesLength[1]", "STD_LockingState[1]", "SU_CustomVolumeOffset[1]", "SU_CustomVolumeScale[1]", "ModeBlk.TRDASUR_ModeBlk_Target[1]" },
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       /// Scaled 32-bit floating point
       /// </summary>
       [ElementDescriptionAttribute("LE_CT_X_Point_1_Attrs")]
-      [DataContractAttribute(Name = "LE_CT_X_Point_1", Namespace=DatasetParameterContainer.ContainerInfo.EDDNamespace)]
+      [DataMemberAttribute(Name = "LE_CT_X_Point_1")]
         [ContainerBaseGenerationAttribute(
           Indices = new string[] { "$.ConstantFields.UINT32_24", "$REFPARA(24)" },
           DependencyProperties = new string[] { "SU_DecimalPlacesLength[1]", "SU_LevelWithConversion[1]", "STD_LockingState[1]", "ModeBlk.TRDASUR_ModeBlk_Target[1]" },
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       /// Scaled 32-bit floating point
       /// </summary>
       [ElementDescriptionAttribute("LE_CT_Y_Point_1_Attrs")]
-      [DataContractAttribute(Name = "LE_CT_Y_Point_1", Namespace=DatasetParameterContainer.ContainerInfo.EDDNamespace)]
+      [DataMemberAttribute(Name = "LE_CT_Y_Point_1")]
         [ContainerBaseGenerationAttribute(
           Indices = new string[] { "$.ConstantFields.UINT32_24", "$REFPARA(24)" },
           DependencyProperties = new string[] { "LE_CustomUnit[1]", "SU_DecimalPlacesLength[1]", "STD_LockingState[1]", "SU_CustomVolumeOffset[1]", "SU_CustomVolumeScale[1]", "ModeBlk.TRDASUR_ModeBlk_Target[1]" },
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       /// Scaled 32-bit floating point
       /// </summary>
       [ElementDescriptionAttribute("LE_CT_X_Point_1_Attrs")]
-      [DataContractAttribute(Name = "LE_CT_X_Point_1", Namespace=DatasetParameterContainer.ContainerInfo.EDDNamespace)]
+      [DataMemberAttribute(Name = "LE_CT_X_Point_1")]
         [ContainerBaseGenerationAttribute(
           Indices = new string[] { "$.ConstantFields.UINT32_25", "$REFPARA(25)" },
           DependencyProperties = new string[] { "SU_DecimalPlacesLength[1]", "SU_LevelWithConversion[1]", "STD_LockingState[1]", "ModeBlk.TRDASUR_ModeBlk_Target[1]" },
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       /// Scaled 32-bit floating point
       /// </summary>
       [ElementDescriptionAttribute("LE_CT_Y_Point_1_Attrs")]
-      [DataContractAttribute(Name = "LE_CT_Y_Point_1", Namespace=DatasetParameterContainer.ContainerInfo.EDDNamespace)]
+      [DataMemberAttribute(Name = "LE_CT_Y_Point_1")]
         [ContainerBaseGenerationAttribute(
           Indices = new string[] { "$.ConstantFields.UINT32_25", "$REFPARA(25)" },
           DependencyProperties = new string[] { "LE_CustomUnit[1]", "SU_DecimalPlacesLength[1]", "STD_LockingState[1]", "SU_CustomVolumeOffset[1]", "SU_CustomVolumeScale[1]", "ModeBlk.TRDASUR_ModeBlk_Target[1]" },
