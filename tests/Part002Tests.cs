@@ -18,6 +18,8 @@ namespace DeviceModel.Tests
         [InlineData("Parameters.DiscreteInputBlockBlockContainer", "Parameters.DiscreteInputBlockBlockContainer.BlockChar.DI_BlockChar_DdItem_1", "DD Item Id")]
         [InlineData("Parameters.TRDDisplayBlockContainer", "Parameters.TRDDisplayBlockContainer.BlockChar.TRDDISP_BlockChar_DdItem_1", "DD Item Id")]
         [InlineData("Parameters.TRDExpertFMRBlockContainer", "Parameters.TRDExpertFMRBlockContainer.STD_AccessCode_1", "Enter access code")]
+        [InlineData("Parameters.TRDAdvSetupFMRBlockContainer", "Parameters.TRDAdvSetupFMRBlockContainer.SB_LiquidFillingSpeedRange_1", "Max. filling speed liquid")]
+        [InlineData("Parameters.TRDServiceSensorFMRBlockContainer", "Parameters.TRDServiceSensorFMRBlockContainer.SB_PulseWidthSelector_1", "HF module mode")]
         public void A_block_that_was_empty_shows_its_parameters(string block, string path, string label)
         {
             var output = new StringWriter();
