@@ -45,7 +45,9 @@ namespace DeviceModel.Tests
             Assert.True(host.Run("upload"), output.ToString());
             Assert.Equal(1018, Number(unit));
 
+            Assert.True(host.Run("disconnect"), output.ToString());
             Assert.True(host.Run("set", "TRDDisplayBlockContainer.DISP_InputSelector02_1", "32856"), output.ToString());
+            Assert.True(host.Run("connect"), output.ToString());
             var written = new List<DataObjectBase>();
             host.Transferred += written.Add;
             Assert.True(host.Run("download"), output.ToString());
