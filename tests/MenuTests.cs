@@ -10,21 +10,36 @@ namespace DeviceModel.Tests
     public class MenuTests
     {
         [Theory]
-        [InlineData("FMR5x")]
-        public void The_offline_root_menu_lists_its_pages_which_open_once_the_offline_configuration_is_confirmed(string part)
+        [InlineData("FMP5x", "RootOfflineConfigPageWithDeviceImage Offline_DisplayOperation_2016078477_0_1 Offline_Setup_809068640_0_1 Offline_Diagnostics_1045914440_0_1 Offline_Expert_1074393018_0_1")]
+        [InlineData("FMR5x", "RootOfflineConfigPageWithDeviceImage Offline_Setup_809068640_0_1 Offline_Diagnostics_1045914440_0_1 Offline_Expert_1074393018_0_1")]
+        public void The_offline_root_menu_lists_its_pages_which_open_once_the_offline_configuration_is_confirmed(string part, string pageNames)
         {
             var host = new ModelHost(part, new StringWriter());
             var root = host.Menus.Root;
             Assert.Equal("OfflineDeviceMenu", root.Name);
             var pages = host.Menus.Page(root);
-            Assert.Equal(new[] { "RootOfflineConfigPageWithDeviceImage", "Offline_Setup_809068640_0_1", "Offline_Diagnostics_1045914440_0_1", "Offline_Expert_1074393018_0_1" },
-                pages.Select(e => e.Item.Target));
+            Assert.Equal(pageNames.Split(' '), pages.Select(e => e.Item.Target));
             Assert.All(pages, e => Assert.Same(host.Menus.FindMenu(e.Item.Target), e.Target));
-            Assert.Equal(new[] { true, false, false, false }, pages.Select(e => e.IsValid));
+            Assert.Equal(pages.Select(e => e.Index == 0), pages.Select(e => e.IsValid));
 
             Assert.True(host.Find("Parameters.OfflineConfiguration_SelectionOk_Local").TryWrite("33138", out var reason), reason);
 
             Assert.All(host.Menus.Page(root), e => Assert.True(e.IsValid));
+        }
+
+        [Fact]
+        public void While_connected_the_menus_are_the_online_models_and_the_setup_page_reaches_its_pages_by_name()
+        {
+            var host = new ModelHost("FMP5x", new StringWriter());
+            Assert.Null(host.Menus.FindMenu("Online_Setup_809068640_0_1"));
+            Assert.True(host.Run("connect"));
+
+            var page = host.Menus.Page(host.Menus.FindMenu("Online_Setup_809068640_0_1"));
+
+            Assert.Same(host.OnlineModelDataset, host.Menus.Datasets[0]);
+            Assert.Equal("Online_BasicSetupPage_1179226733_809068640_1", page[0].Item.Target);
+            Assert.Equal("Basic setup", page[0].Label);
+            Assert.Same(host.Menus.FindMenu("Online_BasicSetupPage_1179226733_809068640_1"), page[0].Target);
         }
 
         [Theory]
