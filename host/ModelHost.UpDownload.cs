@@ -38,6 +38,9 @@ namespace DeviceModelHost
         /// </summary>
         private Dictionary<string, DataObjectBase> TransferMenus => _transferMenus ??= CreateTransferMenus();
 
+        /// <summary>The up/download session's menu of this name (e.g. Download_Dataset_Restore), or null.</summary>
+        public EDDMenuDataObject TransferMenu(string name) => TransferMenus.TryGetValue(name, out var menu) ? menu as EDDMenuDataObject : null;
+
         private Dictionary<string, DataObjectBase> CreateTransferMenus()
         {
             var menus = new Dictionary<string, DataObjectBase>(StringComparer.Ordinal);

@@ -5,7 +5,6 @@ using System.Linq;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using DeviceModelHost;
 using Xunit;
@@ -25,10 +24,14 @@ namespace DeviceModel.Tests
             return host;
         }
 
-        /// <summary>The parameters the list's own items name in the offline dataset, in its order.</summary>
-        private static List<DataObjectBase> ListParameters(ModelHost host, string list) =>
-            ((IEDDMenuItemsListProvider)Activator.CreateInstance(host.FindClass(list + "_MenuItemsList"), true)).GetList()
-                .OfType<ParameterMenuListItem>().Select(p => host.Find(p.Path)).Where(o => o != null).ToList();
+        /// <summary>The parameters the list's own items name in the offline dataset, in its order, less the items its menu counts not valid.</summary>
+        private static List<DataObjectBase> ListParameters(ModelHost host, string list)
+        {
+            var menu = host.TransferMenu(list);
+            return ((IEDDMenuItemsListProvider)Activator.CreateInstance(host.FindClass(list + "_MenuItemsList"), true)).GetList()
+                .Select((item, i) => item is ParameterMenuListItem p && (menu == null || menu.IsItemValid(i)) ? host.Find(p.Path) : null)
+                .Where(o => o != null).ToList();
+        }
 
         private static long Number(DataObjectBase o) => Convert.ToInt64(o.ValueObject);
 
@@ -66,12 +69,7 @@ namespace DeviceModel.Tests
             var host = Connected("FMP5x", new StringWriter());
             var selector = host.Find("UpDownloadDatasetParameter");
             var mode = host.Find("TRDSetupBlockContainer.SB_MeasurementMode_1");
-            var attribute = mode.Decorators.OfType<DependencyAttribute>().Single(d => d.DependencyType.Name == "SB_MeasurementMode_1_OfflineDep");
-            // Bound to the objects its paths name.
-            var arguments = attribute.Paths.Select(p => host.Dataset.Resolve(p, mode) ?? new EDDEnumerated16DataObject((DataObjectBase.AttributesProvider)null)).ToArray();
-            var preset = (AttributeDependency)Activator.CreateInstance(attribute.DependencyType);
-            preset.Bind(mode, arguments, host.Dataset.Dependencies.HostState);
-            var firstEcho = arguments[0];
+            var firstEcho = host.Find("TRDServiceSensorBlockContainer.SB_FirstEchoMode_1");
             var before = Number(firstEcho);
             bool? writableDuring = null;
             host.Transferred += o =>
@@ -80,7 +78,6 @@ namespace DeviceModel.Tests
                     return;
                 writableDuring = selector.IsDeviceWritable;
                 Assert.True(mode.TryWrite(32938, out _));
-                preset.DoCalculate(new CalcInfo(new CalcReason(true), false));
             };
 
             Assert.True(selector.IsDeviceWritable);
@@ -89,8 +86,8 @@ namespace DeviceModel.Tests
             Assert.False(writableDuring);
             Assert.Equal(before, Number(firstEcho));
             Assert.True(selector.IsDeviceWritable);
+            Assert.True(mode.TryWrite(32949, out _));
             Assert.True(mode.TryWrite(32938, out _));
-            preset.DoCalculate(new CalcInfo(new CalcReason(true), false));
             Assert.Equal(32907, Number(firstEcho));
         }
 
