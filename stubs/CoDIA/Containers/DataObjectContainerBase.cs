@@ -138,6 +138,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
     /// <summary>The offline device model: the root container of an offline dataset.</summary>
     public abstract class OfflineDeviceModelBase : DataObjectContainerBase
     {
+        /// <summary>The user level of an offline menu page.</summary>
+        public enum EnumOfflineMenuUserLevel
+        {
+            LocalUserLevel = 1,
+            MasterUserLevel = 2,
+        }
+
         protected OfflineDeviceModelBase() { }
     }
 }
