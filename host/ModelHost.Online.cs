@@ -127,6 +127,22 @@ namespace DeviceModelHost
             return true;
         }
 
+        /// <summary>While connected, <c>show</c> reads the parameter from the device and <c>set</c> writes it there (as read/write).</summary>
+        partial void RunningCommand(string[] words, ref bool? result)
+        {
+            if (OnlineModelDataset == null)
+                return;
+            switch (words[0].ToLowerInvariant())
+            {
+                case "show":
+                    result = words.Length == 2 ? Read(words) : Fail("usage: show <path>");
+                    break;
+                case "set":
+                    result = words.Length >= 3 ? Write(words) : Fail("usage: set <path> <value>");
+                    break;
+            }
+        }
+
         /// <summary>Reads a parameter of the online model from the device and prints it.</summary>
         [HostCommand("read")]
         private bool Read(string[] words)

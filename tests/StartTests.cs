@@ -69,5 +69,26 @@ namespace DeviceModel.Tests
             Assert.Equal("5", online.FormatValue(online.ValueObject));
             Assert.Equal("1", host.Find(path).FormatValue(host.Find(path).ValueObject));
         }
+
+        [Fact]
+        public void Connected_set_writes_to_the_device_and_show_reads_from_it_then_disconnected_both_use_the_offline_dataset()
+        {
+            const string path = "Parameters.TRDSetupBlockContainer.TRDSUP_AlertKey_1";
+            var output = new StringWriter();
+            var host = new ModelHost("FMP5x", output);
+            Assert.True(host.Run("connect"), output.ToString());
+
+            Assert.True(host.Run("set", path, "5"), output.ToString());
+            Assert.Contains(path + " = 5 (written to the device)", output.ToString());
+            var online = host.OnlineModelDataset.Resolve(path);
+            Assert.True(online.TryWrite("7", out var reason), reason);
+            Assert.True(host.Run("show", path), output.ToString());
+            Assert.Equal("5", online.FormatValue(online.ValueObject));
+            Assert.Equal("1", host.Find(path).FormatValue(host.Find(path).ValueObject));
+
+            Assert.True(host.Run("disconnect"), output.ToString());
+            Assert.True(host.Run("set", path, "9"), output.ToString());
+            Assert.Equal("9", host.Find(path).FormatValue(host.Find(path).ValueObject));
+        }
     }
 }
