@@ -46,8 +46,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 		            new ConstraintAttribute(typeof(FloatMinMaxRule) , 1E-05f ),
 		            new DynamicUnitAttribute(DeviceModelResources_ResourceId, UnitParameterResolver_1, RefIDParameterResolver_1, "unit", "UNIT"),
 		            new DependencyAttribute(typeof(SB_EchoThresholdAttenuationConstEE_1_GlobalDep),"$.Parameters.TRDAdvSetupBlockContainer.SU_DecimalPlacesLength_1", "$.Parameters.TRDSetupBlockContainer.SU_Length_1", "$.Parameters.TRDAdvSetupBlockContainer.STD_LockingState_1", "$.Parameters.TRDHistoROMBlockContainer.ModeBlk.TRDHROM_ModeBlk_Target_1" ),
-		            new DatasetAffinityAttribute(BinaryValueAccess.GetSourceValueResolver<ushort>(() => UpDownloadDatasetParameter), ValueMappingAccess<ushort, bool>.CreateValueMapping( _String_UpDownloadDatasetParameter)),
-		            new UserLevelAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => LocalUserLevel), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
+		            new DatasetAffinityAttribute(BinaryValueAccess.GetSourceValueResolver<ushort>(() => nameof(UpDownloadDatasetParameter)), ValueMappingAccess<ushort, bool>.CreateValueMapping( _String_UpDownloadDatasetParameter)),
+		            new UserLevelAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => nameof(LocalUserLevel)), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
 		        };
 		    }
 
@@ -68,8 +68,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			        new ConstraintAttribute(typeof(FloatMinMaxRule) , 1E-05f ),
 			        new DynamicUnitAttribute(DeviceModelResources_ResourceId, UnitParameterResolver_1, RefIDParameterResolver_1, "unit", "UNIT"),
 			        new DependencyAttribute(typeof(SB_PresentProbeLengthEE_1_GlobalDep),"$.Parameters.TRDAdvSetupBlockContainer.SU_DecimalPlacesLength_1", "$.Parameters.TRDSetupBlockContainer.SU_Length_1", "$.Parameters.TRDAdvSetupBlockContainer.STD_LockingState_1", "$.Parameters.TRDHistoROMBlockContainer.ModeBlk.TRDHROM_ModeBlk_Target_1" ),
-			        new DatasetAffinityAttribute(BinaryValueAccess.GetSourceValueResolver<ushort>(() => UpDownloadDatasetParameter), ValueMappingAccess<ushort, bool>.CreateValueMapping( _String_UpDownloadDatasetParameter)),
-			        new UserLevelAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => LocalUserLevel), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
+			        new DatasetAffinityAttribute(BinaryValueAccess.GetSourceValueResolver<ushort>(() => nameof(UpDownloadDatasetParameter)), ValueMappingAccess<ushort, bool>.CreateValueMapping( _String_UpDownloadDatasetParameter)),
+			        new UserLevelAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => nameof(LocalUserLevel)), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
 			    };
 			}
 
@@ -91,8 +91,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			        new ConstantUnitAttribute(DeviceModelResources_ResourceId,  Prefix("_unit", "milliVolt_mV") ,  GetRefId( "3a804d3f-ad65-586c-69f4-f8361f2723f8"), "mV", "UNIT"),
 			        new ConstraintAttribute(typeof(FloatMinMaxRule) , 1E-05f ),
 			        new DependencyAttribute(typeof(SB_EchoThresholdFarEE_1_GlobalDep),"$.Parameters.TRDAdvSetupBlockContainer.STD_LockingState_1", "$.Parameters.TRDHistoROMBlockContainer.ModeBlk.TRDHROM_ModeBlk_Target_1" ),
-			        new DatasetAffinityAttribute(BinaryValueAccess.GetSourceValueResolver<ushort>(() => UpDownloadDatasetParameter), ValueMappingAccess<ushort, bool>.CreateValueMapping( _String_UpDownloadDatasetParameter)),
-			        new UserLevelAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => LocalUserLevel), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
+			        new DatasetAffinityAttribute(BinaryValueAccess.GetSourceValueResolver<ushort>(() => nameof(UpDownloadDatasetParameter)), ValueMappingAccess<ushort, bool>.CreateValueMapping( _String_UpDownloadDatasetParameter)),
+			        new UserLevelAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => nameof(LocalUserLevel)), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
 			    };
 			}
 
@@ -112,8 +112,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			        new ConstantUnitAttribute(DeviceModelResources_ResourceId,  Prefix("_unit", "milliVolt_mV") ,  GetRefId( "3e6f7a3f-9393-2a5e-804b-f8361f272301"), "mV", "UNIT"),
 			        new ConstraintAttribute(typeof(FloatMinMaxRule) , 1E-05f ),
 			        new DependencyAttribute(typeof(SB_EchoThresholdNearEE_1_GlobalDep),"$.Parameters.TRDAdvSetupBlockContainer.STD_LockingState_1", "$.Parameters.TRDHistoROMBlockContainer.ModeBlk.TRDHROM_ModeBlk_Target_1" ),
-			        new DatasetAffinityAttribute(BinaryValueAccess.GetSourceValueResolver<ushort>(() => UpDownloadDatasetParameter), ValueMappingAccess<ushort, bool>.CreateValueMapping( _String_UpDownloadDatasetParameter)),
-			        new UserLevelAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => LocalUserLevel), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
+			        new DatasetAffinityAttribute(BinaryValueAccess.GetSourceValueResolver<ushort>(() => nameof(UpDownloadDatasetParameter)), ValueMappingAccess<ushort, bool>.CreateValueMapping( _String_UpDownloadDatasetParameter)),
+			        new UserLevelAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => nameof(LocalUserLevel)), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
 			    };
 			}
 
@@ -133,8 +133,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			        new ConstantUnitAttribute(DeviceModelResources_ResourceId,  Prefix("_unit", "milliVolt_mV") ,  GetRefId( "b4c56b6e-b7aa-5e4b-7863-60aa8786545b"), "mV", "UNIT"),
 			        new ConstraintAttribute(typeof(FloatMinMaxRule) , 1E-05f ),
 			        new DependencyAttribute(typeof(SB_EchoThresholdInactiveLength_1_GlobalDep),"$.Parameters.TRDAdvSetupBlockContainer.STD_LockingState_1", "$.Parameters.TRDHistoROMBlockContainer.ModeBlk.TRDHROM_ModeBlk_Target_1" ),
-			        new DatasetAffinityAttribute(BinaryValueAccess.GetSourceValueResolver<ushort>(() => UpDownloadDatasetParameter), ValueMappingAccess<ushort, bool>.CreateValueMapping( _String_UpDownloadDatasetParameter)),
-			        new UserLevelAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => LocalUserLevel), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
+			        new DatasetAffinityAttribute(BinaryValueAccess.GetSourceValueResolver<ushort>(() => nameof(UpDownloadDatasetParameter)), ValueMappingAccess<ushort, bool>.CreateValueMapping( _String_UpDownloadDatasetParameter)),
+			        new UserLevelAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => nameof(LocalUserLevel)), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
 			    };
 			}
 
@@ -152,8 +152,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			        new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
 			        new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 			        new DependencyAttribute(typeof(SB_ResetApplicationParaChangedFlags_1_GlobalDep),"$.Parameters.TRDAdvSetupBlockContainer.STD_LockingState_1", "$.Parameters.TRDHistoROMBlockContainer.ModeBlk.TRDHROM_ModeBlk_Target_1" ),
-			        new DatasetAffinityAttribute(BinaryValueAccess.GetSourceValueResolver<ushort>(() => UpDownloadDatasetParameter), ValueMappingAccess<ushort, bool>.CreateValueMapping( _String_UpDownloadDatasetParameter)),
-			        new UserLevelAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => LocalUserLevel), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
+			        new DatasetAffinityAttribute(BinaryValueAccess.GetSourceValueResolver<ushort>(() => nameof(UpDownloadDatasetParameter)), ValueMappingAccess<ushort, bool>.CreateValueMapping( _String_UpDownloadDatasetParameter)),
+			        new UserLevelAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => nameof(LocalUserLevel)), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
 			    };
 			}
 
@@ -170,8 +170,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			        new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
 			        new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 			        new DependencyAttribute(typeof(SB_ResetDynamicPersistent_1_GlobalDep),"$.Parameters.TRDAdvSetupBlockContainer.STD_LockingState_1", "$.Parameters.TRDHistoROMBlockContainer.ModeBlk.TRDHROM_ModeBlk_Target_1" ),
-			        new DatasetAffinityAttribute(BinaryValueAccess.GetSourceValueResolver<ushort>(() => UpDownloadDatasetParameter), ValueMappingAccess<ushort, bool>.CreateValueMapping( _String_UpDownloadDatasetParameter)),
-			        new UserLevelAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => LocalUserLevel), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
+			        new DatasetAffinityAttribute(BinaryValueAccess.GetSourceValueResolver<ushort>(() => nameof(UpDownloadDatasetParameter)), ValueMappingAccess<ushort, bool>.CreateValueMapping( _String_UpDownloadDatasetParameter)),
+			        new UserLevelAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => nameof(LocalUserLevel)), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
 			    };
 			}
 
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 		            new ConstantEDDEnumeratedListAttribute(typeof(UserLevel_ENUM16)),
 		            new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 		            new ConstantLabelAttribute(DeviceModelResources_ResourceId,  "AccessStatusTooling" ,  GetRefId( "94d4d15b-aeab-5d7d-4e69-6899697a6c8a"),  "Access status tooling" ,  "Status Verriegelung Feldbus-/CDI-Kanal. Dieser Parameter wird im Gerät so realisiert, dass bei einem Lesezugriff abhängig vom Kanal (FB/CDI) entweder der Wert des Parameters STD_CDIUserLevel oder der des Parameters STD_FBusUserLevel zurückgegeben wird!"),
-		            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(EDDLevel.FIELD_TOOLING , BinaryValueAccess.GetSourceValueResolver<Byte>(() => LocalUserLevel), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
+		            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(EDDLevel.FIELD_TOOLING , BinaryValueAccess.GetSourceValueResolver<Byte>(() => nameof(LocalUserLevel)), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
 		        };
 		    }
 
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 		            new ConstraintAttribute(typeof(EDDBitEnumValidationRule)),
 		            new ConstantLabelAttribute(DeviceModelResources_ResourceId,  "LockingStatus" ,  GetRefId( "49346642-a197-736b-7865-37887e81b597"),  "Locking status" ,  "Gibt den Zustand des von den Benutzerrollen unabhängigen Schreibschutzes an."),
 		            new ConstantHelpAttribute(DeviceModelResources_ResourceId,  "LockingStatus_TT" ,  GetRefId( "70a66e52-b893-796e-764a-409a88a09771"),  "Indicates the write protection with the highest priority that is currently active" ,  "Gibt den Zustand des von den Benutzerrollen unabhängigen Schreibschutzes an."),
-		            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(EDDLevel.FIELD_TOOLING , BinaryValueAccess.GetSourceValueResolver<Byte>(() => LocalUserLevel), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
+		            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(EDDLevel.FIELD_TOOLING , BinaryValueAccess.GetSourceValueResolver<Byte>(() => nameof(LocalUserLevel)), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
 		        };
 		    }
 
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 		            new ConstantEDDEnumeratedListAttribute(typeof(FieldbusType_ENUM8)),
 		            new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 		            new ConstantLabelAttribute(DeviceModelResources_ResourceId,  "FieldbusType" ,  GetRefId( "4934663c-9593-7667-6767-65887695a124"),  "Fieldbus Type" ,  "no description available"),
-		            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => LocalUserLevel), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
+		            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(EDDLevel.SERVICE , BinaryValueAccess.GetSourceValueResolver<Byte>(() => nameof(LocalUserLevel)), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
 		        };
 		    }
 
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 		            new DynamicUnitAttribute(DeviceModelResources_ResourceId, UnitParameterResolver_2, RefIDParameterResolver_2, "unit", "UNIT"),
 		            new DependencyAttribute(typeof(LE_PrimCstOut_Val_1_GlobalDep),"$.Parameters.TRDHistoROMBlockContainer.LE_CstEmptyValue_1", "$.Parameters.TRDHistoROMBlockContainer.LE_CstFullValue_1", "$.Parameters.TRDAdvSetupBlockContainer.LE_CstLinType_1", "$.Parameters.TRDAdvSetupBlockContainer.LE_CustomUnit_1", "$.Parameters.TRDAdvSetupBlockContainer.SU_DecimalPlacesLength_1", "$.Parameters.TRDSetupBlockContainer.SU_LevelWithConversion_1", "$.Parameters.TRDDiagnosticBlockContainer.SU_CustomVolumeOffset_1", "$.Parameters.TRDDiagnosticBlockContainer.SU_CustomVolumeScale_1" ),
 		            new ConstantLabelAttribute(DeviceModelResources_ResourceId,  "93_LevelLinearized" ,  GetRefId( "b0c5bcc0-f6c5-7126-797a-31a269749085"),  "Level linearized (93)" ,  "Customized Level Value"),
-		            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(EDDLevel.FIELD_TOOLING , BinaryValueAccess.GetSourceValueResolver<Byte>(() => LocalUserLevel), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
+		            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(EDDLevel.FIELD_TOOLING , BinaryValueAccess.GetSourceValueResolver<Byte>(() => nameof(LocalUserLevel)), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
 		        };
 		    }
 
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 		            new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(UInt16.MinValue, UInt16.MaxValue),
 		            new ConstraintAttribute(typeof(U16MinMaxRule)),
 		            new DependencyAttribute(typeof(BDT_CfgReadWriteCtrl_1_GlobalDep),"$.Parameters.TRDHistoROMBlockContainer.ModeBlk.TRDHROM_ModeBlk_Target_1" ),
-		            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(EDDLevel.FIELD_TOOLING , BinaryValueAccess.GetSourceValueResolver<Byte>(() => LocalUserLevel), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
+		            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(EDDLevel.FIELD_TOOLING , BinaryValueAccess.GetSourceValueResolver<Byte>(() => nameof(LocalUserLevel)), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
 		        };
 		    }
 
@@ -298,7 +298,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 		            new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(byte.MinValue, byte.MaxValue),
 		            new ConstraintAttribute(typeof(U8MinMaxRule)),
 		            new DependencyAttribute(typeof(BDT_DataTransferredCtrl_1_GlobalDep),"$.Parameters.TRDHistoROMBlockContainer.ModeBlk.TRDHROM_ModeBlk_Target_1" ),
-		            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(EDDLevel.FIELD_TOOLING , BinaryValueAccess.GetSourceValueResolver<Byte>(() => LocalUserLevel), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
+		            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(EDDLevel.FIELD_TOOLING , BinaryValueAccess.GetSourceValueResolver<Byte>(() => nameof(LocalUserLevel)), ValueMappingAccess<Byte, UInt32>.CreateValueMapping( _String_Parameters_LocalUserLevel)),
 		        };
 		    }
 

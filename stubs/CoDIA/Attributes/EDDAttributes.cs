@@ -2,6 +2,7 @@
 using System;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes.BinaryValueAccess;
 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects
 {
@@ -110,6 +111,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelAttribute(Enum level, long writeLevel, string path)
             : this(Convert.ToInt64(level), writeLevel, path) { }
 
+        /// <summary>The user level parameter given by a source value resolver and a value mapping (its path).</summary>
+        public UserLevelAttribute(Enum level, SourceValueResolver resolver, ValueMapping mapping)
+            : this(Convert.ToInt64(level), mapping?.Path) { }
+
         public int Level { get; }
         public int WriteLevel { get; }
         public string Path { get; }
@@ -136,6 +141,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelValidityAttribute(Enum validValue)
             : this(Convert.ToInt64(validValue), null) { }
 
+        /// <summary>The user level parameter given by a source value resolver and a value mapping (its path).</summary>
+        public UserLevelValidityAttribute(Enum level, SourceValueResolver resolver, ValueMapping mapping)
+            : this(Convert.ToInt64(level), mapping?.Path) { }
+
         public int Level { get; }
         public string Path { get; }
     }
@@ -154,6 +163,22 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 
         public DatasetAffinityAttribute(Enum dataset, string path)
             : this(Convert.ToInt64(dataset), path) { }
+
+        /// <summary>
+        /// The dataset parameter given by a source value resolver and a value mapping (its path); the object
+        /// belongs to the datasets whose number the mapping maps to true.
+        /// </summary>
+        public DatasetAffinityAttribute(SourceValueResolver resolver, ValueMapping mapping)
+            : this(MaskOf(mapping), mapping?.Path) { }
+
+        private static long MaskOf(ValueMapping mapping)
+        {
+            long mask = 0;
+            for (int n = 0; mapping != null && n < 63; n++)
+                if (Convert.ToBoolean(mapping.Map(n)))
+                    mask |= 1L << n;
+            return mask;
+        }
 
         public long Dataset { get; }
         public string Path { get; }
