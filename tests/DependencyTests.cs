@@ -111,5 +111,24 @@ namespace DeviceModel.Tests
             Assert.Contains($"  {modeBlk}AI_ModeBlk_Target_1: not valid ", output.ToString());
             Assert.EndsWith("-> 1 2 4 16 32 64", output.ToString().Split('\n').First(l => l.StartsWith($"  {modeBlk}AI_ModeBlk_Target_1: not valid")).TrimEnd());
         }
+
+        [Fact]
+        public void The_local_block_mode_is_writable_only_online_and_reaches_every_block_target()
+        {
+            var output = new StringWriter();
+            var host = new ModelHost("FMP5x", output);
+            var targets = new[] { "ResourceBlock2BlockContainer.ModeBlk.RB2", "TRDAdvSetupBlockContainer.ModeBlk.TRDASUP", "TRDDiagnosticBlockContainer.ModeBlk.TRDDIAG",
+                "TRDDisplayBlockContainer.ModeBlk.TRDDISP", "TRDExpertBlockContainer.ModeBlk.TRDEXP", "TRDExpertInfoBlockContainer.ModeBlk.TRDEXPIN",
+                "TRDHistoROMBlockContainer.ModeBlk.TRDHROM", "TRDServiceInfoBlockContainer.ModeBlk.TRDSRVIF", "TRDServiceSensorBlockContainer.ModeBlk.TRDSRVSB",
+                "TRDSetupBlockContainer.ModeBlk.TRDSUP" }.Select(t => host.Find($"Parameters.{t}_ModeBlk_Target_1")).ToList();
+            Assert.DoesNotContain(null, targets);
+
+            host.Run("set", "Parameters.Local_BlockMode_1", "0x8");
+            Assert.Contains("refused: the parameter is read-only", output.ToString());
+
+            Assert.True(host.Run("online"));
+            Assert.True(host.Run("set", "Parameters.Local_BlockMode_1", "0x8"), output.ToString());
+            Assert.All(targets, t => Assert.Equal((byte)0x08, t.ValueObject));
+        }
     }
 }

@@ -48,7 +48,7 @@ namespace DeviceModel.Tests
         }
 
         [Theory]
-        [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.LE_Empty_1", "700", "700 is above the maximum 328.08398")]
+        [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.LE_Empty_1", "700", "700 is above the maximum 100")]
         [InlineData("FMR5x", "Parameters.Local_CopyHighBlockDistance_1", "-1", "-1 is below the minimum 0")]
         public void A_write_out_of_range_is_refused_and_leaves_the_value(string part, string path, string value, string reason)
         {
