@@ -41,9 +41,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.BinaryValueAccess
 
         /// <summary>The path of the source data object.</summary>
         public string Path { get; }
-
-        /// <summary>The value the source value maps to (a mapping with no table converts the value).</summary>
-        internal abstract object Map(object sourceValue);
     }
 
     /// <summary>A mapping of a source value of type <typeparamref name="TSource"/> to <typeparamref name="TTarget"/>.</summary>
@@ -55,12 +52,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.BinaryValueAccess
         public static ValueMappingAccess<TSource, TTarget> CreateValueMapping(string path)
         {
             return new ValueMappingAccess<TSource, TTarget>(path);
-        }
-
-        internal override object Map(object sourceValue)
-        {
-            var source = Convert.ChangeType(sourceValue, typeof(TSource));
-            return Convert.ChangeType(source, typeof(TTarget));
         }
     }
 }

@@ -165,20 +165,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
             : this(Convert.ToInt64(dataset), path) { }
 
         /// <summary>
-        /// The dataset parameter given by a source value resolver and a value mapping (its path); the object
-        /// belongs to the datasets whose number the mapping maps to true.
+        /// The dataset parameter given by a source value resolver and a value mapping (its path); a mapping gives no
+        /// dataset mask, so the object belongs to every dataset the parameter selects.
         /// </summary>
         public DatasetAffinityAttribute(SourceValueResolver resolver, ValueMapping mapping)
-            : this(MaskOf(mapping), mapping?.Path) { }
-
-        private static long MaskOf(ValueMapping mapping)
-        {
-            long mask = 0;
-            for (int n = 0; mapping != null && n < 63; n++)
-                if (Convert.ToBoolean(mapping.Map(n)))
-                    mask |= 1L << n;
-            return mask;
-        }
+            : this(long.MaxValue, mapping?.Path) { }
 
         public long Dataset { get; }
         public string Path { get; }
