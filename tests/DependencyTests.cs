@@ -130,5 +130,21 @@ namespace DeviceModel.Tests
             Assert.True(host.Run("set", "Parameters.Local_BlockMode_1", "0x8"), output.ToString());
             Assert.All(targets, t => Assert.Equal((byte)0x08, t.ValueObject));
         }
+
+        [Fact]
+        public void The_hardware_lock_makes_the_measurement_mode_read_only_online()
+        {
+            var host = new ModelHost("FMP5x", new StringWriter());
+            var mode = host.Find("Parameters.TRDSetupBlockContainer.SB_MeasurementMode_1");
+            var locking = host.Find("Parameters.TRDAdvSetupBlockContainer.STD_LockingState_1");
+            Assert.True(host.Run("online"));
+            Assert.True(mode.IsDeviceWritable);
+
+            Assert.True(locking.TryWrite("0x100", out var reason), reason);
+            Assert.False(mode.IsDeviceWritable);
+
+            Assert.True(locking.TryWrite("0", out reason), reason);
+            Assert.True(mode.IsDeviceWritable);
+        }
     }
 }
