@@ -68,6 +68,24 @@ namespace DeviceModel.Tests
             Assert.StartsWith("Online_Wizard_DeviceInformation2_", host.Wizard.CurrentPageName);
         }
 
+        [Fact]
+        public void Part_001s_wizard_walks_forward_and_back_from_its_welcome_page()
+        {
+            var output = new StringWriter();
+            var host = OpenWizard("FMP5x", output);
+
+            Assert.True(host.Run("next"), output.ToString());
+            Assert.StartsWith("Online_Wizard_DeviceInformation3_", host.Wizard.CurrentPageName);
+            Assert.True(host.Run("next"), output.ToString());
+            Assert.True(host.Run("next"), output.ToString());
+            Assert.StartsWith("Online_Wizard_ApplicationAdjustments2_", host.Wizard.CurrentPageName);
+
+            Assert.True(host.Run("prev"), output.ToString());
+            Assert.StartsWith("Online_Wizard_ApplicationAdjustments1_", host.Wizard.CurrentPageName);
+            Assert.True(host.Run("abort"), output.ToString());
+            Assert.False(host.Wizard.IsOpen);
+        }
+
         private static void WalkTo(ModelHost host, string page, StringWriter output)
         {
             for (var i = 0; i < 30 && !host.Wizard.CurrentPageName.StartsWith(page); i++)
