@@ -21,7 +21,7 @@ namespace DeviceModel.Tests
 
         [Theory]
         [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer", "Operating mode\t32949 (Level )\t-\tread-only\tvisible")]
-        [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer", "Operating mode\t33013\t-\twritable\tvisible")]
+        [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer", "Operating mode\t33013\t-\tread-only\tvisible")]
         public void The_tree_of_the_setup_block_lists_labelled_parameters_with_their_defaults(string part, string block, string measurementMode)
         {
             var tree = Lines(Run(part, "tree", block));
@@ -40,7 +40,7 @@ namespace DeviceModel.Tests
         [Theory]
         [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.SB_TankType_1", "32816", "32816 (Bypass / pipe)")]
         [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.LE_Empty_1", "2.5", "2.5")]
-        [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer.SB_MeasurementMode_1", "32949", "32949 (Level )")]
+        [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer.SB_TankType_1", "1273", "1273 (Storage vessel)")]
         [InlineData("FMR5x", "Parameters.Local_CopyHighBlockDistance_1", "32.8", "32.8")]
         public void A_write_in_range_is_stored(string part, string path, string value, string stored)
         {
@@ -62,7 +62,7 @@ namespace DeviceModel.Tests
 
         [Theory]
         [InlineData("FMP5x", "Parameters.TRDSetupBlockContainer.SB_TankType_1")]
-        [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer.SB_MeasurementMode_1")]
+        [InlineData("FMR5x", "Parameters.TRDSetupFMRBlockContainer.SB_TankType_1")]
         public void A_value_its_enumeration_does_not_list_is_refused(string part, string path)
         {
             Assert.Equal("refused: 5 is not one of the choices\n", Run(part, "set", path, "5"));
