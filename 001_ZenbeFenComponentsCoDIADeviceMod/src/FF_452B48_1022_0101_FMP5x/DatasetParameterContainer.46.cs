@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
             /// parameters that depend on it or are listed for refresh when it changes. They also
             /// set its dataset, label, help text and user levels.
             /// </summary>
-            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SU_Length_1_Attrs() {
+            internal static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SU_Length_1_Attrs() {
                 // Each path is a plain string that is only resolved against the parameter tree
                 // when the framework reads it, so the compiler never checks it. Renaming, moving
                 // or resizing a parameter named here leaves a stale entry that still builds

@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			/// block: its variable class, help page, default, allowed values, validation,
 			/// dependencies, refresh targets, dataset affinity, label, help text and user level.
 			/// </summary>
-			private static DataObjectDecoratorAttributeBase[] SU_Length_1_Attrs()
+			internal static DataObjectDecoratorAttributeBase[] SU_Length_1_Attrs()
 			{
 				// The default is given as a ushort because the enumerated list is Length_ENUM16, a
 				// 16-bit list. The default and every value the list holds must fit in 0 to 65535.
