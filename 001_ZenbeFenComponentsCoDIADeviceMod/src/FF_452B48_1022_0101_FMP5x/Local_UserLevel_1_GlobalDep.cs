@@ -1,22 +1,7 @@
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Logging;
-
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
-    /// <summary>
-    /// This local parameter takes no arguments: offline it is not device-writable.
-    /// </summary>
-    public class Local_UserLevel_1_GlobalDep : AttributeDependency
+    /// <summary>The same rule, on the same arguments, as Local_AssignAIChannels_1_GlobalDep.</summary>
+    public class Local_UserLevel_1_GlobalDep : Local_AssignAIChannels_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject selfDo = DataObject as EDDEnumerated16DataObject;
-
-            if (!calcInfo.IsParameterOnline(selfDo))
-            {
-                selfDo.IsDeviceWritable = false;
-            }
-        }
     }
 }
