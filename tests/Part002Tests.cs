@@ -57,6 +57,21 @@ namespace DeviceModel.Tests
             Assert.Equal((ushort)1013, host.Find("Parameters.SU_Length_1_Local1").ValueObject);
         }
 
+        [Fact]
+        public void Part_001_converts_its_local_lengths_with_1010_as_metres_and_1013_as_millimetres()
+        {
+            var host = new ModelHost("FMP5x", new StringWriter());
+            var unit = host.Find("Parameters.TRDSetupBlockContainer.SU_Length_1");
+            var tube = host.Find("Parameters.Local_TubeDiameter_1");
+
+            Assert.True(unit.TryWrite("1018", out var reason), reason);
+            Assert.Equal((float)host.Find("Parameters.TRDSetupBlockContainer.SB_TubeDiameter_1").ValueObject, (float)tube.ValueObject, 3);
+            Assert.Equal(0.126f, (float)tube.ValueObject, 3);
+
+            Assert.True(unit.TryWrite("1013", out reason), reason);
+            Assert.Equal(38.4f, (float)tube.ValueObject, 1);
+        }
+
         [Theory]
         [InlineData("6796", "32807 (Production)")]
         [InlineData("1", "32959 (Maintenance)")]

@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			// Stored unit to mm. Example: 2 ft gives 2 * 304.8 = 609.6 mm; 1.5 m gives 1500 mm.
 			switch (eDDEnumerated16DataObject2.Value)
 			{
-				case 1010: // 	 mm
+				case 1013: // 	 mm
 					valueIn = (float)(eDDFloatDataObject.Value * (1) + 0);
 					parameterValueIn = (float)(eDDFloatDataObject2.Value * (1) + 0);
 					MinValue_TransducerLimitLowIn = (float)(eDDFloatDataObject3.Value * (1) + 0);
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 					MinValue_SensorLimitHighIn = (float)(eDDFloatDataObject6.Value * (1) + 0);
 					MinValue_LowerSensorTrimPointValueIn = (float)(eDDFloatDataObject7.Value * (1) + 0);
 					break;
-				case 1013: // 	 m
+				case 1010: // 	 m
 					valueIn = (float)(eDDFloatDataObject.Value * (1000) + 0);
 					parameterValueIn = (float)(eDDFloatDataObject2.Value * (1000) + 0);
 					MinValue_TransducerLimitLowIn = (float)(eDDFloatDataObject3.Value * (1000) + 0);
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			// unrecognised selected code matches no case and leaves all seven values unchanged.
 			switch (eDDEnumerated16DataObject.Value) // Normalise to the right Digit
 			{
-				case 1010: // 	 mm
+				case 1013: // 	 mm
 					eDDFloatDataObject.Value = (float)(valueIn * 1 / 1 - 0);
 					eDDFloatDataObject2.Value = (float)(parameterValueIn * 1 / 1 - 0);
 					eDDFloatDataObject3.Value = (float)(MinValue_TransducerLimitLowIn * 1 / 1 - 0);
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 					eDDFloatDataObject6.Value = (float)(MinValue_SensorLimitHighIn * 1 / 1 - 0);
 					eDDFloatDataObject7.Value = (float)(MinValue_LowerSensorTrimPointValueIn * 1 / 1 - 0);
 					break;
-				case 1013: // 	 m
+				case 1010: // 	 m
 					eDDFloatDataObject.Value = (float)(valueIn * 1 / 1000 - 0);
 					eDDFloatDataObject2.Value = (float)(parameterValueIn * 1 / 1000 - 0);
 					eDDFloatDataObject3.Value = (float)(MinValue_TransducerLimitLowIn * 1 / 1000 - 0);
