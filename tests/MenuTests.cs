@@ -1,5 +1,7 @@
 using System.IO;
 using System.Linq;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using DeviceModelHost;
 using Xunit;
@@ -84,6 +86,19 @@ namespace DeviceModel.Tests
             Assert.True(host.Find("Parameters.TRDAdvSetupBlockContainer.SB_AntennaProbeType_1").TryWrite("33438", out reason), reason);
             Assert.True(tankType.TryWrite("33438", out reason), reason);
             Assert.Equal("2_2_Liq_TankType_RodCenteringDiscWithDiameter.gif", image.Path.ImageName);
+        }
+
+        [Fact]
+        public void While_connected_the_FMR5x_output_settings_page_shows_part_002s_texts()
+        {
+            var host = new ModelHost("FMR5x", new StringWriter());
+            Assert.True(host.Run("connect"));
+
+            var page = host.Menus.Page(host.Menus.FindMenu("Online_OutputSettingsPAFF1b_2029223677_1721892083_1"));
+            var text = (LocalizedString)((StringMenuListItem)page[45].Item).Text;
+
+            Assert.Equal(("DeviceModelResources", "ChannelAI_OH", "4d829673-8651-6c47-57fd-e43a12f23626", "Assigns a measured variable to the AI block."),
+                (text.ResourceName, text.Key, text.Guid, text.Text));
         }
     }
 }
