@@ -143,7 +143,7 @@ namespace DeviceModelHost
             }
         }
 
-        /// <summary>Reads a parameter of the online model from the device and prints it.</summary>
+        /// <summary>Reads a parameter of the online model from the device and prints it; one with no device address (the model's own) is printed as the online model holds it.</summary>
         [HostCommand("read")]
         private bool Read(string[] words)
         {
@@ -151,8 +151,8 @@ namespace DeviceModelHost
                 return Fail("usage: read <path>");
             if (!TryFindOnline(words[1], out var o))
                 return false;
-            var result = Port.ReadFromDevice(o);
-            if (!result.IsSuccessful())
+            var result = FFDataObjectAddressing.TryGetAddress(o, out _) ? Port.ReadFromDevice(o) : null;
+            if (result != null && !result.IsSuccessful())
                 return Fail($"read {o.FullPath}: {result}");
             _out.WriteLine($"{o.FullPath} = {Describe(o, o.ValueObject)}");
             return true;
@@ -179,6 +179,8 @@ namespace DeviceModelHost
             }
             var parameters = _online.Container.Descendants().Where(x => !(x is DataObjectContainerBase)).ToList();
             var before = parameters.Select(Snapshot).ToList();
+            if (!FFDataObjectAddressing.TryGetAddress(o, out _))
+                return WriteLocal(o, string.Join(" ", words.Skip(2)), parameters, before);
             if (!o.TryWrite(string.Join(" ", words.Skip(2)), out var reason))
             {
                 _out.WriteLine("refused: " + reason);
@@ -194,6 +196,54 @@ namespace DeviceModelHost
             _out.WriteLine($"{o.FullPath} = {Describe(o, o.ValueObject, formatted: false)} (written to the device)");
             PrintChanges(parameters, before, o);
             return true;
+        }
+
+        /// <summary>
+        /// Writes a value to a parameter with no device address (the model's own) through its rules in the online model only
+        /// and prints it and what the dependencies changed; then writes to the device each device parameter whose value the
+        /// dependencies changed, in the order they changed, printing each. A write the device refuses is printed and that
+        /// parameter read back from the device.
+        /// </summary>
+        private bool WriteLocal(DataObjectBase o, string text, List<DataObjectBase> parameters, List<Dictionary<string, string>> before)
+        {
+            var changed = new List<DataObjectBase>();
+            Action<DataObjectBase, object, object> record = (x, from, to) =>
+            {
+                if (!changed.Contains(x) && FFDataObjectAddressing.TryGetAddress(x, out _))
+                    changed.Add(x);
+            };
+            parameters.ForEach(x => x.ValueChanged += record);
+            bool taken;
+            string reason;
+            try
+            {
+                taken = o.TryWrite(text, out reason);
+            }
+            finally
+            {
+                parameters.ForEach(x => x.ValueChanged -= record);
+            }
+            if (!taken)
+            {
+                _out.WriteLine("refused: " + reason);
+                return false;
+            }
+            _out.WriteLine($"{o.FullPath} = {Describe(o, o.ValueObject, formatted: false)}");
+            PrintChanges(parameters, before, o);
+            var all = true;
+            foreach (var x in changed)
+            {
+                var result = Port.WriteToDevice(x);
+                if (result.IsSuccessful())
+                    _out.WriteLine($"{x.FullPath} = {Describe(x, x.ValueObject, formatted: false)} (written to the device)");
+                else
+                {
+                    _out.WriteLine($"refused by the device: {result}");
+                    Port.ReadFromDevice(x);
+                    all = false;
+                }
+            }
+            return all;
         }
 
         private bool TryFindOnline(string path, out DataObjectBase o)

@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Collections.Generic;
 using System.IO;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using DeviceModelHost;
 using Xunit;
 
@@ -129,6 +130,23 @@ namespace DeviceModel.Tests
             Assert.True(host.Run("online"));
             Assert.True(host.Run("set", "Parameters.Local_BlockMode_1", "0x8"), output.ToString());
             Assert.All(targets, t => Assert.Equal((byte)0x08, t.ValueObject));
+        }
+
+        [Fact]
+        public void Connected_the_local_block_mode_reaches_the_device_targets_its_rule_names_and_bits_that_are_not_choices_reach_nothing()
+        {
+            var output = new StringWriter();
+            var host = new ModelHost("FMP5x", output);
+            Assert.True(host.Run("connect"), output.ToString());
+            var addresses = host.OnlineModelDataset.Dependencies.Dependencies.Single(d => d.Dependency.GetType().Name == "LocalBlockModeRule").Arguments
+                .Select(t => { Assert.True(FFDataObjectAddressing.TryGetAddress(t, out var address), t.FullPath); return address; }).ToList();
+
+            var before = addresses.Select(host.Device.ValueAt).ToList();
+            Assert.False(host.Run("set", "Parameters.Local_BlockMode_1", "0x9"));
+            Assert.Equal(before, addresses.Select(host.Device.ValueAt));
+
+            Assert.True(host.Run("set", "Parameters.Local_BlockMode_1", "0x8"), output.ToString());
+            Assert.All(addresses, a => Assert.Equal((byte)0x08, host.Device.ValueAt(a)));
         }
 
         [Fact]
