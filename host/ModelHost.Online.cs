@@ -32,7 +32,7 @@ namespace DeviceModelHost
         /// <summary>The part's main port, created and loaded the way the framework does it, with the offline device model and the services.</summary>
         public FFH1DeviceModelStaticMainPortBase Port => _port ??= CreatePort();
 
-        /// <summary>The simulated device, holding the part's block parameters, with identification and tag from the settings file.</summary>
+        /// <summary>The simulated device, holding the part's block parameters, with identification, tag and starting values from the settings file.</summary>
         public SimulatedFFDevice Device => _device ??= CreateDevice();
 
         /// <summary>The messages the model showed.</summary>
@@ -58,8 +58,18 @@ namespace DeviceModelHost
 
         private SimulatedFFDevice CreateDevice()
         {
-            var device = new SimulatedFFDevice(DeviceSettings.Load(DeviceSettingsFile));
+            var settings = DeviceSettings.Load(DeviceSettingsFile);
+            var device = new SimulatedFFDevice(settings);
             device.AddParameters(Dataset.Container.Descendants());
+            foreach (var parameter in settings.Parameters)
+            {
+                var o = Find(parameter.Key);
+                if (o == null || !FFDataObjectAddressing.TryGetAddress(o, out var address))
+                    throw new InvalidDataException($"{DeviceSettingsFile}: 'parameters': '{parameter.Key}' is no parameter of the device");
+                if (!o.TryConvert(parameter.Value, out var value, out var reason))
+                    throw new InvalidDataException($"{DeviceSettingsFile}: 'parameters': '{parameter.Key}' can't take {parameter.Value}: {reason}");
+                device.SetValue(address, value);
+            }
             return device;
         }
 
@@ -93,7 +103,17 @@ namespace DeviceModelHost
                 return Fail("connect: " + result.Error.Message);
             _out.WriteLine($"tag: {result.Tag}");
             _online = new OnlineDataset(port.OnlineDeviceModel);
+            ReadRequested();
             return true;
+        }
+
+        /// <summary>Reads from the device the online model's parameters its dependencies asked to be read (the access code's refresh: the user level).</summary>
+        private void ReadRequested()
+        {
+            var requested = _online.Container.Descendants().Where(o => o.ToBeRead).ToArray();
+            foreach (var o in requested)
+                o.ToBeRead = false;
+            Port.ReadFromDevice(requested);
         }
 
         [HostCommand("disconnect")]
@@ -135,7 +155,7 @@ namespace DeviceModelHost
             switch (words[0].ToLowerInvariant())
             {
                 case "show":
-                    result = words.Length == 2 ? Read(words) : Fail("usage: show <path>");
+                    result = words.Length == 2 ? Read(words) && ShowUserLevel(words[1]) : Fail("usage: show <path>");
                     break;
                 case "set":
                     result = words.Length >= 3 ? Write(words) : Fail("usage: set <path> <value>");
@@ -177,6 +197,8 @@ namespace DeviceModelHost
                 _out.WriteLine("refused: the parameter is read-only");
                 return false;
             }
+            if (!WriteLevelAllows(o))
+                return false;
             var parameters = _online.Container.Descendants().Where(x => !(x is DataObjectContainerBase)).ToList();
             var before = parameters.Select(Snapshot).ToList();
             if (!o.TryWrite(string.Join(" ", words.Skip(2)), out var reason))
@@ -193,6 +215,13 @@ namespace DeviceModelHost
             }
             _out.WriteLine($"{o.FullPath} = {Describe(o, o.ValueObject, formatted: false)} (written to the device)");
             PrintChanges(parameters, before, o);
+            return true;
+        }
+
+        /// <summary>The user level line of `show` for the online model's parameter (against the online LocalUserLevel).</summary>
+        private bool ShowUserLevel(string path)
+        {
+            _out.WriteLine($"user level: {UserLevelText(OnlineModelDataset.Resolve(path))}");
             return true;
         }
 

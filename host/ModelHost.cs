@@ -167,6 +167,8 @@ namespace DeviceModelHost
                 _out.WriteLine("refused: the parameter is read-only");
                 return false;
             }
+            if (!WriteLevelAllows(o))
+                return false;
             var parameters = Dataset.Container.Descendants().Where(x => !(x is DataObjectContainerBase)).ToList();
             var before = parameters.Select(Snapshot).ToList();
             if (!o.TryWrite(text, out var reason))
@@ -203,6 +205,18 @@ namespace DeviceModelHost
         private static string ChoiceText(IEnumeratedDataObject enumerated, EnumChoice choice) =>
             (enumerated.IsBitEnumeration ? $"0x{choice.Value:X}" : choice.Value.ToString()) + " " + choice.Label?.Text
             + (choice.IsValid ? "" : " (not valid now)");
+
+        /// <summary>
+        /// True when the current user level reaches the parameter's write level (the second level of its
+        /// UserLevelAttribute); otherwise prints the refusal.
+        /// </summary>
+        private bool WriteLevelAllows(DataObjectBase o)
+        {
+            if (!(o.GetDecorator<UserLevelAttribute>()?.WriteLevel is int needed) || !(o.CurrentUserLevel is int now) || now >= needed)
+                return true;
+            _out.WriteLine($"refused: needs user level {needed} (now {now})");
+            return false;
+        }
 
         /// <summary>The object's user level, the current level it is held against, and whether it is valid now.</summary>
         private static string UserLevelText(DataObjectBase o) =>

@@ -6,7 +6,8 @@ namespace DeviceModel.Tests
 {
     /// <summary>
     /// Job 11 (diagnostics) through the offline dataset as the host builds it: a device state code in the diagnostic
-    /// block's list item reaches the copy of its category (bits 24-29), which `diag` shows with its text and remedy.
+    /// block's list item reaches the copy of its category (bits 24-29), which `diag` shows with its text and remedy;
+    /// connected, through the online model, from a simulated device whose settings file gives its values.
     /// </summary>
     public class DiagnosticsTests
     {
@@ -43,6 +44,21 @@ namespace DeviceModel.Tests
             Assert.True(host.Find(deviceItem).TryWrite("0x04000058", out var reason), reason);
 
             Assert.Contains("item 1: 0x04000058 category Maintenance: Propagation Velocity Changed (Maintenance, go); remedy: 1. Check reference configuration,2. Check pressure,3. Check sensor\n", Diag(host, output));
+        }
+
+        [Fact]
+        public void Connected_diag_and_user_level_come_from_the_device_the_settings_file_starts()
+        {
+            var file = Path.GetTempFileName();
+            File.WriteAllText(file, "{ \"manufacturerId\": \"0x452B48\", \"deviceType\": \"0x1022\", \"deviceRevision\": 1, \"parameters\": {"
+                + " \"Parameters.TRDDiagnosticBlockContainer.SPV_DiagListItem1Union_1\": \"0x04000058\", \"Parameters.TRDDisplayBlockContainer.STD_UserLevel_1\": 33064 } }");
+            var output = new StringWriter();
+            var host = new ModelHost("FMP5x", output) { DeviceFile = file };
+            Assert.True(host.Run("connect"));
+            File.Delete(file);
+
+            Assert.Contains("item 1: 0x04000058 category Maintenance: Propagation Velocity Changed (Maintenance, go); remedy: 1. Check reference configuration,2. Check pressure,3. Check sensor\n", Diag(host, output));
+            Assert.Equal(3, host.OnlineModelDataset.Resolve("Parameters.LocalUserLevel").ValueObject);
         }
 
         [Fact]

@@ -38,6 +38,20 @@ namespace DeviceModel.Tests
             Assert.False(host.Find("Parameters.TRDServiceSensorBlockContainer.SB_EopEvaluation_1").IsValidForUserLevel);
         }
 
+        [Fact]
+        public void A_parameter_with_write_level_2_is_refused_at_level_1_and_taken_at_2()
+        {
+            var output = new StringWriter();
+            var host = new ModelHost("FMP5x", output);
+            Assert.True(host.Run("set", "^.UserInformation.UserLevel.Id", "0"));
+
+            Assert.False(host.Run("set", "Parameters.TRDSetupBlockContainer.SB_TankType_1", "32816"));
+            Assert.Contains("refused: needs user level 2 (now 1)", output.ToString());
+
+            Assert.True(host.Run("set", "^.UserInformation.UserLevel.Id", "3"));
+            Assert.True(host.Run("set", "Parameters.TRDSetupBlockContainer.SB_TankType_1", "32816"));
+        }
+
         /// <summary>The `show` line of the parameter's user level, and the item's index and validity from the `menu` page.</summary>
         private static string[] ShowAndMenu(ModelHost host, StringWriter output, string parameter, string page, int index)
         {

@@ -1,5 +1,6 @@
-// Stand-in for the simulated FF H1 device: its settings file (identification, tags), read as JSON.
+// Stand-in for the simulated FF H1 device: its settings file (identification, tags, starting values of parameters), read as JSON.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Text.Json;
@@ -11,6 +12,8 @@ namespace DeviceModel.Device
     /// of its function block VFD. A settings file gives them as JSON; numbers may be written as numbers or as text
     /// ("0x452B48" or decimal), e.g.
     /// <c>{ "manufacturerId": "0x452B48", "deviceType": "0x1022", "deviceRevision": 1, "tag": "LT-101", "vfdTag": "FB VFD" }</c>.
+    /// An entry <c>"parameters": { "&lt;path&gt;": &lt;value&gt;, … }</c> gives parameters the device starts with other than
+    /// their defaults, each value as text (a number, "0x…", an enumeration value, or text).
     /// </summary>
     public class DeviceSettings
     {
@@ -19,6 +22,7 @@ namespace DeviceModel.Device
         public byte DeviceRevision { get; set; }
         public string Tag { get; set; } = "";
         public string VfdTag { get; set; } = "FB VFD";
+        public Dictionary<string, string> Parameters { get; } = new Dictionary<string, string>();
 
         /// <summary>The settings in the file; a missing identification entry, or an unreadable value, is an error naming it.</summary>
         public static DeviceSettings Load(string file)
@@ -35,6 +39,9 @@ namespace DeviceModel.Device
                 settings.Tag = tag.GetString() ?? "";
             if (root.TryGetProperty("vfdTag", out var vfdTag))
                 settings.VfdTag = vfdTag.GetString() ?? "";
+            if (root.TryGetProperty("parameters", out var parameters))
+                foreach (var parameter in parameters.EnumerateObject())
+                    settings.Parameters[parameter.Name] = parameter.Value.ValueKind == JsonValueKind.String ? parameter.Value.GetString() : parameter.Value.GetRawText();
             return settings;
         }
 

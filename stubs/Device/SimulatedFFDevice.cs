@@ -67,6 +67,14 @@ namespace DeviceModel.Device
         /// <summary>The value the device holds at the address (null when it holds none).</summary>
         public object ValueAt(DeviceObjectAddress address) => _parameters.TryGetValue(address, out var p) ? p.Value : null;
 
+        /// <summary>Sets the value the device holds at the address (a starting value its settings give).</summary>
+        public void SetValue(DeviceObjectAddress address, object value)
+        {
+            if (!_parameters.TryGetValue(address, out var parameter))
+                throw new ArgumentException($"the device holds no parameter at {address}", nameof(address));
+            parameter.Value = value;
+        }
+
         /// <summary>Lets the device take writes of the parameter at the address, or refuse them (AccessDenied).</summary>
         public void SetWritable(DeviceObjectAddress address, bool writable)
         {

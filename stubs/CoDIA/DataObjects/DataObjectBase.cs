@@ -242,6 +242,30 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             return true;
         }
 
+        /// <summary>The value a write of this value would store, checked by the constraint rules, without storing it (the host gives it to a simulated device).</summary>
+        public bool TryConvert(object value, out object typed, out string reason)
+        {
+            typed = null;
+            if (ValueType == null)
+            {
+                reason = "it holds no value";
+                return false;
+            }
+            if (!TryConvertIn(value, out var converted, out reason) || !CheckRules(converted, out reason))
+                return false;
+            if (TryToValueObject(converted, out typed))
+                return true;
+            reason = $"'{value}' does not fit a {ValueType.Name} value";
+            return false;
+        }
+
+        /// <summary>Turns a checked value into the stored type; false when it does not fit.</summary>
+        protected virtual bool TryToValueObject(object converted, out object typed)
+        {
+            typed = null;
+            return false;
+        }
+
         /// <summary>Stores a checked value; false when it does not fit the value's type.</summary>
         protected virtual bool StoreValue(object value) => false;
 

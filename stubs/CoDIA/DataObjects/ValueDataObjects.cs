@@ -112,6 +112,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>Turns a checked value (as the rules saw it) into T.</summary>
         protected abstract bool TryToValue(object normalized, out T value);
 
+        protected override bool TryToValueObject(object converted, out object typed)
+        {
+            var fits = TryToValue(converted, out var value);
+            typed = value;
+            return fits;
+        }
+
 
     }
 
