@@ -598,7 +598,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ApplicationInformation { intern
 namespace CoDIA.Extension.Frameworks.DataObjects.ApplicationSpecific { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ApplicationSpecific.CoDIA { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.ApplicationSpecific.Datasets { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension.Frameworks.DataObjects.Associations { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.AttachCalc { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.AttributeValueObjects { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.BinaryValueAccess { internal static class NamespaceAnchor { } }
@@ -1562,7 +1561,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Core.LanguageEle
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DD.Common { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DD.Methods { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DD.Variables { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataItems { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectExtensions { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataPowerRules { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypes { internal static class NamespaceAnchor { } }
@@ -1617,7 +1615,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Lists { internal
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Lists.Dynamics { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Lookups { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenuItem { internal static class NamespaceAnchor { } }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenuItems { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenuStructure { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Menus { internal static class NamespaceAnchor { } }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenusAndItems { internal static class NamespaceAnchor { } }

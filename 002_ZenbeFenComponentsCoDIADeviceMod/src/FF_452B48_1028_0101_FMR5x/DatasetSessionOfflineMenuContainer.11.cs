@@ -8,6 +8,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using CoDIA.Extension.EDDDataTypes;
+using EnumUserLevel = CoDIA.Extension.EDDDataTypes.EnumUserLevel;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 {

@@ -309,6 +309,14 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects
 {
+    /// <summary>A user level.</summary>
+    public enum EnumUserLevel
+    {
+        Operator = 1,
+        AdvancedUser = 2,
+        Special = 3,
+    }
+
     /// <summary>An operation mode, used as a user level.</summary>
     public enum ApplicationOperationMode
     {
