@@ -112,15 +112,14 @@ namespace DeviceModel.Tests
             Assert.EndsWith("-> 1 2 4 16 32 64", output.ToString().Split('\n').First(l => l.StartsWith($"  {modeBlk}AI_ModeBlk_Target_1: not valid")).TrimEnd());
         }
 
-        [Fact]
-        public void The_local_block_mode_is_writable_only_online_and_reaches_every_block_target()
+        [Theory]
+        [InlineData("FMP5x", "ResourceBlock2.RB2 TRDAdvSetup.TRDASUP TRDDiagnostic.TRDDIAG TRDDisplay.TRDDISP TRDExpert.TRDEXP TRDExpertInfo.TRDEXPIN TRDHistoROM.TRDHROM TRDServiceInfo.TRDSRVIF TRDServiceSensor.TRDSRVSB TRDSetup.TRDSUP")]
+        [InlineData("FMR5x", "ResourceBlock2.RB2 TRDAdvSetupFMR.TRDASUR TRDDiagnosticFMR.TRDDIAGR TRDDisplay.TRDDISP TRDExpertInfo.TRDEXPIN TRDHistoROM.TRDHROM TRDServiceInfo.TRDSRVIF TRDServiceSensorFMR.TRDSRVSR TRDSetupFMR.TRDSUPR TRDAdvDiag.TRDADVD")]
+        public void The_local_block_mode_is_writable_only_online_and_reaches_the_block_targets(string part, string blocks)
         {
             var output = new StringWriter();
-            var host = new ModelHost("FMP5x", output);
-            var targets = new[] { "ResourceBlock2BlockContainer.ModeBlk.RB2", "TRDAdvSetupBlockContainer.ModeBlk.TRDASUP", "TRDDiagnosticBlockContainer.ModeBlk.TRDDIAG",
-                "TRDDisplayBlockContainer.ModeBlk.TRDDISP", "TRDExpertBlockContainer.ModeBlk.TRDEXP", "TRDExpertInfoBlockContainer.ModeBlk.TRDEXPIN",
-                "TRDHistoROMBlockContainer.ModeBlk.TRDHROM", "TRDServiceInfoBlockContainer.ModeBlk.TRDSRVIF", "TRDServiceSensorBlockContainer.ModeBlk.TRDSRVSB",
-                "TRDSetupBlockContainer.ModeBlk.TRDSUP" }.Select(t => host.Find($"Parameters.{t}_ModeBlk_Target_1")).ToList();
+            var host = new ModelHost(part, output);
+            var targets = blocks.Split(' ').Select(b => b.Split('.')).Select(b => host.Find($"Parameters.{b[0]}BlockContainer.ModeBlk.{b[1]}_ModeBlk_Target_1")).ToList();
             Assert.DoesNotContain(null, targets);
 
             host.Run("set", "Parameters.Local_BlockMode_1", "0x8");

@@ -58,6 +58,7 @@ namespace DeviceModel.Tests
             Give(host, LockingState, (ushort)0);
             Assert.True(host.Run("next"), output.ToString());
             Assert.StartsWith("Online_Wizard_DeviceInformation2_", host.Wizard.CurrentPageName);
+            Give(host, LocalBlockMode, (byte)8);
             Assert.False(host.Run("next"));
 
             Give(host, LocalBlockMode, (byte)128);

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			/// <summary>
 			/// Holds the single data-control word of the historical-data block.
 			/// </summary>
-			public class TRDHROM_BdtDataCtrl_1_Array : DataObjectContainerBase
+			public partial class TRDHROM_BdtDataCtrl_1_Array : DataObjectContainerBase
 			{
 				#region Code for TRDHROM_BdtDataCtrl_1_Array
 
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			/// <summary>
 			/// Holds a single float sample value, which also depends on the block's target mode.
 			/// </summary>
-			public class TRDHROM_BdtSampledata_1_Array : DataObjectContainerBase
+			public partial class TRDHROM_BdtSampledata_1_Array : DataObjectContainerBase
 			{
 				#region Code for TRDHROM_BdtSampledata_1_Array
 

@@ -135,6 +135,12 @@ namespace CoDIA.BasicDataTypes
 
 namespace CoDIA.Extension.EDDDataTypes
 {
+    /// <summary>The type code of an unsigned integer, by its length.</summary>
+    public enum UnsignedInteger
+    {
+        Length8 = 8,
+    }
+
     /// <summary>The user level of a parameter.</summary>
     public enum ParameterUserLevel
     {

@@ -18,7 +18,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         protected DataObjectContainerBase() => Created?.Invoke(this);
 
-        protected DataObjectContainerBase(AttributesProvider attributesProvider) : base(attributesProvider) => Created?.Invoke(this);
+        protected DataObjectContainerBase(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) => Created?.Invoke(this);
 
         /// <summary>Raised in the constructor of every container (its fields are set); stand-in parts add the children the framework creates.</summary>
         internal static event Action<DataObjectContainerBase> Created;
@@ -118,7 +118,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     {
         protected DataObjectTreeNode() { }
 
-        protected DataObjectTreeNode(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        protected DataObjectTreeNode(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         /// <summary>The data object the path names, seen from this node (see <see cref="DataObjectPathResolver"/>), or null.</summary>
         public IDataObjectBase FindDataObject(string path) => PathResolver?.Resolve(path, this);
@@ -162,7 +162,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonCon
 
         public DataObjectDecoratorAttributeBase[] Provide() => new DataObjectDecoratorAttributeBase[0];
 
-        public static implicit operator DataObjectBase.AttributesProvider(NoAttribute provider) => provider.Provide;
+        public static implicit operator DataObjectBase.AttributesProvider(NoAttribute provider) => new DataObjectBase.AttributesProvider(provider.Provide);
 
         public override string ToString() => nameof(NoAttribute);
     }

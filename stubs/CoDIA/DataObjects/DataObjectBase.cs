@@ -13,13 +13,32 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     /// <summary>A data object: it calls its attributes provider once, when it is created, and takes its attributes from the decorators.</summary>
     public abstract class DataObjectBase : CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase, CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectFlagsWritable
     {
-        public delegate DataObjectDecoratorAttributeBase[] AttributesProvider();
+        /// <summary>
+        /// A data object's attributes provider, in the two forms the model passes: its attributes method, or an attributes
+        /// object shared by the instances of a class (<see cref="CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes"/>,
+        /// which gives no decorators). A method converts to it (the model casts methods to it), and it converts to the
+        /// method form the data objects take, as the model passes methods to them directly too.
+        /// </summary>
+        public sealed class AttributesProvider
+        {
+            private readonly Func<DataObjectDecoratorAttributeBase[]> _method;
+
+            public AttributesProvider(Func<DataObjectDecoratorAttributeBase[]> method) => _method = method;
+
+            public AttributesProvider(CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectAttributes attributes) { }
+
+            public DataObjectDecoratorAttributeBase[] Invoke() => _method?.Invoke() ?? new DataObjectDecoratorAttributeBase[0];
+
+            public static implicit operator AttributesProvider(Func<DataObjectDecoratorAttributeBase[]> method) => new AttributesProvider(method);
+
+            public static implicit operator Func<DataObjectDecoratorAttributeBase[]>(AttributesProvider provider) => provider == null ? null : provider.Invoke;
+        }
 
         private readonly List<ConstraintRuleBase> _rules = new List<ConstraintRuleBase>();
 
-        protected DataObjectBase() : this((AttributesProvider)null) { }
+        protected DataObjectBase() : this(null) { }
 
-        protected DataObjectBase(AttributesProvider attributesProvider)
+        protected DataObjectBase(Func<DataObjectDecoratorAttributeBase[]> attributesProvider)
         {
             Decorating = true;
             Decorators = attributesProvider?.Invoke() ?? new DataObjectDecoratorAttributeBase[0];

@@ -115,7 +115,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
 
     public class U8DataObject : NumericDataObject<byte>
     {
-        public U8DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public U8DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         /// <summary>The value's type (an unsigned 8-bit number).</summary>
         public readonly struct BaseValueType
@@ -136,7 +136,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
 
     public class U16DataObject : NumericDataObject<ushort>
     {
-        public U16DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public U16DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
         protected override double TypeMin => ushort.MinValue;
         protected override double TypeMax => ushort.MaxValue;
         public override string TypeName => "U16";
@@ -145,7 +145,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
 
     public class U32DataObject : NumericDataObject<uint>
     {
-        public U32DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public U32DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
         protected override double TypeMin => uint.MinValue;
         protected override double TypeMax => uint.MaxValue;
         public override string TypeName => "U32";
@@ -154,7 +154,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
 
     public class I8DataObject : NumericDataObject<sbyte>
     {
-        public I8DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public I8DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
         protected override double TypeMin => sbyte.MinValue;
         protected override double TypeMax => sbyte.MaxValue;
         public override string TypeName => "I8";
@@ -163,7 +163,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
 
     public class I16DataObject : NumericDataObject<short>
     {
-        public I16DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public I16DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
         protected override double TypeMin => short.MinValue;
         protected override double TypeMax => short.MaxValue;
         public override string TypeName => "I16";
@@ -172,7 +172,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
 
     public class I32DataObject : NumericDataObject<int>
     {
-        public I32DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public I32DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
         protected override double TypeMin => int.MinValue;
         protected override double TypeMax => int.MaxValue;
         public override string TypeName => "I32";
@@ -186,7 +186,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     public class FloatDataObject : NumericDataObject<float>
     {
-        public FloatDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public FloatDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
         protected override double TypeMin => float.MinValue;
         protected override double TypeMax => float.MaxValue;
         protected override bool IsIntegral => false;
@@ -206,7 +206,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     public class DoubleDataObject : NumericDataObject<double>
     {
-        public DoubleDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public DoubleDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
         protected override double TypeMin => double.MinValue;
         protected override double TypeMax => double.MaxValue;
         protected override bool IsIntegral => false;
@@ -216,7 +216,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     public class EDDFloatDataObject : FloatDataObject
     {
-        public EDDFloatDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDFloatDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         /// <summary>Takes its attributes from an array the model built once.</summary>
         public EDDFloatDataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
@@ -224,12 +224,12 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     public class EDDDoubleDataObject : DoubleDataObject
     {
-        public EDDDoubleDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDDoubleDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
     }
 
     public class EDDU8DataObject : U8DataObject
     {
-        public EDDU8DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDU8DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         /// <summary>Takes its attributes from an array the model built once.</summary>
         public EDDU8DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
@@ -237,7 +237,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     public class EDDU16DataObject : U16DataObject
     {
-        public EDDU16DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDU16DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         /// <summary>Takes its attributes from an array the model built once.</summary>
         public EDDU16DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
@@ -245,7 +245,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     public class EDDU32DataObject : U32DataObject
     {
-        public EDDU32DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDU32DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         /// <summary>Takes its attributes from an array the model built once.</summary>
         public EDDU32DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
@@ -253,24 +253,24 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     public class EDDI8DataObject : I8DataObject
     {
-        public EDDI8DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDI8DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
     }
 
     public class EDDI16DataObject : I16DataObject
     {
-        public EDDI16DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDI16DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
     }
 
     public class EDDI32DataObject : I32DataObject
     {
-        public EDDI32DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDI32DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
     }
 
     public class EDDEnumerated8DataObject : EDDU8DataObject, IEnumeratedDataObject
     {
         private EnumerationList _list;
 
-        public EDDEnumerated8DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDEnumerated8DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         /// <summary>Takes its attributes from an array the model built once.</summary>
         public EDDEnumerated8DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
@@ -288,7 +288,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     {
         private EnumerationList _list;
 
-        public EDDEnumerated16DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDEnumerated16DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         /// <summary>Takes its attributes from an array the model built once.</summary>
         public EDDEnumerated16DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
@@ -306,7 +306,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     {
         private EnumerationList _list;
 
-        public EDDEnumerated32DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDEnumerated32DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         /// <summary>Takes its attributes from an array the model built once.</summary>
         public EDDEnumerated32DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
@@ -324,7 +324,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     {
         private EnumerationList _list;
 
-        public EDDBitEnumerated8DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDBitEnumerated8DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         /// <summary>Takes its attributes from an array the model built once.</summary>
         public EDDBitEnumerated8DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
@@ -342,7 +342,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     {
         private EnumerationList _list;
 
-        public EDDBitEnumerated16DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDBitEnumerated16DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         /// <summary>Takes its attributes from an array the model built once.</summary>
         public EDDBitEnumerated16DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
@@ -360,7 +360,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     {
         private EnumerationList _list;
 
-        public EDDBitEnumerated32DataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDBitEnumerated32DataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         /// <summary>Takes its attributes from an array the model built once.</summary>
         public EDDBitEnumerated32DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
@@ -376,18 +376,18 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
     public class EDDStringASCIIDataObject : TextDataObject
     {
-        public EDDStringASCIIDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDStringASCIIDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
     }
 
     public class EDDStringOctetDataObject : OctetDataObject
     {
-        public EDDStringOctetDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDStringOctetDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
     }
 
     /// <summary>An FF time value (the 8-byte time of the bus, held as its number).</summary>
     public class EDDTimeValueDataObject : NumericDataObject<ulong>
     {
-        public EDDTimeValueDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDTimeValueDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
         protected override double TypeMin => ulong.MinValue;
         protected override double TypeMax => ulong.MaxValue;
         public override string TypeName => "TimeValue";
@@ -397,7 +397,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     /// <summary>An FF time of day / date (held as its number).</summary>
     public class EDDTimeDataObject : NumericDataObject<ulong>
     {
-        public EDDTimeDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDTimeDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
         protected override double TypeMin => ulong.MinValue;
         protected override double TypeMax => ulong.MaxValue;
         public override string TypeName => "Time";
@@ -407,7 +407,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     /// <summary>An FF duration (held as its number).</summary>
     public class EDDDurationDataObject : NumericDataObject<ulong>
     {
-        public EDDDurationDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDDurationDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
         protected override double TypeMin => ulong.MinValue;
         protected override double TypeMax => ulong.MaxValue;
         public override string TypeName => "Duration";
@@ -417,7 +417,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     /// <summary>An FF date and time (its 7 octets).</summary>
     public class EDDDateAndTimeDataObject : OctetDataObject
     {
-        public EDDDateAndTimeDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDDateAndTimeDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
     }
 
     /// <summary>A menu of the model: its items' validity and printability as dependencies set them.</summary>
@@ -426,7 +426,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         private readonly Dictionary<int, bool> _validity = new Dictionary<int, bool>();
         private readonly Dictionary<int, bool> _printability = new Dictionary<int, bool>();
 
-        public EDDMenuDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDMenuDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         public void SetItemValidity(int item, bool isValid) => _validity[item] = isValid;
 
@@ -440,7 +440,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     /// <summary>An image of the model; dependencies choose it by setting its path (images are named, not drawn).</summary>
     public class EDDImageDataObject : DataObjectBase
     {
-        public EDDImageDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDImageDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         public CoDIA.BasicDataTypes.LocalizedImageValue Path { get; set; }
     }
@@ -461,7 +461,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     /// <summary>A method the host can start; it holds no value.</summary>
     public class EDDMethodDataObject : DataObjectBase
     {
-        public EDDMethodDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        public EDDMethodDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
     }
 }
 
@@ -472,6 +472,16 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
     /// <summary>A data object whose value is made of several parts (records, arrays).</summary>
     public abstract class EDDComplexValueDataObject : DataObjectBase
     {
-        protected EDDComplexValueDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        protected EDDComplexValueDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
+    }
+
+    /// <summary>
+    /// Attributes a class of the model builds once (byte order and three more settings) and shares among its instances,
+    /// each of which wraps them in its own <see cref="DataObjectBase.AttributesProvider"/>. They hold no decorators; the
+    /// model sets a data object's byte order itself where it is not the default.
+    /// </summary>
+    public sealed class EDDDataObjectAttributes
+    {
+        public EDDDataObjectAttributes(ByteOrder byteOrder, int number, bool flag, object value) { }
     }
 }

@@ -45,7 +45,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     {
         private T _value;
 
-        protected ValueDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        protected ValueDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         /// <summary>The value. A write that a rule refuses leaves it as it was and sets <see cref="DataObjectBase.WriteError"/>.</summary>
         public T Value
@@ -61,6 +61,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public string DisplayFormat { get; set; }
         public string EditFormat { get; set; }
         public ByteOrder ByteOrder { get; set; }
+
+        /// <summary>The EDD type code the model gives the value's bytes (e.g. an 8-long unsigned integer); nothing reads it.</summary>
+        public CoDIA.Extension.EDDDataTypes.UnsignedInteger TypeCode { get; set; }
 
         /// <summary>Where a write of this parameter goes to the device, with the status of the last exchange.</summary>
         public DeviceParameterAddress DeviceParameterWriteAddress { get; } = new DeviceParameterAddress();
@@ -121,7 +124,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         private T? _min;
         private T? _max;
 
-        protected NumericDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        protected NumericDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         protected abstract double TypeMin { get; }
         protected abstract double TypeMax { get; }
@@ -245,7 +248,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     /// <summary>A data object holding text.</summary>
     public abstract class TextDataObject : ValueDataObject<string>
     {
-        protected TextDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        protected TextDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         protected override bool TryConvertIn(object value, out object converted, out string reason)
         {
@@ -264,7 +267,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     /// <summary>A data object holding an octet string.</summary>
     public abstract class OctetDataObject : ValueDataObject<byte[]>
     {
-        protected OctetDataObject(AttributesProvider attributesProvider) : base(attributesProvider) { }
+        protected OctetDataObject(Func<DataObjectDecoratorAttributeBase[]> attributesProvider) : base(attributesProvider) { }
 
         /// <summary>Octets as a byte array, or text as its Latin-1 bytes, or hex pairs ("0x0A0B").</summary>
         protected override bool TryConvertIn(object value, out object converted, out string reason)
