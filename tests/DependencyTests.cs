@@ -115,7 +115,7 @@ namespace DeviceModel.Tests
 
         [Theory]
         [InlineData("FMP5x", "ResourceBlock2.RB2 TRDAdvSetup.TRDASUP TRDDiagnostic.TRDDIAG TRDDisplay.TRDDISP TRDExpert.TRDEXP TRDExpertInfo.TRDEXPIN TRDHistoROM.TRDHROM TRDServiceInfo.TRDSRVIF TRDServiceSensor.TRDSRVSB TRDSetup.TRDSUP")]
-        [InlineData("FMR5x", "ResourceBlock2.RB2 TRDAdvSetupFMR.TRDASUR TRDDiagnosticFMR.TRDDIAGR TRDDisplay.TRDDISP TRDExpertInfo.TRDEXPIN TRDHistoROM.TRDHROM TRDServiceInfo.TRDSRVIF TRDServiceSensorFMR.TRDSRVSR TRDSetupFMR.TRDSUPR TRDAdvDiag.TRDADVD")]
+        [InlineData("FMR5x", "ResourceBlock2.RB2 TRDAdvSetupFMR.TRDASUR TRDDiagnosticFMR.TRDDIAGR TRDDisplay.TRDDISP TRDExpertInfo.TRDEXPIN TRDHistoROM.TRDHROM TRDServiceInfo.TRDSRVIF TRDServiceSensorFMR.TRDSRVSR TRDSetupFMR.TRDSUPR TRDAdvDiag.TRDADVD TRDExpertFMR.TRDEXPR")]
         public void The_local_block_mode_is_writable_only_online_and_reaches_the_block_targets(string part, string blocks)
         {
             var output = new StringWriter();
