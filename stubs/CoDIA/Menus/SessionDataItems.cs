@@ -41,14 +41,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenuItems
     {
         public MenuItemRemotelySupportedConstant(int supported, string name, DataItem dataItem)
         {
-            Supported = supported;
-            Name = name;
-            DataItem = dataItem;
         }
-
-        public int Supported { get; }
-        public string Name { get; }
-        public DataItem DataItem { get; }
     }
 }
 
@@ -59,12 +52,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Associations
     {
         public DataItemAssociationAttribute(MenuItemRemotelySupportedConstant[] supported, MenuItemRemotelySupportedConstant[] unsupported)
         {
-            Supported = supported;
-            Unsupported = unsupported;
         }
-
-        public MenuItemRemotelySupportedConstant[] Supported { get; }
-        public MenuItemRemotelySupportedConstant[] Unsupported { get; }
     }
 }
 
