@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -116,6 +117,18 @@ namespace DeviceModelHost
             Port.ReadFromDevice(requested);
         }
 
+        /// <summary>
+        /// After the device took a write of the parameter: reads from the device the parameters its refresh list names
+        /// (resolved in the online model; the list's delay is not waited), then those the dependencies asked to be read.
+        /// </summary>
+        private void ReadRefreshed(DataObjectBase written)
+        {
+            var refresh = written.Decorators.OfType<RefreshParametersAttribute>().SelectMany(a => a.Paths).Select(p => _online.Resolve(p, written)).Where(x => x != null).ToArray();
+            if (refresh.Length > 0)
+                Port.ReadFromDevice(refresh);
+            ReadRequested();
+        }
+
         [HostCommand("disconnect")]
         private bool Disconnect(string[] words)
         {
@@ -179,9 +192,9 @@ namespace DeviceModelHost
         }
 
         /// <summary>
-        /// Writes a value to a parameter of the online model through its rules, then to the device; prints the value and
-        /// the other parameters the dependencies changed. A write the device refuses is printed and the parameter read
-        /// back from the device.
+        /// Writes a value to a parameter of the online model through its rules, then to the device; reads what the write
+        /// asks to be read again (<see cref="ReadRefreshed"/>); prints the value and the other parameters the dependencies
+        /// and those reads changed. A write the device refuses is printed and the parameter read back from the device.
         /// </summary>
         [HostCommand("write")]
         private bool Write(string[] words)
@@ -216,6 +229,7 @@ namespace DeviceModelHost
                 return false;
             }
             _out.WriteLine($"{o.FullPath} = {Describe(o, o.ValueObject, formatted: false)} (written to the device)");
+            ReadRefreshed(o);
             PrintChanges(parameters, before, o);
             return true;
         }
@@ -223,8 +237,8 @@ namespace DeviceModelHost
         /// <summary>
         /// Writes a value to a parameter with no device address (the model's own) through its rules in the online model only
         /// and prints it and what the dependencies changed; then writes to the device each device parameter whose value the
-        /// dependencies changed, in the order they changed, printing each. A write the device refuses is printed and that
-        /// parameter read back from the device.
+        /// dependencies changed, in the order they changed, printing each and what the reads it asks for (<see cref="ReadRefreshed"/>)
+        /// changed. A write the device refuses is printed and that parameter read back from the device.
         /// </summary>
         private bool WriteLocal(DataObjectBase o, string text, List<DataObjectBase> parameters, List<Dictionary<string, string>> before)
         {
@@ -257,7 +271,12 @@ namespace DeviceModelHost
             {
                 var result = Port.WriteToDevice(x);
                 if (result.IsSuccessful())
+                {
                     _out.WriteLine($"{x.FullPath} = {Describe(x, x.ValueObject, formatted: false)} (written to the device)");
+                    var written = parameters.Select(Snapshot).ToList();
+                    ReadRefreshed(x);
+                    PrintChanges(parameters, written, null);
+                }
                 else
                 {
                     _out.WriteLine($"refused by the device: {result}");

@@ -71,6 +71,23 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
+        public void A_connected_write_reads_the_parameters_its_refresh_list_names_from_the_device()
+        {
+            const string path = "Parameters.TRDServiceSensorBlockContainer.SB_EopRangeUpperArea_1";
+            var file = Path.GetTempFileName();
+            File.WriteAllText(file, "{ \"manufacturerId\": \"0x452B48\", \"deviceType\": \"0x1022\", \"deviceRevision\": 1, \"parameters\": { \"" + path + "\": 1.5 } }");
+            var output = new StringWriter();
+            var host = new ModelHost("FMP5x", output) { DeviceFile = file };
+            Assert.True(host.Run("connect"), output.ToString());
+            File.Delete(file);
+
+            Assert.True(host.Run("set", "Parameters.TRDSetupBlockContainer.SB_TankType_1", "32816"), output.ToString());
+
+            Assert.Equal(1.5f, host.OnlineModelDataset.Resolve(path).ValueObject);
+            Assert.Contains("  " + path + ": value 0.3000 -> 1.5000", output.ToString());
+        }
+
+        [Fact]
         public void Connected_set_writes_to_the_device_and_show_reads_from_it_then_disconnected_both_use_the_offline_dataset()
         {
             const string path = "Parameters.TRDSetupBlockContainer.TRDSUP_AlertKey_1";
