@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Collections.Generic;
 using System.IO;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using DeviceModelHost;
 using Xunit;
@@ -162,6 +163,41 @@ namespace DeviceModel.Tests
 
             Assert.True(locking.TryWrite("0", out reason), reason);
             Assert.True(mode.IsDeviceWritable);
+        }
+
+        [Theory]
+        [InlineData("FMP5x", "TRDSetupBlockContainer.SB_MediumType_1", "TRDAdvSetupBlockContainer.STD_LockingState_1", "TRDAdvSetupBlockContainer.ModeBlk.TRDASUP_ModeBlk_")]
+        [InlineData("FMR5x", "TRDSetupFMRBlockContainer.SB_AntennaProbeType_1", "TRDAdvDiagBlockContainer.STD_LockingState_1", "TRDAdvSetupFMRBlockContainer.ModeBlk.TRDASUR_ModeBlk_")]
+        [InlineData("FMR5x", "TRDServiceSensorFMRBlockContainer.SB_PositionGateWindowSize_1", "TRDAdvDiagBlockContainer.STD_LockingState_1", "TRDServiceSensorFMRBlockContainer.ModeBlk.TRDSRVSR_ModeBlk_")]
+        [InlineData("FMR5x", "TRDSetupFMRBlockContainer.SB_MappingEndPointCtrl_1", "TRDAdvDiagBlockContainer.STD_LockingState_1", "TRDHistoROMBlockContainer.ModeBlk.TRDHROM_ModeBlk_")]
+        [InlineData("FMR5x", "TRDAdvSetupFMRBlockContainer.PFS_StateValueSelector_1", "TRDAdvDiagBlockContainer.STD_LockingState_1", "TRDAdvSetupFMRBlockContainer.ModeBlk.TRDASUR_ModeBlk_")]
+        public void A_rule_the_part_names_with_its_own_arguments_sets_writability_from_the_locking_state_and_block_mode(string part, string owner, string lockingState, string modeBlk)
+        {
+            var host = new ModelHost(part, new StringWriter());
+            var parameter = host.Find("Parameters." + owner);
+            var locking = host.Find("Parameters." + lockingState);
+            var target = host.Find("Parameters." + modeBlk + "Target_1");
+            Assert.True(host.Run("online"));
+            Assert.True(host.Find("Parameters." + modeBlk + "Permitted_1").TryWrite("0x89", out var reason), reason);
+
+            Assert.True(target.TryWrite("0x01", out reason), reason);
+            Assert.False(parameter.IsDeviceWritable);
+            Assert.True(target.TryWrite("0x80", out reason), reason);
+            Assert.True(parameter.IsDeviceWritable);
+
+            Assert.True(locking.TryWrite("0x100", out reason), reason);
+            Assert.False(parameter.IsDeviceWritable);
+        }
+
+        [Fact]
+        public void The_FMR5x_window_size_tracking_takes_the_distance_unit()
+        {
+            var host = new ModelHost("FMR5x", new StringWriter());
+            var windowSize = host.Find("Parameters.TRDServiceSensorFMRBlockContainer.SB_PositionGateWindowSize_1");
+            Assert.Equal("m", ((IValueDataObject)windowSize).Unit.Text);
+
+            Assert.True(host.Find("Parameters.TRDSetupFMRBlockContainer.SU_Length_1").TryWrite("1018", out var reason), reason);
+            Assert.Equal("ft", ((IValueDataObject)windowSize).Unit.Text);
         }
     }
 }
