@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
     /// Provides a menu list with no entries, for places that need a list provider but should offer
     /// nothing.
     /// </summary>
-    class Empty_List : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    class Empty_List : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         #region IEDDMenuItemsListProvider Members
 
@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         /// Called by the dynamic list object, to return a list of <link ListItem>ListItems</link>
         /// </summary>
         /// <returns>ListItem[] of ListItems</returns>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
         {
             MenuListItem[] list = new MenuListItem[0];
             return list;
