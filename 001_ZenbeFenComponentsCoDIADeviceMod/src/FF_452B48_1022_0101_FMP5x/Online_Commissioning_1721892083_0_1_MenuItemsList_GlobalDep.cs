@@ -48,6 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
             calcInfo.CheckArgument(argument_Assign_AI_Channels);
             calcInfo.CheckArgument(argument_Verify_Settings_Simulation);
             calcInfo.CheckArgument(argument_Simulation);
+            calcInfo.CheckArgument(argument_AI_Channel_Count);
             calcInfo.CheckArgument(argument_Display_Types_Supported);
             // The status test compares against whole values, not single bits. Allowed are 256,
             // 512, 1024 and 4096, and the combinations 1280 (1024+256), 4352 (4096+256), 5120
