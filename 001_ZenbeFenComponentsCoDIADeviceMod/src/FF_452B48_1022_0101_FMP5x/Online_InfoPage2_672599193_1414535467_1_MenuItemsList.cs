@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                     new ParameterMenuListItem("TRDServiceSensorBlockContainer.SB_PresentMicrofactor_1"),
                     new ParameterMenuListItem("TRDExpertInfoBlockContainer.ElectronicTemp.SB_ElectronicTemperature_1"),
                     new ColumnbreakMenuListItem(),
-                    new ImageMenuListItem(0, MenuListItemAttribute.LabelLeft, new CoDIA.BasicDataTypes.DataObjectReferenceValue("InfoPage2_672599193_1414535467_1_Image"))
+                    new ImageMenuListItem(0, MenuListItemAttribute.LabelLeft, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("InfoPage2_672599193_1414535467_1_Image"))
                 };
         }
     }
