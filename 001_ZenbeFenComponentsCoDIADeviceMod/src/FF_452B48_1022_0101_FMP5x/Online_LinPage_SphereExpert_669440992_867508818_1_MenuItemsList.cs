@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                     new ParameterMenuListItem("TRDAdvSetupBlockContainer.LE_MaximumScale_1"),
                     new ParameterMenuListItem("TRDAdvSetupBlockContainer.LE_Diameter_1"),
                     new ColumnbreakMenuListItem(),
-                    new ImageMenuListItem(0, MenuListItemAttribute.LabelLeft, new CoDIA.BasicDataTypes.DataObjectReferenceValue("LinPage_SphereExpert_669440992_867508818_1_Image"))
+                    new ImageMenuListItem(0, MenuListItemAttribute.LabelLeft, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("LinPage_SphereExpert_669440992_867508818_1_Image"))
                 };
         }
     }
