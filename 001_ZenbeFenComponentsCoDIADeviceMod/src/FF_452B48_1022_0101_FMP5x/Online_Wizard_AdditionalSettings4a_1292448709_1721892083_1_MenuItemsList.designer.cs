@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 		public MenuListItem[] GetList()
 		{
 			var listItems = new MenuListItem[4];
-			listItems[0] = new ImageMenuListItem(0, CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.InlineImage, new CoDIA.BasicDataTypes.DataObjectReferenceValue("AdditionalSettings4a_1292448709_1721892083_1_Progress_Image"));
+			listItems[0] = new ImageMenuListItem(0, global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.InlineImage, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AdditionalSettings4a_1292448709_1721892083_1_Progress_Image"));
 			listItems[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CheckOutputSignal", "d4a5d8b3-e9de-9069-a1b2-b0ed9e865d8d", "Check output / signal", "Wizard help text", null), new DataObjectStringValue() { FontSize = 200,FontColorEnabled = Color.FromArgb(0, 89, 122),FontColorDisabled = Color.Empty,FontBold = true});
 			listItems[2] = new RowbreakMenuListItem(0);
 			listItems[3] = new MenuMenuListItem("Online_AdditionalSettings4a_1292448709_1721892083_1");
