@@ -5,7 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 	using global::CoDIA.Extension.EDDDataTypes.ReferenceExpression;
 	using global::CoDIA.BasicDataTypes;
-	using System.Drawing;
+	using Color = System.Drawing.Color;
 	using global::CoDIA.Infrastructure.Localization;
 	
 	/// <summary>
