@@ -1455,12 +1455,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 									// additional Error Handling start
 									if(oView_ObsoleteReferenceVelocityTempUnit.WriteError)
 									{
-										// The next page depends only on
-										// oView_ObsoleteReferenceVelocityTempUnit's last response.
-										// If it succeeded, the wizard goes to page 11 whether or
-										// not WriteError is set. In every other case it returns to
-										// page 0.
+										// If either written parameter has WriteError but its last
+										// response succeeded, the wizard goes to page 11.
+										// Otherwise both must be free of WriteError, each with a
+										// successful last response. In every other case it returns
+										// to page 0.
 										if(oView_ObsoleteReferenceVelocityTempUnit.DeviceParameterWriteAddress.GetCommunicationStatus().LastResponseSucceeded)
+										{
+											JumpTo(11);
+											return;
+										}
+									}
+									if(oSensor_HighLimit.WriteError)
+									{
+										if(oSensor_HighLimit.DeviceParameterWriteAddress.GetCommunicationStatus().LastResponseSucceeded)
 										{
 											JumpTo(11);
 											return;
@@ -1468,10 +1476,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 									}
 									if(!oView_ObsoleteReferenceVelocityTempUnit.WriteError)
 									{
-										if(oView_ObsoleteReferenceVelocityTempUnit.DeviceParameterWriteAddress.GetCommunicationStatus().LastResponseSucceeded)
+										if(oView_ObsoleteReferenceVelocityTempUnit.DeviceParameterWriteAddress.GetCommunicationStatus().LastResponseSucceeded && !oSensor_HighLimit.WriteError)
 										{
-											JumpTo(11);
-											return;
+											if(oSensor_HighLimit.DeviceParameterWriteAddress.GetCommunicationStatus().LastResponseSucceeded)
+											{
+												JumpTo(11);
+												return;
+											}
 										}
 									}
 									// additional Error Handling end
