@@ -79,6 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			calcInfo.CheckArgument(Sim_Active);
 			// Options 2, 3 and 5 share one rule: offered only when the detected distance is 5 or
 			// more, so 4 hides all three and 5 shows them. Option 4 is never changed here.
+			calcInfo.CheckArgument(DetectedDist);
 			if (DetectedDist.Value >= 5)
 				{
 				MappingRegisterCommand.SetItemValidity(2, true);
