@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       [ContainerBaseGenerationAttribute(
         InvolvedDatasets = InvolvedDatasets.DataObjectAccess,
         GenerateDataSetAccess = true,
-        Indices = new string[] { "15" },
+        Indices = new string[] { "22" },
         AdditionalAttributes = new string[] { "Info", "Validity", "Operations" },
         DataObjectContainerName = "CT_XY_Point_Part2",
         HelpLink = "",
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       [ElementDescriptionAttribute("LE_CT_X_Point_1_Attrs")]
       [DataMemberAttribute(Name = "LE_CT_X_Point_1")]
         [ContainerBaseGenerationAttribute(
-          Indices = new string[] { "$.ConstantFields.UINT32_15", "$REFPARA(15)" },
+          Indices = new string[] { "$.ConstantFields.UINT32_22", "$REFPARA(22)" },
           DependencyProperties = new string[] { "SU_DecimalPlacesLength[1]", "SU_LevelWithConversion[1]", "STD_LockingState[1]", "ModeBlk.TRDASUR_ModeBlk_Target[1]" },
           GenerateStaticTypeUsageNotifier = true
         )]
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       [ElementDescriptionAttribute("LE_CT_Y_Point_1_Attrs")]
       [DataMemberAttribute(Name = "LE_CT_Y_Point_1")]
         [ContainerBaseGenerationAttribute(
-          Indices = new string[] { "$.ConstantFields.UINT32_15", "$REFPARA(15)" },
+          Indices = new string[] { "$.ConstantFields.UINT32_22", "$REFPARA(22)" },
           DependencyProperties = new string[] { "LE_CustomUnit[1]", "SU_DecimalPlacesLength[1]", "STD_LockingState[1]", "SU_CustomVolumeOffset[1]", "SU_CustomVolumeScale[1]", "ModeBlk.TRDASUR_ModeBlk_Target[1]" },
           GenerateStaticTypeUsageNotifier = true
         )]
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       } // CT_XY_Point_Part22
 
       /// <summary>
-      /// Same layout as the index 15 container. Only the index 23 differs, and it appears in three
+      /// Same layout as the index 22 container. Only the index 23 differs, and it appears in three
       /// places: here and in the Indices of both fields below.
       /// </summary>
       [ContainerBaseGenerationAttribute(
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
         )]
         public EDDFloatDataObject LE_CT_X_Point_1 = new EDDFloatDataObject(LE_CT_X_Point_1_Attrs);
 
-        // X value builder for point 23. Its content is identical to the one in the index 15
+        // X value builder for point 23. Its content is identical to the one in the index 22
         // container, so a change to one builder must be made in every container.
         static DataObjectDecoratorAttributeBase[] LE_CT_X_Point_1_Attrs()
         {
