@@ -66,10 +66,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             calcInfo.CheckAttribute(TargetParameter, DataObjectAttributes.Handling);
             //---- Demand Dependency: IsWithDynamicEnum
             Log.Debug(this, "Parameter: DIAG_InputSelectorAnalogInput_2 start IsDynamicEnum Dependency: ");
-            // The enumeration rule below reads ParentEDInstance, but only the write protection and
-            // block mode arguments are checked here.
+            // The enumeration rule below reads ParentEDInstance, so it is checked here along with the
+            // write protection and block mode arguments.
             calcInfo.CheckArgument(WriteProtectBE);
             calcInfo.CheckArgument(BlockM);
+            calcInfo.CheckArgument(ParentEDInstance);
             // Item 4 is offered only for instance values 3 and up. For example, 2 hides it and 3
             // shows it.
             if (ParentEDInstance.Value >= (Int32)3)
