@@ -134,6 +134,27 @@ namespace DeviceModel.Tests
         }
 
         [Fact]
+        public void A_refused_empty_calibration_on_the_probe_length_page_does_not_take_the_wizard_on()
+        {
+            var output = new StringWriter();
+            var host = OpenWizard("FMP5x", output);
+            WalkTo(host, "Online_Wizard_ProbeAdjustments1a_", output);
+            Give(host, "Parameters.Local_IndicatedProbeLength2_1", (ushort)33032);
+            Give(host, "Parameters.Local_ProbeLengthModified_1", (ushort)33138);
+            Give(host, "Parameters.Local_PresentProbeLengthDrag_1", 3f);
+            Assert.True(host.Run("set", "Parameters.TRDSetupBlockContainer.LE_Empty_1", "5"), output.ToString());
+            var empty = host.OnlineModelDataset.Resolve("Parameters.TRDSetupBlockContainer.LE_Empty_1");
+            Assert.True(FFDataObjectAddressing.TryGetAddress(empty, out var address));
+            host.Device.SetWritable(address, false);
+
+            Assert.True(host.Run("next"), output.ToString());
+
+            Assert.Contains("written: Parameters.TRDSetupBlockContainer.LE_Full_1 = 3 (to the device)", output.ToString());
+            Assert.Contains("not written: Parameters.TRDSetupBlockContainer.LE_Empty_1", output.ToString());
+            Assert.Equal(0, host.Wizard.CurrentPage);
+        }
+
+        [Fact]
         public void Abort_ends_the_wizard()
         {
             var output = new StringWriter();
