@@ -9,7 +9,7 @@ using Xunit;
 namespace DeviceModel.Tests
 {
     /// <summary>
-    /// Job 5 through the offline dataset as the host builds it: a block-mode write re-runs the dependencies that take the
+    /// Dependencies through the offline dataset as the host builds it: a block-mode write re-runs the dependencies that take the
     /// block's target mode (bits 0x08-0x80 make the block's parameters writable, 0x00-0x07 read-only).
     /// </summary>
     public class DependencyTests

@@ -5,7 +5,7 @@ using Xunit;
 namespace DeviceModel.Tests
 {
     /// <summary>
-    /// Job 11 (diagnostics) through the offline dataset as the host builds it: a device state code in the diagnostic
+    /// Diagnostics through the offline dataset as the host builds it: a device state code in the diagnostic
     /// block's list item reaches the copy of its category (bits 24-29), which `diag` shows with its text and remedy;
     /// connected, through the online model, from a simulated device whose settings file gives its values.
     /// </summary>

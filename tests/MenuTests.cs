@@ -8,7 +8,7 @@ using Xunit;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>Job 8 through the offline dataset as the host builds it: menu pages by name, item validity and images chosen by value.</summary>
+    /// <summary>Menus through the offline dataset as the host builds it: menu pages by name, item validity and images chosen by value.</summary>
     public class MenuTests
     {
         [Theory]

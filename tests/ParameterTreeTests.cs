@@ -6,7 +6,7 @@ using Xunit;
 namespace DeviceModel.Tests
 {
     /// <summary>
-    /// Jobs 2, 3 and 4 through the offline dataset as the host builds it ([Dataset] class → Parameters).
+    /// The parameter tree, enumeration choices and writes through the offline dataset as the host builds it ([Dataset] class → Parameters).
     /// </summary>
     public class ParameterTreeTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace DeviceModel.Tests
 {
     /// <summary>
-    /// Job 1 through the part's start class as the host joins it: the main port is loaded with the stand-in services
+    /// The start through the part's start class as the host joins it: the main port is loaded with the stand-in services
     /// and connected to the simulated device, which takes its identification and tag from a settings file.
     /// </summary>
     public class StartTests

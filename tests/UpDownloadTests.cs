@@ -12,7 +12,7 @@ using Xunit;
 namespace DeviceModel.Tests
 {
     /// <summary>
-    /// Job 10 through the host: upload reads the offline dataset from the simulated device, download and restore write
+    /// Upload, download and restore through the host: upload reads the offline dataset from the simulated device, download and restore write
     /// it in the order of the download list DownloadMode_ENUM8 chooses, and while one runs the dataset is locked.
     /// </summary>
     public class UpDownloadTests

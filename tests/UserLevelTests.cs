@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DeviceModel.Tests
 {
-    /// <summary>Job 11, user level: the access code sets the local user level, against which parameters and menu items are valid.</summary>
+    /// <summary>User level: the access code sets the local user level, against which parameters and menu items are valid.</summary>
     public class UserLevelTests
     {
         [Theory]

@@ -7,7 +7,7 @@ using Xunit;
 namespace DeviceModel.Tests
 {
     /// <summary>
-    /// Job 9 from the host: the online model's commissioning wizard, its sequence rule run by the stand-in, its writes
+    /// The commissioning wizard from the host: the online model's commissioning wizard, its sequence rule run by the stand-in, its writes
     /// going through the main port to the simulated device.
     /// </summary>
     public class WizardTests
