@@ -21,22 +21,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             var dataObjectToCheck = DataObject as EDDU8DataObject;
             // The argument must be an EDDBitEnumerated8DataObject. Otherwise 'as' yields null, and
             // reading Value after the cast to U8DataObject throws NullReferenceException.
-            var hWTest = _arguments[0] as EDDBitEnumerated8DataObject;
+            var targetMode = _arguments[0] as EDDBitEnumerated8DataObject;
 
             Log.Debug(this, "Parameter: DI_AlertKey_1 start BlockMode Dependency");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest);
+            calcInfo.CheckArgument(targetMode);
 
             // Writable when any of the bits 0x80, 0x40, 0x20, 0x10 or 0x08 is set in the argument,
             // which is the same as (Value & 0xF8) != 0. For example, 0x88 makes the parameter
             // writable, while 0x04 or 0x00 leaves it read-only. The low bits 0x04, 0x02 and 0x01
             // never grant write access on their own.
-            if (((((U8DataObject)hWTest).Value & 0x80) == 0x80) || 
-                ((((U8DataObject)hWTest).Value & 0x40) == 0x40) ||
-                ((((U8DataObject)hWTest).Value & 0x20) == 0x20) ||
-                ((((U8DataObject)hWTest).Value & 0x10) == 0x10) ||
-                ((((U8DataObject)hWTest).Value & 0x08) == 0x08)
+            if (((((U8DataObject)targetMode).Value & 0x80) == 0x80) || 
+                ((((U8DataObject)targetMode).Value & 0x40) == 0x40) ||
+                ((((U8DataObject)targetMode).Value & 0x20) == 0x20) ||
+                ((((U8DataObject)targetMode).Value & 0x10) == 0x10) ||
+                ((((U8DataObject)targetMode).Value & 0x08) == 0x08)
                 )
             {
                 ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = true;
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             var dataObjectToCheck = DataObject as EDDBitEnumerated8DataObject;
             // The argument supplies only the item validity below. Writability in this rule comes
             // from the target's own value.
-            var hWTest1 = _arguments[0] as EDDBitEnumerated8DataObject;
+            var permittedModes = _arguments[0] as EDDBitEnumerated8DataObject;
 
             Log.Debug(this, "Parameter: DI_ModeBlk_Target_1 start BlockMode Dependency");
 
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             calcInfo.CheckArgument(dataObjectToCheck);
 
             // The writability test here reads the target parameter's own value, not _arguments[0].
-            // That is why this object, not hWTest1, is registered with CheckArgument just above.
+            // That is why this object, not permittedModes, is registered with CheckArgument just above.
             // The bit rule is the same as elsewhere: any bit in 0xF8 set makes it writable. For
             // example, a value of 0x08 gives writable and 0x01 gives read-only.
             if (((((U8DataObject)dataObjectToCheck).Value & 0x80) == 0x80) ||
@@ -100,14 +100,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Target_1 start IsDynamicEnum Dependency: SupportedBlockModeROut_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
             // Each bit of the argument controls the enumeration item whose index equals that bit's
             // position. Bit 0x01 controls item 0, 0x02 item 1, and so on up to 0x80 for item 7.
             // For example, an argument of 0x89 leaves items 0, 3 and 7 selectable and hides the
             // other five. Every item is set explicitly to true or false, so a bit that clears
             // later also removes an item that was valid before.
-            if ((((U8DataObject)hWTest1).Value & 0x01) == 0x01)
+            if ((((U8DataObject)permittedModes).Value & 0x01) == 0x01)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(0, true);
             }
@@ -120,9 +120,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Target_1 start IsDynamicEnum Dependency: SupportedBlockModeRCas_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest1).Value & 0x02) == 0x02)
+            if ((((U8DataObject)permittedModes).Value & 0x02) == 0x02)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(1, true);
             }
@@ -133,9 +133,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Target_1 start IsDynamicEnum Dependency: SupportedBlockModeCas_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest1).Value & 0x04) == 0x04)
+            if ((((U8DataObject)permittedModes).Value & 0x04) == 0x04)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(2, true);
             }
@@ -147,9 +147,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Target_1 start IsDynamicEnum Dependency: SupportedBlockModeAuto_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest1).Value & 0x08) == 0x08)
+            if ((((U8DataObject)permittedModes).Value & 0x08) == 0x08)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(3, true);
             }
@@ -160,9 +160,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Target_1 start IsDynamicEnum Dependency: SupportedBlockModeMan_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest1).Value & 0x10) == 0x10)
+            if ((((U8DataObject)permittedModes).Value & 0x10) == 0x10)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(4, true);
             }
@@ -173,9 +173,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Target_1 start IsDynamicEnum Dependency: SupportedBlockModeLo_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest1).Value & 0x20) == 0x20)
+            if ((((U8DataObject)permittedModes).Value & 0x20) == 0x20)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(5, true);
             }
@@ -186,9 +186,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Target_1 start IsDynamicEnum Dependency: SupportedBlockModeIMan_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest1).Value & 0x40) == 0x40)
+            if ((((U8DataObject)permittedModes).Value & 0x40) == 0x40)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(6, true);
             }
@@ -199,10 +199,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Target_1 start IsDynamicEnum Dependency: SupportedBlockModeOos_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
             // The highest bit, 0x80, controls the last item, index 7.
-            if ((((U8DataObject)hWTest1).Value & 0x80) == 0x80)
+            if ((((U8DataObject)permittedModes).Value & 0x80) == 0x80)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(7, true);
             }
@@ -234,16 +234,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             var dataObjectToCheck = DataObject as EDDBitEnumerated8DataObject;
             // This rule only limits which enumeration items are valid. It never changes
             // writability, so the Handling attribute is not reported here.
-            var hWTest1 = _arguments[0] as EDDBitEnumerated8DataObject;
+            var permittedModes = _arguments[0] as EDDBitEnumerated8DataObject;
 
             #region IsDynamicEnum
             Log.Debug(this, "Parameter: DI_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeROut_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
             // Bit 0x01 controls item 0. Each following bit controls the next index.
-            if ((((U8DataObject)hWTest1).Value & 0x01) == 0x01)
+            if ((((U8DataObject)permittedModes).Value & 0x01) == 0x01)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(0, true);
             }
@@ -256,9 +256,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeRCas_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest1).Value & 0x02) == 0x02)
+            if ((((U8DataObject)permittedModes).Value & 0x02) == 0x02)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(1, true);
             }
@@ -269,9 +269,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeCas_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest1).Value & 0x04) == 0x04)
+            if ((((U8DataObject)permittedModes).Value & 0x04) == 0x04)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(2, true);
             }
@@ -283,9 +283,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeAuto_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest1).Value & 0x08) == 0x08)
+            if ((((U8DataObject)permittedModes).Value & 0x08) == 0x08)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(3, true);
             }
@@ -296,9 +296,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeMan_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest1).Value & 0x10) == 0x10)
+            if ((((U8DataObject)permittedModes).Value & 0x10) == 0x10)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(4, true);
             }
@@ -309,9 +309,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeLo_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest1).Value & 0x20) == 0x20)
+            if ((((U8DataObject)permittedModes).Value & 0x20) == 0x20)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(5, true);
             }
@@ -322,9 +322,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeIMan_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest1).Value & 0x40) == 0x40)
+            if ((((U8DataObject)permittedModes).Value & 0x40) == 0x40)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(6, true);
             }
@@ -335,10 +335,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeOos_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(permittedModes);
 
             // The highest bit, 0x80, controls item 7.
-            if ((((U8DataObject)hWTest1).Value & 0x80) == 0x80)
+            if ((((U8DataObject)permittedModes).Value & 0x80) == 0x80)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(7, true);
             }
@@ -367,19 +367,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             //some code here for changing the value/state of any DataObject
 
             var dataObjectToCheck = DataObject as EDDBitEnumerated8DataObject;
-            var hWTest1 = _arguments[0] as EDDBitEnumerated8DataObject;
+            var targetMode = _arguments[0] as EDDBitEnumerated8DataObject;
 
             Log.Debug(this, "Parameter: DI_ModeBlk_Permitted_1 start BlockMode Dependency");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(targetMode);
 
             // Same rule as DI_AlertKey_1: writable when (Value & 0xF8) != 0.
-            if (((((U8DataObject)hWTest1).Value & 0x80) == 0x80) ||
-                ((((U8DataObject)hWTest1).Value & 0x40) == 0x40) ||
-                ((((U8DataObject)hWTest1).Value & 0x20) == 0x20) ||
-                ((((U8DataObject)hWTest1).Value & 0x10) == 0x10) ||
-                ((((U8DataObject)hWTest1).Value & 0x08) == 0x08)
+            if (((((U8DataObject)targetMode).Value & 0x80) == 0x80) ||
+                ((((U8DataObject)targetMode).Value & 0x40) == 0x40) ||
+                ((((U8DataObject)targetMode).Value & 0x20) == 0x20) ||
+                ((((U8DataObject)targetMode).Value & 0x10) == 0x10) ||
+                ((((U8DataObject)targetMode).Value & 0x08) == 0x08)
                 )
             {
                 ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = true;
@@ -408,23 +408,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             //some code here for changing the value/state of any DataObject
 
             var dataObjectToCheck = DataObject as EDDBitEnumerated8DataObject;
-            var hWTest1 = _arguments[0] as EDDBitEnumerated8DataObject;
+            var targetMode = _arguments[0] as EDDBitEnumerated8DataObject;
             // The two arguments play different roles. _arguments[0] decides writability, and
             // _arguments[1] decides which enumeration items are valid. Swapping their order in the
             // dependency definition would swap the two rules.
-            var hWTest2 = _arguments[1] as EDDBitEnumerated8DataObject;
+            var permittedModes = _arguments[1] as EDDBitEnumerated8DataObject;
 
             Log.Debug(this, "Parameter: DI_ModeBlk_Normal_1 start BlockMode Dependency");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(targetMode);
 
             // Same 0xF8 rule, applied to _arguments[0] only.
-            if (((((U8DataObject)hWTest1).Value & 0x80) == 0x80) ||
-                ((((U8DataObject)hWTest1).Value & 0x40) == 0x40) ||
-                ((((U8DataObject)hWTest1).Value & 0x20) == 0x20) ||
-                ((((U8DataObject)hWTest1).Value & 0x10) == 0x10) ||
-                ((((U8DataObject)hWTest1).Value & 0x08) == 0x08)
+            if (((((U8DataObject)targetMode).Value & 0x80) == 0x80) ||
+                ((((U8DataObject)targetMode).Value & 0x40) == 0x40) ||
+                ((((U8DataObject)targetMode).Value & 0x20) == 0x20) ||
+                ((((U8DataObject)targetMode).Value & 0x10) == 0x10) ||
+                ((((U8DataObject)targetMode).Value & 0x08) == 0x08)
                 )
             {
                 ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = true;
@@ -441,11 +441,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeROut_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest2);
+            calcInfo.CheckArgument(permittedModes);
 
             // Bit 0x01 of _arguments[1] controls item 0. The index follows the bit position up to
             // 0x80, which controls item 7.
-            if ((((U8DataObject)hWTest2).Value & 0x01) == 0x01)
+            if ((((U8DataObject)permittedModes).Value & 0x01) == 0x01)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(0, true);
             }
@@ -458,9 +458,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeRCas_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest2);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest2).Value & 0x02) == 0x02)
+            if ((((U8DataObject)permittedModes).Value & 0x02) == 0x02)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(1, true);
             }
@@ -471,9 +471,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeCas_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest2);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest2).Value & 0x04) == 0x04)
+            if ((((U8DataObject)permittedModes).Value & 0x04) == 0x04)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(2, true);
             }
@@ -485,9 +485,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeAuto_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest2);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest2).Value & 0x08) == 0x08)
+            if ((((U8DataObject)permittedModes).Value & 0x08) == 0x08)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(3, true);
             }
@@ -498,9 +498,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeMan_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest2);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest2).Value & 0x10) == 0x10)
+            if ((((U8DataObject)permittedModes).Value & 0x10) == 0x10)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(4, true);
             }
@@ -511,9 +511,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeLo_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest2);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest2).Value & 0x20) == 0x20)
+            if ((((U8DataObject)permittedModes).Value & 0x20) == 0x20)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(5, true);
             }
@@ -524,9 +524,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeIMan_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest2);
+            calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)hWTest2).Value & 0x40) == 0x40)
+            if ((((U8DataObject)permittedModes).Value & 0x40) == 0x40)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(6, true);
             }
@@ -537,10 +537,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: DI_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeOos_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest2);
+            calcInfo.CheckArgument(permittedModes);
 
             // Bit 0x80 of _arguments[1] controls item 7.
-            if ((((U8DataObject)hWTest2).Value & 0x80) == 0x80)
+            if ((((U8DataObject)permittedModes).Value & 0x80) == 0x80)
             {
                 ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(7, true);
             }
@@ -569,20 +569,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             //some code here for changing the value/state of any DataObject
 
             var dataObjectToCheck = DataObject as EDDEnumerated8DataObject;
-            var hWTest1 = _arguments[0] as EDDBitEnumerated8DataObject;
+            var targetMode = _arguments[0] as EDDBitEnumerated8DataObject;
 
             Log.Debug(this, "Parameter: DI_OutD_Status_1 start BlockMode Dependency");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(targetMode);
 
             // Only four bits are tested here (0xF0), so an argument with just 0x08 set leaves this
             // parameter read-only. The AlertKey, ModeBlk and SimulateStatus rules treat 0x08 as
             // writable.
-            if (((((U8DataObject)hWTest1).Value & 0x80) == 0x80) ||
-                ((((U8DataObject)hWTest1).Value & 0x40) == 0x40) ||
-                ((((U8DataObject)hWTest1).Value & 0x20) == 0x20) ||
-                ((((U8DataObject)hWTest1).Value & 0x10) == 0x10)                   
+            if (((((U8DataObject)targetMode).Value & 0x80) == 0x80) ||
+                ((((U8DataObject)targetMode).Value & 0x40) == 0x40) ||
+                ((((U8DataObject)targetMode).Value & 0x20) == 0x20) ||
+                ((((U8DataObject)targetMode).Value & 0x10) == 0x10)                   
                 )
             {
                 ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = true;
@@ -611,19 +611,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             //some code here for changing the value/state of any DataObject
 
             var dataObjectToCheck = DataObject as EDDEnumerated8DataObject;
-            var hWTest1 = _arguments[0] as EDDBitEnumerated8DataObject;
+            var targetMode = _arguments[0] as EDDBitEnumerated8DataObject;
 
             Log.Debug(this, "Parameter: DI_OutD_Value_1 start BlockMode Dependency");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(targetMode);
 
             // Same four-bit rule as DI_OutD_Status_1: writable only if (Value & 0xF0) != 0. For
             // example, 0x18 is writable and 0x08 is read-only.
-            if (((((U8DataObject)hWTest1).Value & 0x80) == 0x80) ||
-                ((((U8DataObject)hWTest1).Value & 0x40) == 0x40) ||
-                ((((U8DataObject)hWTest1).Value & 0x20) == 0x20) ||
-                ((((U8DataObject)hWTest1).Value & 0x10) == 0x10)
+            if (((((U8DataObject)targetMode).Value & 0x80) == 0x80) ||
+                ((((U8DataObject)targetMode).Value & 0x40) == 0x40) ||
+                ((((U8DataObject)targetMode).Value & 0x20) == 0x20) ||
+                ((((U8DataObject)targetMode).Value & 0x10) == 0x10)
                 )
             {
                 ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = true;
@@ -652,20 +652,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             //some code here for changing the value/state of any DataObject
 
             var dataObjectToCheck = DataObject as EDDEnumerated8DataObject;
-            var hWTest1 = _arguments[0] as EDDBitEnumerated8DataObject;
+            var targetMode = _arguments[0] as EDDBitEnumerated8DataObject;
 
             Log.Debug(this, "Parameter: DI_SimulateD_SimulateStatus_1 start BlockMode Dependency");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
-            calcInfo.CheckArgument(hWTest1);
+            calcInfo.CheckArgument(targetMode);
 
             // Same 0xF8 rule as DI_AlertKey_1. For example, 0x08 alone is enough to make the
             // parameter writable.
-            if (((((U8DataObject)hWTest1).Value & 0x80) == 0x80) ||
-                ((((U8DataObject)hWTest1).Value & 0x40) == 0x40) ||
-                ((((U8DataObject)hWTest1).Value & 0x20) == 0x20) ||
-                ((((U8DataObject)hWTest1).Value & 0x10) == 0x10) ||
-                ((((U8DataObject)hWTest1).Value & 0x08) == 0x08)
+            if (((((U8DataObject)targetMode).Value & 0x80) == 0x80) ||
+                ((((U8DataObject)targetMode).Value & 0x40) == 0x40) ||
+                ((((U8DataObject)targetMode).Value & 0x20) == 0x20) ||
+                ((((U8DataObject)targetMode).Value & 0x10) == 0x10) ||
+                ((((U8DataObject)targetMode).Value & 0x08) == 0x08)
                 )
             {
                 ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = true;
