@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 
             var dataObjectToCheck = DataObject as EDDU8DataObject;
             // The argument must be an EDDBitEnumerated8DataObject. Otherwise 'as' yields null, and
-            // reading Value after the cast to U8DataObject throws NullReferenceException.
+            // reading its Value throws NullReferenceException.
             var targetMode = _arguments[0] as EDDBitEnumerated8DataObject;
 
             Log.Debug(this, "Parameter: DI_AlertKey_1 start BlockMode Dependency");
@@ -32,18 +32,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // which is the same as (Value & 0xF8) != 0. For example, 0x88 makes the parameter
             // writable, while 0x04 or 0x00 leaves it read-only. The low bits 0x04, 0x02 and 0x01
             // never grant write access on their own.
-            if (((((U8DataObject)targetMode).Value & 0x80) == 0x80) || 
-                ((((U8DataObject)targetMode).Value & 0x40) == 0x40) ||
-                ((((U8DataObject)targetMode).Value & 0x20) == 0x20) ||
-                ((((U8DataObject)targetMode).Value & 0x10) == 0x10) ||
-                ((((U8DataObject)targetMode).Value & 0x08) == 0x08)
+            if (((targetMode.Value & 0x80) == 0x80) || 
+                ((targetMode.Value & 0x40) == 0x40) ||
+                ((targetMode.Value & 0x20) == 0x20) ||
+                ((targetMode.Value & 0x10) == 0x10) ||
+                ((targetMode.Value & 0x08) == 0x08)
                 )
             {
-                ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = true;
+                dataObjectToCheck.IsDeviceWritable = true;
             }
             else
             {
-                ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = false;
+                dataObjectToCheck.IsDeviceWritable = false;
             }
 
             //  CheckAttribute informs that Handling has been modified in Dependency with function IsDeviceWritable
@@ -79,18 +79,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // That is why this object, not permittedModes, is registered with CheckArgument just above.
             // The bit rule is the same as elsewhere: any bit in 0xF8 set makes it writable. For
             // example, a value of 0x08 gives writable and 0x01 gives read-only.
-            if (((((U8DataObject)dataObjectToCheck).Value & 0x80) == 0x80) ||
-                ((((U8DataObject)dataObjectToCheck).Value & 0x40) == 0x40) ||
-                ((((U8DataObject)dataObjectToCheck).Value & 0x20) == 0x20) ||
-                ((((U8DataObject)dataObjectToCheck).Value & 0x10) == 0x10) ||
-                ((((U8DataObject)dataObjectToCheck).Value & 0x08) == 0x08)
+            if (((dataObjectToCheck.Value & 0x80) == 0x80) ||
+                ((dataObjectToCheck.Value & 0x40) == 0x40) ||
+                ((dataObjectToCheck.Value & 0x20) == 0x20) ||
+                ((dataObjectToCheck.Value & 0x10) == 0x10) ||
+                ((dataObjectToCheck.Value & 0x08) == 0x08)
                 )
             {
-                ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = true;
+                dataObjectToCheck.IsDeviceWritable = true;
             }
             else
             {
-                ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = false;
+                dataObjectToCheck.IsDeviceWritable = false;
             }
 
             //  CheckAttribute informs that Handling has been modified in Dependency with function IsDeviceWritable
@@ -107,13 +107,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // For example, an argument of 0x89 leaves items 0, 3 and 7 selectable and hides the
             // other five. Every item is set explicitly to true or false, so a bit that clears
             // later also removes an item that was valid before.
-            if ((((U8DataObject)permittedModes).Value & 0x01) == 0x01)
+            if ((permittedModes.Value & 0x01) == 0x01)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(0, true);
+                dataObjectToCheck.SetItemValidity(0, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(0, false);
+                dataObjectToCheck.SetItemValidity(0, false);
             }
 
 
@@ -122,26 +122,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x02) == 0x02)
+            if ((permittedModes.Value & 0x02) == 0x02)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(1, true);
+                dataObjectToCheck.SetItemValidity(1, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(1, false);
+                dataObjectToCheck.SetItemValidity(1, false);
             }
             Log.Debug(this, "Parameter: DI_ModeBlk_Target_1 start IsDynamicEnum Dependency: SupportedBlockModeCas_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x04) == 0x04)
+            if ((permittedModes.Value & 0x04) == 0x04)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(2, true);
+                dataObjectToCheck.SetItemValidity(2, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(2, false);
+                dataObjectToCheck.SetItemValidity(2, false);
             }
 
             Log.Debug(this, "Parameter: DI_ModeBlk_Target_1 start IsDynamicEnum Dependency: SupportedBlockModeAuto_Di");
@@ -149,52 +149,52 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x08) == 0x08)
+            if ((permittedModes.Value & 0x08) == 0x08)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(3, true);
+                dataObjectToCheck.SetItemValidity(3, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(3, false);
+                dataObjectToCheck.SetItemValidity(3, false);
             }
             Log.Debug(this, "Parameter: DI_ModeBlk_Target_1 start IsDynamicEnum Dependency: SupportedBlockModeMan_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x10) == 0x10)
+            if ((permittedModes.Value & 0x10) == 0x10)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(4, true);
+                dataObjectToCheck.SetItemValidity(4, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(4, false);
+                dataObjectToCheck.SetItemValidity(4, false);
             }
             Log.Debug(this, "Parameter: DI_ModeBlk_Target_1 start IsDynamicEnum Dependency: SupportedBlockModeLo_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x20) == 0x20)
+            if ((permittedModes.Value & 0x20) == 0x20)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(5, true);
+                dataObjectToCheck.SetItemValidity(5, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(5, false);
+                dataObjectToCheck.SetItemValidity(5, false);
             }
             Log.Debug(this, "Parameter: DI_ModeBlk_Target_1 start IsDynamicEnum Dependency: SupportedBlockModeIMan_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x40) == 0x40)
+            if ((permittedModes.Value & 0x40) == 0x40)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(6, true);
+                dataObjectToCheck.SetItemValidity(6, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(6, false);
+                dataObjectToCheck.SetItemValidity(6, false);
             }
             Log.Debug(this, "Parameter: DI_ModeBlk_Target_1 start IsDynamicEnum Dependency: SupportedBlockModeOos_Di");
 
@@ -202,13 +202,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             calcInfo.CheckArgument(permittedModes);
 
             // The highest bit, 0x80, controls the last item, index 7.
-            if ((((U8DataObject)permittedModes).Value & 0x80) == 0x80)
+            if ((permittedModes.Value & 0x80) == 0x80)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(7, true);
+                dataObjectToCheck.SetItemValidity(7, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(7, false);
+                dataObjectToCheck.SetItemValidity(7, false);
             }
 
             //  CheckAttribute informs that EDDEnumerationlist has been modified in Dependency with function SetItemValidity
@@ -243,13 +243,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             calcInfo.CheckArgument(permittedModes);
 
             // Bit 0x01 controls item 0. Each following bit controls the next index.
-            if ((((U8DataObject)permittedModes).Value & 0x01) == 0x01)
+            if ((permittedModes.Value & 0x01) == 0x01)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(0, true);
+                dataObjectToCheck.SetItemValidity(0, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(0, false);
+                dataObjectToCheck.SetItemValidity(0, false);
             }
 
 
@@ -258,26 +258,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x02) == 0x02)
+            if ((permittedModes.Value & 0x02) == 0x02)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(1, true);
+                dataObjectToCheck.SetItemValidity(1, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(1, false);
+                dataObjectToCheck.SetItemValidity(1, false);
             }
             Log.Debug(this, "Parameter: DI_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeCas_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x04) == 0x04)
+            if ((permittedModes.Value & 0x04) == 0x04)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(2, true);
+                dataObjectToCheck.SetItemValidity(2, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(2, false);
+                dataObjectToCheck.SetItemValidity(2, false);
             }
 
             Log.Debug(this, "Parameter: DI_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeAuto_Di");
@@ -285,52 +285,52 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x08) == 0x08)
+            if ((permittedModes.Value & 0x08) == 0x08)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(3, true);
+                dataObjectToCheck.SetItemValidity(3, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(3, false);
+                dataObjectToCheck.SetItemValidity(3, false);
             }
             Log.Debug(this, "Parameter: DI_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeMan_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x10) == 0x10)
+            if ((permittedModes.Value & 0x10) == 0x10)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(4, true);
+                dataObjectToCheck.SetItemValidity(4, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(4, false);
+                dataObjectToCheck.SetItemValidity(4, false);
             }
             Log.Debug(this, "Parameter: DI_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeLo_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x20) == 0x20)
+            if ((permittedModes.Value & 0x20) == 0x20)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(5, true);
+                dataObjectToCheck.SetItemValidity(5, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(5, false);
+                dataObjectToCheck.SetItemValidity(5, false);
             }
             Log.Debug(this, "Parameter: DI_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeIMan_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x40) == 0x40)
+            if ((permittedModes.Value & 0x40) == 0x40)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(6, true);
+                dataObjectToCheck.SetItemValidity(6, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(6, false);
+                dataObjectToCheck.SetItemValidity(6, false);
             }
             Log.Debug(this, "Parameter: DI_ModeBlk_Actual_1 start IsDynamicEnum Dependency: SupportedBlockModeOos_Di");
 
@@ -338,13 +338,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             calcInfo.CheckArgument(permittedModes);
 
             // The highest bit, 0x80, controls item 7.
-            if ((((U8DataObject)permittedModes).Value & 0x80) == 0x80)
+            if ((permittedModes.Value & 0x80) == 0x80)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(7, true);
+                dataObjectToCheck.SetItemValidity(7, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(7, false);
+                dataObjectToCheck.SetItemValidity(7, false);
             }
 
             //  CheckAttribute informs that EDDEnumerationlist has been modified in Dependency with function SetItemValidity
@@ -375,18 +375,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             calcInfo.CheckArgument(targetMode);
 
             // Same rule as DI_AlertKey_1: writable when (Value & 0xF8) != 0.
-            if (((((U8DataObject)targetMode).Value & 0x80) == 0x80) ||
-                ((((U8DataObject)targetMode).Value & 0x40) == 0x40) ||
-                ((((U8DataObject)targetMode).Value & 0x20) == 0x20) ||
-                ((((U8DataObject)targetMode).Value & 0x10) == 0x10) ||
-                ((((U8DataObject)targetMode).Value & 0x08) == 0x08)
+            if (((targetMode.Value & 0x80) == 0x80) ||
+                ((targetMode.Value & 0x40) == 0x40) ||
+                ((targetMode.Value & 0x20) == 0x20) ||
+                ((targetMode.Value & 0x10) == 0x10) ||
+                ((targetMode.Value & 0x08) == 0x08)
                 )
             {
-                ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = true;
+                dataObjectToCheck.IsDeviceWritable = true;
             }
             else
             {
-                ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = false;
+                dataObjectToCheck.IsDeviceWritable = false;
             }
 
             //  CheckAttribute informs that Handling has been modified in Dependency with function IsDeviceWritable
@@ -420,18 +420,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             calcInfo.CheckArgument(targetMode);
 
             // Same 0xF8 rule, applied to _arguments[0] only.
-            if (((((U8DataObject)targetMode).Value & 0x80) == 0x80) ||
-                ((((U8DataObject)targetMode).Value & 0x40) == 0x40) ||
-                ((((U8DataObject)targetMode).Value & 0x20) == 0x20) ||
-                ((((U8DataObject)targetMode).Value & 0x10) == 0x10) ||
-                ((((U8DataObject)targetMode).Value & 0x08) == 0x08)
+            if (((targetMode.Value & 0x80) == 0x80) ||
+                ((targetMode.Value & 0x40) == 0x40) ||
+                ((targetMode.Value & 0x20) == 0x20) ||
+                ((targetMode.Value & 0x10) == 0x10) ||
+                ((targetMode.Value & 0x08) == 0x08)
                 )
             {
-                ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = true;
+                dataObjectToCheck.IsDeviceWritable = true;
             }
             else
             {
-                ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = false;
+                dataObjectToCheck.IsDeviceWritable = false;
             }
 
             //  CheckAttribute informs that Handling has been modified in Dependency with function IsDeviceWritable
@@ -445,13 +445,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 
             // Bit 0x01 of _arguments[1] controls item 0. The index follows the bit position up to
             // 0x80, which controls item 7.
-            if ((((U8DataObject)permittedModes).Value & 0x01) == 0x01)
+            if ((permittedModes.Value & 0x01) == 0x01)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(0, true);
+                dataObjectToCheck.SetItemValidity(0, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(0, false);
+                dataObjectToCheck.SetItemValidity(0, false);
             }
 
 
@@ -460,26 +460,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x02) == 0x02)
+            if ((permittedModes.Value & 0x02) == 0x02)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(1, true);
+                dataObjectToCheck.SetItemValidity(1, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(1, false);
+                dataObjectToCheck.SetItemValidity(1, false);
             }
             Log.Debug(this, "Parameter: DI_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeCas_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x04) == 0x04)
+            if ((permittedModes.Value & 0x04) == 0x04)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(2, true);
+                dataObjectToCheck.SetItemValidity(2, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(2, false);
+                dataObjectToCheck.SetItemValidity(2, false);
             }
 
             Log.Debug(this, "Parameter: DI_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeAuto_Di");
@@ -487,52 +487,52 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x08) == 0x08)
+            if ((permittedModes.Value & 0x08) == 0x08)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(3, true);
+                dataObjectToCheck.SetItemValidity(3, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(3, false);
+                dataObjectToCheck.SetItemValidity(3, false);
             }
             Log.Debug(this, "Parameter: DI_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeMan_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x10) == 0x10)
+            if ((permittedModes.Value & 0x10) == 0x10)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(4, true);
+                dataObjectToCheck.SetItemValidity(4, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(4, false);
+                dataObjectToCheck.SetItemValidity(4, false);
             }
             Log.Debug(this, "Parameter: DI_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeLo_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x20) == 0x20)
+            if ((permittedModes.Value & 0x20) == 0x20)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(5, true);
+                dataObjectToCheck.SetItemValidity(5, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(5, false);
+                dataObjectToCheck.SetItemValidity(5, false);
             }
             Log.Debug(this, "Parameter: DI_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeIMan_Di");
 
             //  CheckArgument add the dependent Object to the DataUpdate Mechanismen of Dependency
             calcInfo.CheckArgument(permittedModes);
 
-            if ((((U8DataObject)permittedModes).Value & 0x40) == 0x40)
+            if ((permittedModes.Value & 0x40) == 0x40)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(6, true);
+                dataObjectToCheck.SetItemValidity(6, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(6, false);
+                dataObjectToCheck.SetItemValidity(6, false);
             }
             Log.Debug(this, "Parameter: DI_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeOos_Di");
 
@@ -540,13 +540,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             calcInfo.CheckArgument(permittedModes);
 
             // Bit 0x80 of _arguments[1] controls item 7.
-            if ((((U8DataObject)permittedModes).Value & 0x80) == 0x80)
+            if ((permittedModes.Value & 0x80) == 0x80)
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(7, true);
+                dataObjectToCheck.SetItemValidity(7, true);
             }
             else
             {
-                ((EDDBitEnumerated8DataObject)dataObjectToCheck).SetItemValidity(7, false);
+                dataObjectToCheck.SetItemValidity(7, false);
             }
 
             //  CheckAttribute informs that EDDEnumerationlist has been modified in Dependency with function SetItemValidity
@@ -579,17 +579,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // Only four bits are tested here (0xF0), so an argument with just 0x08 set leaves this
             // parameter read-only. The AlertKey, ModeBlk and SimulateStatus rules treat 0x08 as
             // writable.
-            if (((((U8DataObject)targetMode).Value & 0x80) == 0x80) ||
-                ((((U8DataObject)targetMode).Value & 0x40) == 0x40) ||
-                ((((U8DataObject)targetMode).Value & 0x20) == 0x20) ||
-                ((((U8DataObject)targetMode).Value & 0x10) == 0x10)                   
+            if (((targetMode.Value & 0x80) == 0x80) ||
+                ((targetMode.Value & 0x40) == 0x40) ||
+                ((targetMode.Value & 0x20) == 0x20) ||
+                ((targetMode.Value & 0x10) == 0x10)                   
                 )
             {
-                ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = true;
+                dataObjectToCheck.IsDeviceWritable = true;
             }
             else
             {
-                ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = false;
+                dataObjectToCheck.IsDeviceWritable = false;
             }
 
             //  CheckAttribute informs that Handling has been modified in Dependency with function IsDeviceWritable
@@ -620,17 +620,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 
             // Same four-bit rule as DI_OutD_Status_1: writable only if (Value & 0xF0) != 0. For
             // example, 0x18 is writable and 0x08 is read-only.
-            if (((((U8DataObject)targetMode).Value & 0x80) == 0x80) ||
-                ((((U8DataObject)targetMode).Value & 0x40) == 0x40) ||
-                ((((U8DataObject)targetMode).Value & 0x20) == 0x20) ||
-                ((((U8DataObject)targetMode).Value & 0x10) == 0x10)
+            if (((targetMode.Value & 0x80) == 0x80) ||
+                ((targetMode.Value & 0x40) == 0x40) ||
+                ((targetMode.Value & 0x20) == 0x20) ||
+                ((targetMode.Value & 0x10) == 0x10)
                 )
             {
-                ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = true;
+                dataObjectToCheck.IsDeviceWritable = true;
             }
             else
             {
-                ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = false;
+                dataObjectToCheck.IsDeviceWritable = false;
             }
 
             //  CheckAttribute informs that Handling has been modified in Dependency with function IsDeviceWritable
@@ -661,18 +661,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 
             // Same 0xF8 rule as DI_AlertKey_1. For example, 0x08 alone is enough to make the
             // parameter writable.
-            if (((((U8DataObject)targetMode).Value & 0x80) == 0x80) ||
-                ((((U8DataObject)targetMode).Value & 0x40) == 0x40) ||
-                ((((U8DataObject)targetMode).Value & 0x20) == 0x20) ||
-                ((((U8DataObject)targetMode).Value & 0x10) == 0x10) ||
-                ((((U8DataObject)targetMode).Value & 0x08) == 0x08)
+            if (((targetMode.Value & 0x80) == 0x80) ||
+                ((targetMode.Value & 0x40) == 0x40) ||
+                ((targetMode.Value & 0x20) == 0x20) ||
+                ((targetMode.Value & 0x10) == 0x10) ||
+                ((targetMode.Value & 0x08) == 0x08)
                 )
             {
-                ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = true;
+                dataObjectToCheck.IsDeviceWritable = true;
             }
             else
             {
-                ((DataObjectBase)dataObjectToCheck).IsDeviceWritable = false;
+                dataObjectToCheck.IsDeviceWritable = false;
             }
 
             //  CheckAttribute informs that Handling has been modified in Dependency with function IsDeviceWritable
