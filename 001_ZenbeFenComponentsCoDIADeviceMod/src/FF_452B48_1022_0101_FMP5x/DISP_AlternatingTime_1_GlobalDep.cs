@@ -23,15 +23,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 		{
 			var This = DataObject as EDDFloatDataObject;
 			// Index 0 is the display flag, since no mode argument is registered.
-			var ParameterName_2 = _arguments[0] as EDDU8DataObject;
-			var ParameterName_3 = _arguments[1] as EDDBitEnumerated16DataObject;
-			var ParameterName_4 = _arguments[2] as EDDBitEnumerated8DataObject;
+			var displayAvailable = _arguments[0] as EDDU8DataObject;
+			var lockingState = _arguments[1] as EDDBitEnumerated16DataObject;
+			var targetMode = _arguments[2] as EDDBitEnumerated8DataObject;
 
 			// IsVisible Dependency: IsDisplayAvailable
 			Log.Debug(this, "IsVisible Dependency: IsDisplayAvailable");
-			calcInfo.CheckArgument(ParameterName_2);
+			calcInfo.CheckArgument(displayAvailable);
 			// Only the value 1 makes the time visible and printable.
-			if (ParameterName_2.Value == 1)
+			if (displayAvailable.Value == 1)
 			{
 				This.IsVisible = true;
 				This.IsPrintable = true;
@@ -45,16 +45,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 
 			// The Parameter: DISP_AlternatingTime_1 - Dependency WriteProtection
 			Log.Debug(this, "Parameter: DISP_AlternatingTime_1 start WriteProtection Dependency");
-			calcInfo.CheckArgument(ParameterName_3);
+			calcInfo.CheckArgument(lockingState);
 			// Bit 2048 is ignored here, so 0x0800 alone still allows writing.
-			if((((ParameterName_3.Value & 256) != 256) & ((ParameterName_3.Value & 512) != 512)))
+			if((((lockingState.Value & 256) != 256) & ((lockingState.Value & 512) != 512)))
 			{
 				// The Parameter: DISP_AlternatingTime_1 - Dependency BlockMode
 				Log.Debug(this, "Parameter: DISP_AlternatingTime_1 start BlockMode Dependency");
-				calcInfo.CheckArgument(ParameterName_4);
+				calcInfo.CheckArgument(targetMode);
 				// Writing needs one of mode bits 128, 64, 32, 16 or 8; 0 or bits below 8 only
 				// leave it read-only.
-				if((((ParameterName_4.Value & 128) == 128) | ((ParameterName_4.Value & 64) == 64) | ((ParameterName_4.Value & 32) == 32) | ((ParameterName_4.Value & 16) == 16) | ((ParameterName_4.Value & 8) == 8)))
+				if((((targetMode.Value & 128) == 128) | ((targetMode.Value & 64) == 64) | ((targetMode.Value & 32) == 32) | ((targetMode.Value & 16) == 16) | ((targetMode.Value & 8) == 8)))
 				{
 					This.IsDeviceWritable = true;
 				}

@@ -24,16 +24,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			var This = DataObject as EDDEnumerated16DataObject;
 			// Argument order is mode, display flag, write protection, block mode; a mismatch gives
 			// null and fails on first use.
-			var ParameterName_1 = _arguments[0] as EDDEnumerated16DataObject;
-			var ParameterName_2 = _arguments[1] as EDDU8DataObject;
-			var ParameterName_3 = _arguments[2] as EDDBitEnumerated16DataObject;
-			var ParameterName_4 = _arguments[3] as EDDBitEnumerated8DataObject;
+			var measurementMode = _arguments[0] as EDDEnumerated16DataObject;
+			var displayAvailable = _arguments[1] as EDDU8DataObject;
+			var lockingState = _arguments[2] as EDDBitEnumerated16DataObject;
+			var targetMode = _arguments[3] as EDDBitEnumerated8DataObject;
 
 			// IsVisible Dependency: IsDisplayAvailable
 			Log.Debug(this, "IsVisible Dependency: IsDisplayAvailable");
-			calcInfo.CheckArgument(ParameterName_2);
+			calcInfo.CheckArgument(displayAvailable);
 			// Any value but 1 hides the setting and keeps it out of printouts.
-			if (ParameterName_2.Value == 1)
+			if (displayAvailable.Value == 1)
 			{
 				This.IsVisible = true;
 				This.IsPrintable = true;
@@ -47,16 +47,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 
 			// The Parameter: DISP_InputSelector04_1 - Dependency WriteProtection
 			Log.Debug(this, "Parameter: DISP_InputSelector04_1 start WriteProtection Dependency");
-			calcInfo.CheckArgument(ParameterName_3);
+			calcInfo.CheckArgument(lockingState);
 			// All of bits 2048, 256 and 512 must be clear. For example 0x0A00 sets 2048 and 512
 			// and blocks writing.
-			if((((ParameterName_3.Value & 2048) != 2048) & ((ParameterName_3.Value & 256) != 256) & ((ParameterName_3.Value & 512) != 512)))
+			if((((lockingState.Value & 2048) != 2048) & ((lockingState.Value & 256) != 256) & ((lockingState.Value & 512) != 512)))
 			{
 				// The Parameter: DISP_InputSelector04_1 - Dependency BlockMode
 				Log.Debug(this, "Parameter: DISP_InputSelector04_1 start BlockMode Dependency");
-				calcInfo.CheckArgument(ParameterName_4);
+				calcInfo.CheckArgument(targetMode);
 				// Any of bits 128 to 8 allows writing; bits below 8 alone do not.
-				if((((ParameterName_4.Value & 128) == 128) | ((ParameterName_4.Value & 64) == 64) | ((ParameterName_4.Value & 32) == 32) | ((ParameterName_4.Value & 16) == 16) | ((ParameterName_4.Value & 8) == 8)))
+				if((((targetMode.Value & 128) == 128) | ((targetMode.Value & 64) == 64) | ((targetMode.Value & 32) == 32) | ((targetMode.Value & 16) == 16) | ((targetMode.Value & 8) == 8)))
 				{
 					This.IsDeviceWritable = true;
 				}
@@ -73,10 +73,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 
 			// The Parameter: DISP_InputSelector04_1 - Dependency IsDynamicEnum: IsMeasurementModeInterfaceOrInterfaceWithCapacity
 			Log.Debug(this, "Parameter: DISP_InputSelector04_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
-			calcInfo.CheckArgument(ParameterName_1);
+			calcInfo.CheckArgument(measurementMode);
 			// Choices 3, 4 and 5 are valid only for mode 32940 or 32938; keep the three tests
 			// identical.
-			if((ParameterName_1.Value == 32940 | ParameterName_1.Value == 32938))
+			if((measurementMode.Value == 32940 | measurementMode.Value == 32938))
 			{
 				This.SetItemValidity(3, true);
 			}
@@ -87,8 +87,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 
 			// The Parameter: DISP_InputSelector04_1 - Dependency IsDynamicEnum: IsMeasurementModeInterfaceOrInterfaceWithCapacity
 			Log.Debug(this, "Parameter: DISP_InputSelector04_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
-			calcInfo.CheckArgument(ParameterName_1);
-			if((ParameterName_1.Value == 32940 | ParameterName_1.Value == 32938))
+			calcInfo.CheckArgument(measurementMode);
+			if((measurementMode.Value == 32940 | measurementMode.Value == 32938))
 			{
 				This.SetItemValidity(4, true);
 			}
@@ -99,8 +99,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 
 			// The Parameter: DISP_InputSelector04_1 - Dependency IsDynamicEnum: IsMeasurementModeInterfaceOrInterfaceWithCapacity
 			Log.Debug(this, "Parameter: DISP_InputSelector04_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
-			calcInfo.CheckArgument(ParameterName_1);
-			if((ParameterName_1.Value == 32940 | ParameterName_1.Value == 32938))
+			calcInfo.CheckArgument(measurementMode);
+			if((measurementMode.Value == 32940 | measurementMode.Value == 32938))
 			{
 				This.SetItemValidity(5, true);
 			}
@@ -111,9 +111,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 
 			// The Parameter: DISP_InputSelector04_1 - Dependency IsDynamicEnum: IsMeasurementModeInterfaceWithCapacity
 			Log.Debug(this, "Parameter: DISP_InputSelector04_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceWithCapacity");
-			calcInfo.CheckArgument(ParameterName_1);
+			calcInfo.CheckArgument(measurementMode);
 			// Choice 8 needs exactly mode 32940, which is a subset of the rule for 3 to 5.
-			if(ParameterName_1.Value == 32940)
+			if(measurementMode.Value == 32940)
 			{
 				This.SetItemValidity(8, true);
 			}

@@ -14,13 +14,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			var This = DataObject as EDDEnumerated16DataObject;
-			var ParameterName_2 = _arguments[0] as EDDU8DataObject;
-			var ParameterName_3 = _arguments[1] as EDDBitEnumerated16DataObject;
-			var ParameterName_4 = _arguments[2] as EDDBitEnumerated8DataObject;
+			var displayAvailable = _arguments[0] as EDDU8DataObject;
+			var lockingState = _arguments[1] as EDDBitEnumerated16DataObject;
+			var targetMode = _arguments[2] as EDDBitEnumerated8DataObject;
 
 			Log.Debug(this, "IsVisible Dependency: IsDisplayAvailable");
-			calcInfo.CheckArgument(ParameterName_2);
-			if (ParameterName_2.Value == 1)
+			calcInfo.CheckArgument(displayAvailable);
+			if (displayAvailable.Value == 1)
 			{
 				This.IsVisible = true;
 				This.IsPrintable = true;
@@ -33,12 +33,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 			calcInfo.CheckAttribute(This, "Validity");
 
 			Log.Debug(this, "Parameter: DISP_InputSelector03_1 start WriteProtection Dependency");
-			calcInfo.CheckArgument(ParameterName_3);
-			if((((ParameterName_3.Value & 2048) != 2048) & ((ParameterName_3.Value & 256) != 256) & ((ParameterName_3.Value & 512) != 512)))
+			calcInfo.CheckArgument(lockingState);
+			if((((lockingState.Value & 2048) != 2048) & ((lockingState.Value & 256) != 256) & ((lockingState.Value & 512) != 512)))
 			{
 				Log.Debug(this, "Parameter: DISP_InputSelector03_1 start BlockMode Dependency");
-				calcInfo.CheckArgument(ParameterName_4);
-				if((((ParameterName_4.Value & 128) == 128) | ((ParameterName_4.Value & 64) == 64) | ((ParameterName_4.Value & 32) == 32) | ((ParameterName_4.Value & 16) == 16) | ((ParameterName_4.Value & 8) == 8)))
+				calcInfo.CheckArgument(targetMode);
+				if((((targetMode.Value & 128) == 128) | ((targetMode.Value & 64) == 64) | ((targetMode.Value & 32) == 32) | ((targetMode.Value & 16) == 16) | ((targetMode.Value & 8) == 8)))
 				{
 					This.IsDeviceWritable = true;
 				}
