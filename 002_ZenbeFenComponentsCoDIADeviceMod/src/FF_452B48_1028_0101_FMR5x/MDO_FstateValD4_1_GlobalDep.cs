@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
     public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
 
-      EDDU8DataObject attribue = this.DataObject as EDDU8DataObject;
+      EDDU8DataObject dataObject = this.DataObject as EDDU8DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
       Log.Debug((object) this, "Parameter: MDO_FstateValD4_1 start BlockMode Dependency");
@@ -22,12 +22,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
           (modeArgument.Value & 32) == 32 ||
           (modeArgument.Value & 16) == 16 ||
           (modeArgument.Value & 8) == 8)
-        attribue.IsDeviceWritable = true;
+        dataObject.IsDeviceWritable = true;
       else
-        attribue.IsDeviceWritable = false;
+        dataObject.IsDeviceWritable = false;
       // Runs after the flag is assigned in both branches, so it sees this call's result rather
       // than a previous one.
-      calcInfo.CheckAttribute(attribue, "Handling");
+      calcInfo.CheckAttribute(dataObject, "Handling");
     }
   }
 }

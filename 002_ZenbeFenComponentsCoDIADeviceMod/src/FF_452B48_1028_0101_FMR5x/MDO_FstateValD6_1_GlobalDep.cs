@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
     {
 
       // Must be an EDDU8DataObject. Otherwise a null here makes setting IsDeviceWritable throw.
-      EDDU8DataObject attribue = this.DataObject as EDDU8DataObject;
+      EDDU8DataObject dataObject = this.DataObject as EDDU8DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
       Log.Debug((object) this, "Parameter: MDO_FstateValD6_1 start BlockMode Dependency");
@@ -24,10 +24,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
           (modeArgument.Value & 32) == 32 ||
           (modeArgument.Value & 16) == 16 ||
           (modeArgument.Value & 8) == 8)
-        attribue.IsDeviceWritable = true;
+        dataObject.IsDeviceWritable = true;
       else
-        attribue.IsDeviceWritable = false;
-      calcInfo.CheckAttribute(attribue, "Handling");
+        dataObject.IsDeviceWritable = false;
+      calcInfo.CheckAttribute(dataObject, "Handling");
     }
   }
 }

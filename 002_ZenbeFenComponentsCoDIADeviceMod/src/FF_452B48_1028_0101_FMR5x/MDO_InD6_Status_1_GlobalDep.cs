@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 
       // Must be an EDDEnumerated8DataObject. Otherwise this is null and setting IsDeviceWritable
       // throws.
-      EDDEnumerated8DataObject attribue = this.DataObject as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
       Log.Debug((object) this, "Parameter: MDO_InD6_Status_1 start BlockMode Dependency");
@@ -25,10 +25,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
           (modeArgument.Value & 32) == 32 ||
           (modeArgument.Value & 16) == 16 ||
           (modeArgument.Value & 8) == 8)
-        attribue.IsDeviceWritable = true;
+        dataObject.IsDeviceWritable = true;
       else
-        attribue.IsDeviceWritable = false;
-      calcInfo.CheckAttribute(attribue, "Handling");
+        dataObject.IsDeviceWritable = false;
+      calcInfo.CheckAttribute(dataObject, "Handling");
     }
   }
 }

@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
     {
 
       // Must be an EDDBitEnumerated16DataObject, or this is null and the assignment throws.
-      EDDBitEnumerated16DataObject attribue = this.DataObject as EDDBitEnumerated16DataObject;
+      EDDBitEnumerated16DataObject dataObject = this.DataObject as EDDBitEnumerated16DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
       Log.Debug((object) this, "Parameter: MDO_MoOpts_1 start BlockMode Dependency");
@@ -20,10 +20,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       // Unlike the sibling settings, only bit 128 unlocks this one. A value of 0x78, with the
       // other four mode bits set, leaves it read-only.
       if ((modeArgument.Value & 128) == 128 ) 
-        attribue.IsDeviceWritable = true;
+        dataObject.IsDeviceWritable = true;
       else
-        attribue.IsDeviceWritable = false;
-      calcInfo.CheckAttribute(attribue, "Handling");
+        dataObject.IsDeviceWritable = false;
+      calcInfo.CheckAttribute(dataObject, "Handling");
     }
   }
 }
