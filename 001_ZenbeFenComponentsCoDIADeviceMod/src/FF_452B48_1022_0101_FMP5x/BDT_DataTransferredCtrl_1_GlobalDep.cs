@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
       #region postprocessing
       // Reports the "Handling" attribute of the parameter after the flag has been set, on both
       // branches, even when the flag is unchanged.
-      calcInfo.CheckAttribute((IDataObjectBase)uWriteDependentParameter, "Handling");
+      calcInfo.CheckAttribute(uWriteDependentParameter, "Handling");
       #endregion
     }
     #endregion
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
       #endregion
 
       #region postprocessing
-      calcInfo.CheckAttribute((IDataObjectBase)uWriteDependentParameter, "Handling");
+      calcInfo.CheckAttribute(uWriteDependentParameter, "Handling");
       #endregion
     }
     #endregion
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
       #endregion
 
       #region postprocessing
-      calcInfo.CheckAttribute((IDataObjectBase)uWriteDependentParameter, "Handling");
+      calcInfo.CheckAttribute(uWriteDependentParameter, "Handling");
       #endregion
     }
     #endregion
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
       #endregion
 
       #region postprocessing
-      calcInfo.CheckAttribute((IDataObjectBase)uWriteDependentParameter, "Handling");
+      calcInfo.CheckAttribute(uWriteDependentParameter, "Handling");
       #endregion
     }
     #endregion
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
       #endregion
 
       #region postprocessing
-      calcInfo.CheckAttribute((IDataObjectBase)uWriteDependentParameter, "Handling");
+      calcInfo.CheckAttribute(uWriteDependentParameter, "Handling");
       #endregion
     }
     #endregion
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
       #endregion
 
       #region postprocessing
-      calcInfo.CheckAttribute((IDataObjectBase)uWriteDependentParameter, "Handling");
+      calcInfo.CheckAttribute(uWriteDependentParameter, "Handling");
       #endregion
     }
     #endregion
@@ -327,7 +327,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
       #endregion
 
       #region postprocessing
-      calcInfo.CheckAttribute((IDataObjectBase)uWriteDependentParameter, "Handling");
+      calcInfo.CheckAttribute(uWriteDependentParameter, "Handling");
       #endregion
     }
     #endregion
@@ -362,7 +362,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
       #endregion
 
       #region postprocessing
-      calcInfo.CheckAttribute((IDataObjectBase)uWriteDependentParameter, "Handling");
+      calcInfo.CheckAttribute(uWriteDependentParameter, "Handling");
       #endregion
     }
     #endregion
@@ -397,7 +397,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
       #endregion
 
       #region postprocessing
-      calcInfo.CheckAttribute((IDataObjectBase)uWriteDependentParameter, "Handling");
+      calcInfo.CheckAttribute(uWriteDependentParameter, "Handling");
       #endregion
     }
     #endregion
@@ -432,7 +432,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
       #endregion
 
       #region postprocessing
-      calcInfo.CheckAttribute((IDataObjectBase)uWriteDependentParameter, "Handling");
+      calcInfo.CheckAttribute(uWriteDependentParameter, "Handling");
       #endregion
     }
     #endregion

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
               ((DataObjectBase)dataObject).IsVisible = false;
               ((DataObjectBase)dataObject).IsPrintable = false;
             }
-            calcInfo.CheckAttribute((IDataObjectBase) dataObject, "Validity");
+            calcInfo.CheckAttribute(dataObject, "Validity");
             Log.Debug(this, "Parameter: DISP_DecimalPlaces02_1 start WriteProtection Dependency");
             EDDBitEnumerated16DataObject eddBitEnumerated16DataObject2 = _arguments[1] as EDDBitEnumerated16DataObject;
             calcInfo.CheckArgument(eddBitEnumerated16DataObject2);
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             else
               ((DataObjectBase)dataObject).IsDeviceWritable = false;
             // Reports the writability result after both branches have assigned IsDeviceWritable.
-            calcInfo.CheckAttribute((IDataObjectBase) dataObject, "Handling");
+            calcInfo.CheckAttribute(dataObject, "Handling");
         }
 
         #endregion

@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
               ((DataObjectBase)dataObject).IsPrintable = false;
             }
             // Reports the visibility and printability result before writability is worked out.
-            calcInfo.CheckAttribute((IDataObjectBase) dataObject, "Validity");
+            calcInfo.CheckAttribute(dataObject, "Validity");
             Log.Debug(this, "Parameter: DISP_InputSelector01_1 start WriteProtection Dependency");
             EDDBitEnumerated16DataObject eddBitEnumerated16DataObject3 = _arguments[2] as EDDBitEnumerated16DataObject;
             calcInfo.CheckArgument(eddBitEnumerated16DataObject3);
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             else
               ((DataObjectBase)dataObject).IsDeviceWritable = false;
             // Reports the writability result after both branches have assigned IsDeviceWritable.
-            calcInfo.CheckAttribute((IDataObjectBase) dataObject, "Handling");
+            calcInfo.CheckAttribute(dataObject, "Handling");
 /* LocalDep-Dependencies */
 Log.Debug(this, "Parameter: DISP_InputSelector01_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 // The item rules below enable or disable individual choices by position in the selector's
@@ -115,7 +115,7 @@ dataObject.SetItemValidity(7, true);
 dataObject.SetItemValidity(7, false);
 }
 // Reports the enumeration list after every item's validity has been set.
-calcInfo.CheckAttribute((IDataObjectBase) dataObject, "EDDEnumerationlist");
+calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
 
         #endregion

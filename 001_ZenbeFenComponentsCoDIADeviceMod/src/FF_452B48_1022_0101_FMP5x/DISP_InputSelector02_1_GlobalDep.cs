@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
               ((DataObjectBase)dataObject).IsVisible = false;
               ((DataObjectBase)dataObject).IsPrintable = false;
             }
-            calcInfo.CheckAttribute((IDataObjectBase) dataObject, "Validity");
+            calcInfo.CheckAttribute(dataObject, "Validity");
             Log.Debug(this, "Parameter: DISP_InputSelector02_1 start WriteProtection Dependency");
             EDDBitEnumerated16DataObject eddBitEnumerated16DataObject3 = _arguments[2] as EDDBitEnumerated16DataObject;
             calcInfo.CheckArgument(eddBitEnumerated16DataObject3);
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             }
             else
               ((DataObjectBase)dataObject).IsDeviceWritable = false;
-            calcInfo.CheckAttribute((IDataObjectBase) dataObject, "Handling");
+            calcInfo.CheckAttribute(dataObject, "Handling");
 /* LocalDep-Dependencies */
 Log.Debug(this, "Parameter: DISP_InputSelector02_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 // The item positions here are 3, 4, 5 and 8, one higher than for the first selector. Each position
@@ -99,7 +99,7 @@ dataObject.SetItemValidity(8, true);
 dataObject.SetItemValidity(8, false);
 }
 // Reports the enumeration list after all item validities have been set.
-calcInfo.CheckAttribute((IDataObjectBase) dataObject, "EDDEnumerationlist");
+calcInfo.CheckAttribute(dataObject, "EDDEnumerationlist");
         }
 
         #endregion

@@ -15,8 +15,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_FstateTime_1 start BlockMode Dependency");
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      Log.Debug(this, "Parameter: MDO_FstateTime_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(modeArgument);
       // Equivalent to (Value & 0xF8) != 0. Example: 0x10 is writable, but 0x03, with only lower
       // bits set, is not.
       if ((modeArgument.Value & 128) == 128 ||

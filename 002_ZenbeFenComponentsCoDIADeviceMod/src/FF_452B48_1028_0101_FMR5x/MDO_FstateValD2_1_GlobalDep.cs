@@ -18,8 +18,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       EDDU8DataObject dataObject = this.DataObject as EDDU8DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_FstateValD2_1 start BlockMode Dependency");
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      Log.Debug(this, "Parameter: MDO_FstateValD2_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(modeArgument);
       // Same as (Value & 0xF8) != 0. Example: 0x20 passes and 0x01 fails, because only the five
       // upper bits count.
       if ((modeArgument.Value & 128) == 128 ||

@@ -16,8 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       // The first argument must be the bit-enumerated mode. If it is not, the cast gives null and
       // reading Value throws.
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_FstateValD3_1 start BlockMode Dependency");
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      Log.Debug(this, "Parameter: MDO_FstateValD3_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(modeArgument);
       // Any one of the five bits suffices. Example: 0x48 passes and 0x06 fails.
       if ((modeArgument.Value & 128) == 128 ||
           (modeArgument.Value & 64) == 64 ||

@@ -14,8 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       EDDU8DataObject dataObject = this.DataObject as EDDU8DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_FstateValD4_1 start BlockMode Dependency");
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      Log.Debug(this, "Parameter: MDO_FstateValD4_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(modeArgument);
       // Equivalent to (Value & 0xF8) != 0. Example: 0x08 alone passes and 0x05 fails.
       if ((modeArgument.Value & 128) == 128 ||
           (modeArgument.Value & 64) == 64 ||

@@ -15,8 +15,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       EDDU8DataObject dataObject = this.DataObject as EDDU8DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_FstateValD5_1 start BlockMode Dependency");
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      Log.Debug(this, "Parameter: MDO_FstateValD5_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(modeArgument);
       // Any one bit suffices, and the three lowest bits never enable writing. Example: 0x11 passes
       // via bit 16.
       if ((modeArgument.Value & 128) == 128 ||

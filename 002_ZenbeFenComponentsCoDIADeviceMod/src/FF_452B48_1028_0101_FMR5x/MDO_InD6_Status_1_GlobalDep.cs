@@ -16,8 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_InD6_Status_1 start BlockMode Dependency");
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      Log.Debug(this, "Parameter: MDO_InD6_Status_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(modeArgument);
       // Any one bit suffices, so this equals (Value & 0xF8) != 0. Example: 0x18 is writable, but
       // 0x05, with only lower bits set, is not.
       if ((modeArgument.Value & 128) == 128 ||

@@ -17,8 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_InD6_Value_1 start BlockMode Dependency");
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      Log.Debug(this, "Parameter: MDO_InD6_Value_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(modeArgument);
       // Same as (Value & 0xF8) != 0, so 0x80 alone enables writing and 0x07 does not. The else
       // branch clears a flag set earlier once the mode changes.
       if ((modeArgument.Value & 128) == 128 ||

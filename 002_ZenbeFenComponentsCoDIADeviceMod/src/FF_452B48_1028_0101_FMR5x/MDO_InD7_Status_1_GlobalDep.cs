@@ -16,8 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       // The first argument must be the bit-enumerated mode object. If the cast fails, reading
       // Value throws.
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_InD7_Status_1 start BlockMode Dependency");
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      Log.Debug(this, "Parameter: MDO_InD7_Status_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(modeArgument);
       // True when any of bits 128 to 8 is set. Example: 0x21 is writable through bit 32, but 0x06
       // is not.
       if ((modeArgument.Value & 128) == 128 ||

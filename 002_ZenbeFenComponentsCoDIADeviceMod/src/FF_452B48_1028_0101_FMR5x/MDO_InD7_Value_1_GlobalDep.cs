@@ -14,8 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_InD7_Value_1 start BlockMode Dependency");
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      Log.Debug(this, "Parameter: MDO_InD7_Value_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(modeArgument);
       // Any one of the five bits is enough, and the three lowest bits never enable writing.
       // Example: 0x09 passes via bit 8.
       if ((modeArgument.Value & 128) == 128 ||

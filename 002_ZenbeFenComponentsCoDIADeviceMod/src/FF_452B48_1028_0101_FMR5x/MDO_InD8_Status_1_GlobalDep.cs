@@ -16,8 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_InD8_Status_1 start BlockMode Dependency");
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      Log.Debug(this, "Parameter: MDO_InD8_Status_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(modeArgument);
       // Equivalent to (Value & 0xF8) != 0. Example: 0x40 makes the setting writable, while 0x00
       // leaves it read-only.
       if ((modeArgument.Value & 128) == 128 ||

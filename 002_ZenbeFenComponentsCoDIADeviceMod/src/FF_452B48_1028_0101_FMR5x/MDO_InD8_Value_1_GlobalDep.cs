@@ -14,9 +14,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_InD8_Value_1 start BlockMode Dependency");
+      Log.Debug(this, "Parameter: MDO_InD8_Value_1 start BlockMode Dependency");
       // The mode argument is checked before its Value is read.
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      calcInfo.CheckArgument(modeArgument);
       // Any one bit set suffices. Example: 0x90 is writable, but 0x04 is not. Both branches
       // assign, so the flag never keeps a stale value.
       if ((modeArgument.Value & 128) == 128 ||

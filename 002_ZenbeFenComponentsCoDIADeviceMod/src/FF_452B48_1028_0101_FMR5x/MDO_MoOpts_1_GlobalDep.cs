@@ -15,8 +15,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       EDDBitEnumerated16DataObject dataObject = this.DataObject as EDDBitEnumerated16DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_MoOpts_1 start BlockMode Dependency");
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      Log.Debug(this, "Parameter: MDO_MoOpts_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(modeArgument);
       // Unlike the sibling settings, only bit 128 unlocks this one. A value of 0x78, with the
       // other four mode bits set, leaves it read-only.
       if ((modeArgument.Value & 128) == 128 ) 
