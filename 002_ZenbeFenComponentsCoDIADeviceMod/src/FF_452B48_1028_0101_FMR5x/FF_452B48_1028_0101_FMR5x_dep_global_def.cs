@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             EDDEnumerated16DataObject meAsVar = DataObject as EDDEnumerated16DataObject;
 
 
-                EDDEnumerated16DataObject argIs_e_HasChosenAnInputAdIpAt_ = _arguments[0] as EDDEnumerated16DataObject;
+                EDDEnumerated16DataObject argAnalogInputSelector = _arguments[0] as EDDEnumerated16DataObject;
                 EDDBitEnumerated8DataObject argBlock_mode = _arguments[1] as EDDBitEnumerated8DataObject;
 
             // Clears writability up front when the parameter is offline. Every later path either
@@ -36,10 +36,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 Log.Debug(this, "IsVisible Dependency: IsEDAnalogInpSelNotNone");
 
 
-                calcInfo.CheckArgument(argIs_e_HasChosenAnInputAdIpAt_);
+                calcInfo.CheckArgument(argAnalogInputSelector);
                 // 0x80DD is the single selection value that hides the setting. Any other value,
                 // including zero, makes it visible and printable.
-                if (argIs_e_HasChosenAnInputAdIpAt_.Value != 0x80DD)
+                if (argAnalogInputSelector.Value != 0x80DD)
                 {
                     meAsVar.IsVisible = true;
                     meAsVar.IsPrintable = true;
@@ -103,8 +103,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             EDDEnumerated16DataObject meAsVar = DataObject as EDDEnumerated16DataObject;
 
 
-                EDDEnumerated16DataObject argIs_e_HasChosenAnInputAdIpAt_0 = _arguments[0] as EDDEnumerated16DataObject;
-                EDDEnumerated16DataObject argIs_e_HasChosenAnInputAdIpAt_1 = _arguments[1] as EDDEnumerated16DataObject;
+                EDDEnumerated16DataObject argAnalogInputSelector = _arguments[0] as EDDEnumerated16DataObject;
+                EDDEnumerated16DataObject argDigitalInputSelector = _arguments[1] as EDDEnumerated16DataObject;
                 EDDBitEnumerated16DataObject argPage_Write_Lock = _arguments[2] as EDDBitEnumerated16DataObject;
                 EDDBitEnumerated8DataObject argBlock_mode = _arguments[3] as EDDBitEnumerated8DataObject;
 
@@ -117,12 +117,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 
                 // Both selections are checked before they are compared, so either one changing
                 // triggers a recalculation.
-                calcInfo.CheckArgument(argIs_e_HasChosenAnInputAdIpAt_1);
-                calcInfo.CheckArgument(argIs_e_HasChosenAnInputAdIpAt_0);
+                calcInfo.CheckArgument(argDigitalInputSelector);
+                calcInfo.CheckArgument(argAnalogInputSelector);
                 // The setting is hidden only when both selections equal 0x80DD. A single selection
                 // that is not 0x80DD is enough to show it.
-                if ((argIs_e_HasChosenAnInputAdIpAt_1.Value != 0x80DD)
-                    || (argIs_e_HasChosenAnInputAdIpAt_0.Value != 0x80DD))
+                if ((argDigitalInputSelector.Value != 0x80DD)
+                    || (argAnalogInputSelector.Value != 0x80DD))
                 {
                     meAsVar.IsVisible = true;
                     meAsVar.IsPrintable = true;
@@ -189,8 +189,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             EDDEnumerated16DataObject meAsVar = DataObject as EDDEnumerated16DataObject;
 
 
-                EDDEnumerated16DataObject argIs_e_HasChosenAnInputAdIpAt_0 = _arguments[0] as EDDEnumerated16DataObject;
-                EDDEnumerated16DataObject argIs_e_HasChosenAnInputAdIpAt_1 = _arguments[1] as EDDEnumerated16DataObject;
+                EDDEnumerated16DataObject argAnalogInputSelector = _arguments[0] as EDDEnumerated16DataObject;
+                EDDEnumerated16DataObject argDigitalInputSelector = _arguments[1] as EDDEnumerated16DataObject;
                 EDDBitEnumerated16DataObject argPage_Write_Lock = _arguments[2] as EDDBitEnumerated16DataObject;
                 EDDBitEnumerated8DataObject argBlock_mode = _arguments[3] as EDDBitEnumerated8DataObject;
 
@@ -201,10 +201,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 Log.Debug(this, "IsVisible Dependency: IsEDAtLeastOneInpSelNotNone");
 
 
-                calcInfo.CheckArgument(argIs_e_HasChosenAnInputAdIpAt_1);
-                calcInfo.CheckArgument(argIs_e_HasChosenAnInputAdIpAt_0);
-                if ((argIs_e_HasChosenAnInputAdIpAt_1.Value != 0x80DD)
-                    || (argIs_e_HasChosenAnInputAdIpAt_0.Value != 0x80DD))
+                calcInfo.CheckArgument(argDigitalInputSelector);
+                calcInfo.CheckArgument(argAnalogInputSelector);
+                if ((argDigitalInputSelector.Value != 0x80DD)
+                    || (argAnalogInputSelector.Value != 0x80DD))
                 {
                     meAsVar.IsVisible = true;
                     meAsVar.IsPrintable = true;
@@ -267,8 +267,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             EDDEnumerated16DataObject meAsVar = DataObject as EDDEnumerated16DataObject;
 
 
-                EDDEnumerated16DataObject argIs_e_HasChosenAnInputAdIpAt_0 = _arguments[0] as EDDEnumerated16DataObject;
-                EDDEnumerated16DataObject argIs_e_HasChosenAnInputAdIpAt_1 = _arguments[1] as EDDEnumerated16DataObject;
+                EDDEnumerated16DataObject argAnalogInputSelector = _arguments[0] as EDDEnumerated16DataObject;
+                EDDEnumerated16DataObject argDigitalInputSelector = _arguments[1] as EDDEnumerated16DataObject;
                 EDDBitEnumerated16DataObject argPage_Write_Lock = _arguments[2] as EDDBitEnumerated16DataObject;
                 EDDBitEnumerated8DataObject argBlock_mode = _arguments[3] as EDDBitEnumerated8DataObject;
 
@@ -279,10 +279,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 Log.Debug(this, "IsVisible Dependency: IsEDAtLeastOneInpSelNotNone");
 
 
-                calcInfo.CheckArgument(argIs_e_HasChosenAnInputAdIpAt_1);
-                calcInfo.CheckArgument(argIs_e_HasChosenAnInputAdIpAt_0);
-                if ((argIs_e_HasChosenAnInputAdIpAt_1.Value != 0x80DD)
-                    || (argIs_e_HasChosenAnInputAdIpAt_0.Value != 0x80DD))
+                calcInfo.CheckArgument(argDigitalInputSelector);
+                calcInfo.CheckArgument(argAnalogInputSelector);
+                if ((argDigitalInputSelector.Value != 0x80DD)
+                    || (argAnalogInputSelector.Value != 0x80DD))
                 {
                     meAsVar.IsVisible = true;
                     meAsVar.IsPrintable = true;
@@ -347,8 +347,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             EDDEnumerated16DataObject meAsVar = DataObject as EDDEnumerated16DataObject;
 
 
-                EDDEnumerated16DataObject argIs_e_HasChosenAnInputAdIpAt_0 = _arguments[0] as EDDEnumerated16DataObject;
-                EDDEnumerated16DataObject argIs_e_HasChosenAnInputAdIpAt_1 = _arguments[1] as EDDEnumerated16DataObject;
+                EDDEnumerated16DataObject argAnalogInputSelector = _arguments[0] as EDDEnumerated16DataObject;
+                EDDEnumerated16DataObject argDigitalInputSelector = _arguments[1] as EDDEnumerated16DataObject;
                 EDDBitEnumerated16DataObject argPage_Write_Lock = _arguments[2] as EDDBitEnumerated16DataObject;
                 EDDBitEnumerated8DataObject argBlock_mode = _arguments[3] as EDDBitEnumerated8DataObject;
 
@@ -359,10 +359,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 Log.Debug(this, "IsVisible Dependency: IsEDAtLeastOneInpSelNotNone");
 
 
-                calcInfo.CheckArgument(argIs_e_HasChosenAnInputAdIpAt_1);
-                calcInfo.CheckArgument(argIs_e_HasChosenAnInputAdIpAt_0);
-                if ((argIs_e_HasChosenAnInputAdIpAt_1.Value != 0x80DD)
-                    || (argIs_e_HasChosenAnInputAdIpAt_0.Value != 0x80DD))
+                calcInfo.CheckArgument(argDigitalInputSelector);
+                calcInfo.CheckArgument(argAnalogInputSelector);
+                if ((argDigitalInputSelector.Value != 0x80DD)
+                    || (argAnalogInputSelector.Value != 0x80DD))
                 {
                     meAsVar.IsVisible = true;
                     meAsVar.IsPrintable = true;
@@ -428,8 +428,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
             EDDFloatDataObject meAsVar = DataObject as EDDFloatDataObject;
 
 
-                EDDEnumerated16DataObject argIs_e_HasChosenAnInputAdIpAt_0 = _arguments[0] as EDDEnumerated16DataObject;
-                EDDEnumerated16DataObject argIs_e_HasChosenAnInputAdIpAt_1 = _arguments[1] as EDDEnumerated16DataObject;
+                EDDEnumerated16DataObject argAnalogInputSelector = _arguments[0] as EDDEnumerated16DataObject;
+                EDDEnumerated16DataObject argDigitalInputSelector = _arguments[1] as EDDEnumerated16DataObject;
                 EDDBitEnumerated16DataObject argPage_Write_Lock = _arguments[2] as EDDBitEnumerated16DataObject;
                 EDDBitEnumerated8DataObject argBlock_mode = _arguments[3] as EDDBitEnumerated8DataObject;
 
@@ -440,10 +440,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
                 Log.Debug(this, "IsVisible Dependency: IsEDAtLeastOneInpSelNotNone");
 
 
-                calcInfo.CheckArgument(argIs_e_HasChosenAnInputAdIpAt_1);
-                calcInfo.CheckArgument(argIs_e_HasChosenAnInputAdIpAt_0);
-                if ((argIs_e_HasChosenAnInputAdIpAt_1.Value != 0x80DD)
-                    || (argIs_e_HasChosenAnInputAdIpAt_0.Value != 0x80DD))
+                calcInfo.CheckArgument(argDigitalInputSelector);
+                calcInfo.CheckArgument(argAnalogInputSelector);
+                if ((argDigitalInputSelector.Value != 0x80DD)
+                    || (argAnalogInputSelector.Value != 0x80DD))
                 {
                     meAsVar.IsVisible = true;
                     meAsVar.IsPrintable = true;
