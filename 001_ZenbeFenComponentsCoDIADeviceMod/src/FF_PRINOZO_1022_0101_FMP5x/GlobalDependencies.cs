@@ -17,20 +17,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDBitEnumerated8DataObject doHandling = DataObject as EDDBitEnumerated8DataObject;
-            EDDBitEnumerated8DataObject doActual = _arguments[0] as EDDBitEnumerated8DataObject;
-            EDDBitEnumerated8DataObject doNormal = _arguments[1] as EDDBitEnumerated8DataObject;
+            EDDBitEnumerated8DataObject doPermitted = _arguments[0] as EDDBitEnumerated8DataObject;
+            EDDBitEnumerated8DataObject doTarget = _arguments[1] as EDDBitEnumerated8DataObject;
         
             // start of TRDEXP_ModeBlk_Normal_1 BlockMode Dependency
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start BlockMode Dependency");
-            calcInfo.CheckArgument(doNormal);
-            // Writable only when the normal mode holds at least one of the upper five bits (128,
+            calcInfo.CheckArgument(doTarget);
+            // Writable only when the target mode holds at least one of the upper five bits (128,
             // 64, 32, 16 or 8); for example a value of 7 uses only the lower three bits and makes
             // the parameter read-only.
-            if ((((U8DataObject)doNormal).Value & 128) == 128 ||
-                (((U8DataObject)doNormal).Value & 64) == 64 ||
-                (((U8DataObject)doNormal).Value & 32) == 32 ||
-                (((U8DataObject)doNormal).Value & 16) == 16 ||
-                (((U8DataObject)doNormal).Value & 8) == 8)
+            if ((((U8DataObject)doTarget).Value & 128) == 128 ||
+                (((U8DataObject)doTarget).Value & 64) == 64 ||
+                (((U8DataObject)doTarget).Value & 32) == 32 ||
+                (((U8DataObject)doTarget).Value & 16) == 16 ||
+                (((U8DataObject)doTarget).Value & 8) == 8)
             {
                 doHandling.IsDeviceWritable = true;
             }
@@ -47,11 +47,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // start of TRDEXP_ModeBlk_Normal_1 IsDynamicEnum Dependency: SupportedBlockModeROut_TrdExp
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeROut_TrdExp");
 
-            // Each of the eight blocks below maps one bit of the actual mode to one enumeration
-            // item: bit value 1 to item 0, 2 to item 1, and so on up to 128 to item 7. With an
-            // actual value of 136 (128 + 8) only items 3 and 7 stay valid.
-            calcInfo.CheckArgument(doActual);
-            if ((((U8DataObject)doActual).Value & 1) == 1)
+            // Each of the eight blocks below maps one bit of the permitted modes to one enumeration
+            // item: bit value 1 to item 0, 2 to item 1, and so on up to 128 to item 7. With a
+            // permitted value of 136 (128 + 8) only items 3 and 7 stay valid.
+            calcInfo.CheckArgument(doPermitted);
+            if ((((U8DataObject)doPermitted).Value & 1) == 1)
             {
                 doHandling.SetItemValidity(0, true);
             }
@@ -66,8 +66,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // start of TRDEXP_ModeBlk_Normal_1 IsDynamicEnum Dependency: SupportedBlockModeRCas_TrdExp
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeRCas_TrdExp");
 
-            calcInfo.CheckArgument(doActual);
-            if ((((U8DataObject)doActual).Value & 2) == 2)
+            calcInfo.CheckArgument(doPermitted);
+            if ((((U8DataObject)doPermitted).Value & 2) == 2)
             {
                 doHandling.SetItemValidity(1, true);
             }
@@ -82,8 +82,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // start of TRDEXP_ModeBlk_Normal_1 IsDynamicEnum Dependency: SupportedBlockModeCas_TrdExp
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeCas_TrdExp");
 
-            calcInfo.CheckArgument(doActual);
-            if ((((U8DataObject)doActual).Value & 4) == 4)
+            calcInfo.CheckArgument(doPermitted);
+            if ((((U8DataObject)doPermitted).Value & 4) == 4)
             {
                 doHandling.SetItemValidity(2, true);
             }
@@ -98,8 +98,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // start of TRDEXP_ModeBlk_Normal_1 IsDynamicEnum Dependency: SupportedBlockModeAuto_TrdExp
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeAuto_TrdExp");
 
-            calcInfo.CheckArgument(doActual);
-            if ((((U8DataObject)doActual).Value & 8) == 8)
+            calcInfo.CheckArgument(doPermitted);
+            if ((((U8DataObject)doPermitted).Value & 8) == 8)
             {
                 doHandling.SetItemValidity(3, true);
             }
@@ -114,8 +114,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // start of TRDEXP_ModeBlk_Normal_1 IsDynamicEnum Dependency: SupportedBlockModeMan_TrdExp
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeMan_TrdExp");
 
-            calcInfo.CheckArgument(doActual);
-            if ((((U8DataObject)doActual).Value & 16) == 16)
+            calcInfo.CheckArgument(doPermitted);
+            if ((((U8DataObject)doPermitted).Value & 16) == 16)
             {
                 doHandling.SetItemValidity(4, true);
             }
@@ -130,8 +130,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // start of TRDEXP_ModeBlk_Normal_1 IsDynamicEnum Dependency: SupportedBlockModeLo_TrdExp
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeLo_TrdExp");
 
-            calcInfo.CheckArgument(doActual);
-            if ((((U8DataObject)doActual).Value & 32) == 32)
+            calcInfo.CheckArgument(doPermitted);
+            if ((((U8DataObject)doPermitted).Value & 32) == 32)
             {
                 doHandling.SetItemValidity(5, true);
             }
@@ -146,8 +146,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // start of TRDEXP_ModeBlk_Normal_1 IsDynamicEnum Dependency: SupportedBlockModeIMan_TrdExp
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeIMan_TrdExp");
 
-            calcInfo.CheckArgument(doActual);
-            if ((((U8DataObject)doActual).Value & 64) == 64)
+            calcInfo.CheckArgument(doPermitted);
+            if ((((U8DataObject)doPermitted).Value & 64) == 64)
             {
                 doHandling.SetItemValidity(6, true);
             }
@@ -162,8 +162,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // start of TRDEXP_ModeBlk_Normal_1 IsDynamicEnum Dependency: SupportedBlockModeOos_TrdExp
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeOos_TrdExp");
 
-            calcInfo.CheckArgument(doActual);
-            if ((((U8DataObject)doActual).Value & 128) == 128)
+            calcInfo.CheckArgument(doPermitted);
+            if ((((U8DataObject)doPermitted).Value & 128) == 128)
             {
                 doHandling.SetItemValidity(7, true);
             }
@@ -361,9 +361,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject doHandling = DataObject as EDDFloatDataObject;
-            EDDEnumerated16DataObject doFacPass = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject doRuntim = _arguments[1] as EDDBitEnumerated16DataObject;
-            EDDBitEnumerated8DataObject doActual = _arguments[2] as EDDBitEnumerated8DataObject;
+            EDDEnumerated16DataObject doMeasurementMode = _arguments[0] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject doLockingState = _arguments[1] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated8DataObject doTarget = _arguments[2] as EDDBitEnumerated8DataObject;
 
         
             // start of SB_UpperMediumFixDCExpert_1 Dependencies
@@ -372,11 +372,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 doHandling.IsDeviceWritable = false;
             }
 
-            calcInfo.CheckArgument(doFacPass);
+            calcInfo.CheckArgument(doMeasurementMode);
             // The selection picks unit and range: 32940 limits the value to 1 to 100, 32938 and
             // 32949 allow about ±3e38, and 32939 or any other value leaves the previous unit and
             // range in place.
-            switch (((U16DataObject)doFacPass).Value)
+            switch (((U16DataObject)doMeasurementMode).Value)
             {
                 case 32938:
                     doHandling.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "bebf0de9-0a1c-bcc7-71bd-ad0adae27445", " ", "UNIT", new object[0]);
@@ -411,19 +411,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 
             // start of SB_UpperMediumFixDCExpert_1 WriteProtection Dependency
             Log.Debug(this, "Parameter: SB_UpperMediumFixDCExpert_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(doRuntim);
-            // If either runtime protection bit 256 or 512 is set, the value is read-only
+            calcInfo.CheckArgument(doLockingState);
+            // If either locking state bit 256 or 512 is set, the value is read-only
             // regardless of block mode.
-            if ((((U16DataObject)doRuntim).Value & 256) != 256 &&
-            (((U16DataObject)doRuntim).Value & 512) != 512)
+            if ((((U16DataObject)doLockingState).Value & 256) != 256 &&
+            (((U16DataObject)doLockingState).Value & 512) != 512)
             {
                 
                 // start of SB_UpperMediumFixDCExpert_1 BlockMode Dependency
                 Log.Debug(this, "Parameter: SB_UpperMediumFixDCExpert_1 start BlockMode Dependency");
-                calcInfo.CheckArgument(doActual);
-                // Unlike the other rules, only bit 128 of the actual mode allows writing here, and
+                calcInfo.CheckArgument(doTarget);
+                // Unlike the other rules, only bit 128 of the target mode allows writing here, and
                 // only while the parameter is online.
-                if ((((U8DataObject)doActual).Value & 128) == 128)
+                if ((((U8DataObject)doTarget).Value & 128) == 128)
                 {
                     if (!calcInfo.IsParameterOnline(doHandling))
                     {
@@ -458,9 +458,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject doHandling = DataObject as EDDFloatDataObject;
-            EDDBitEnumerated16DataObject doRuntim = _arguments[0] as EDDBitEnumerated16DataObject;
-            EDDEnumerated16DataObject doModeBreDy13 = _arguments[1] as EDDEnumerated16DataObject;
-            EDDBitEnumerated8DataObject doActual = _arguments[2] as EDDBitEnumerated8DataObject;
+            EDDBitEnumerated16DataObject doLockingState = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDEnumerated16DataObject doTbrEopOn = _arguments[1] as EDDEnumerated16DataObject;
+            EDDBitEnumerated8DataObject doTarget = _arguments[2] as EDDBitEnumerated8DataObject;
 
         
             // start of SB_UpperMediumDCValueDrag_1 Dependencies
@@ -472,10 +472,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 
             // start of IsTbrEopONVariableDC dependency
             Log.Debug(this, "IsVisible Dependency: IsTbrEopONVariableDC");
-            calcInfo.CheckArgument(doModeBreDy13);
+            calcInfo.CheckArgument(doTbrEopOn);
             // The parameter is shown and printed only when the mode selection equals 33431; any
             // other value hides it in both views.
-            if (((U16DataObject)doModeBreDy13).Value == 33431)
+            if (((U16DataObject)doTbrEopOn).Value == 33431)
             {
                 doHandling.IsVisible = true;
                 doHandling.IsPrintable = true;
@@ -492,22 +492,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 
             // start of SB_UpperMediumDCValueDrag_1 WriteProtection Dependency
             Log.Debug(this, "Parameter: SB_UpperMediumDCValueDrag_1 start WriteProtection Dependency");
-            calcInfo.CheckArgument(doRuntim);
-            // Write access needs both runtime protection bits 256 and 512 clear, one of the block
+            calcInfo.CheckArgument(doLockingState);
+            // Write access needs both locking state bits 256 and 512 clear, one of the block
             // mode bits 128, 64, 32, 16 or 8 set, and the parameter online; every other
             // combination makes it read-only.
-            if ((((U16DataObject)doRuntim).Value & 256) != 256 &&
-            (((U16DataObject)doRuntim).Value & 512) != 512)
+            if ((((U16DataObject)doLockingState).Value & 256) != 256 &&
+            (((U16DataObject)doLockingState).Value & 512) != 512)
             {
                 
                 // start of SB_UpperMediumDCValueDrag_1 BlockMode Dependency
                 Log.Debug(this, "Parameter: SB_UpperMediumDCValueDrag_1 start BlockMode Dependency");
-                calcInfo.CheckArgument(doActual);
-                if ((((U8DataObject)doActual).Value & 128) == 128 ||
-                (((U8DataObject)doActual).Value & 64) == 64 ||
-                (((U8DataObject)doActual).Value & 32) == 32 ||
-                (((U8DataObject)doActual).Value & 16) == 16 ||
-                (((U8DataObject)doActual).Value & 8) == 8)
+                calcInfo.CheckArgument(doTarget);
+                if ((((U8DataObject)doTarget).Value & 128) == 128 ||
+                (((U8DataObject)doTarget).Value & 64) == 64 ||
+                (((U8DataObject)doTarget).Value & 32) == 32 ||
+                (((U8DataObject)doTarget).Value & 16) == 16 ||
+                (((U8DataObject)doTarget).Value & 8) == 8)
                 {
                     if (!calcInfo.IsParameterOnline(doHandling))
                     {
