@@ -26,11 +26,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // Writable only when the target mode holds at least one of the upper five bits (128,
             // 64, 32, 16 or 8); for example a value of 7 uses only the lower three bits and makes
             // the parameter read-only.
-            if ((((U8DataObject)doTarget).Value & 128) == 128 ||
-                (((U8DataObject)doTarget).Value & 64) == 64 ||
-                (((U8DataObject)doTarget).Value & 32) == 32 ||
-                (((U8DataObject)doTarget).Value & 16) == 16 ||
-                (((U8DataObject)doTarget).Value & 8) == 8)
+            if ((doTarget.Value & 128) == 128 ||
+                (doTarget.Value & 64) == 64 ||
+                (doTarget.Value & 32) == 32 ||
+                (doTarget.Value & 16) == 16 ||
+                (doTarget.Value & 8) == 8)
             {
                 doHandling.IsDeviceWritable = true;
             }
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // item: bit value 1 to item 0, 2 to item 1, and so on up to 128 to item 7. With a
             // permitted value of 136 (128 + 8) only items 3 and 7 stay valid.
             calcInfo.CheckArgument(doPermitted);
-            if ((((U8DataObject)doPermitted).Value & 1) == 1)
+            if ((doPermitted.Value & 1) == 1)
             {
                 doHandling.SetItemValidity(0, true);
             }
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeRCas_TrdExp");
 
             calcInfo.CheckArgument(doPermitted);
-            if ((((U8DataObject)doPermitted).Value & 2) == 2)
+            if ((doPermitted.Value & 2) == 2)
             {
                 doHandling.SetItemValidity(1, true);
             }
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeCas_TrdExp");
 
             calcInfo.CheckArgument(doPermitted);
-            if ((((U8DataObject)doPermitted).Value & 4) == 4)
+            if ((doPermitted.Value & 4) == 4)
             {
                 doHandling.SetItemValidity(2, true);
             }
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeAuto_TrdExp");
 
             calcInfo.CheckArgument(doPermitted);
-            if ((((U8DataObject)doPermitted).Value & 8) == 8)
+            if ((doPermitted.Value & 8) == 8)
             {
                 doHandling.SetItemValidity(3, true);
             }
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeMan_TrdExp");
 
             calcInfo.CheckArgument(doPermitted);
-            if ((((U8DataObject)doPermitted).Value & 16) == 16)
+            if ((doPermitted.Value & 16) == 16)
             {
                 doHandling.SetItemValidity(4, true);
             }
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeLo_TrdExp");
 
             calcInfo.CheckArgument(doPermitted);
-            if ((((U8DataObject)doPermitted).Value & 32) == 32)
+            if ((doPermitted.Value & 32) == 32)
             {
                 doHandling.SetItemValidity(5, true);
             }
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeIMan_TrdExp");
 
             calcInfo.CheckArgument(doPermitted);
-            if ((((U8DataObject)doPermitted).Value & 64) == 64)
+            if ((doPermitted.Value & 64) == 64)
             {
                 doHandling.SetItemValidity(6, true);
             }
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             Log.Debug(this, "Parameter: TRDEXP_ModeBlk_Normal_1 start IsDynamicEnum Dependency: SupportedBlockModeOos_TrdExp");
 
             calcInfo.CheckArgument(doPermitted);
-            if ((((U8DataObject)doPermitted).Value & 128) == 128)
+            if ((doPermitted.Value & 128) == 128)
             {
                 doHandling.SetItemValidity(7, true);
             }
@@ -191,11 +191,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             calcInfo.CheckArgument(doBlockMode);
             // Same rule as for the normal mode: any of the bits 128, 64, 32, 16 or 8 in the block
             // mode makes the value writable, otherwise it is read-only.
-            if ((((U8DataObject)doBlockMode).Value & 128) == 128 ||
-                (((U8DataObject)doBlockMode).Value & 64) == 64 ||
-                (((U8DataObject)doBlockMode).Value & 32) == 32 ||
-                (((U8DataObject)doBlockMode).Value & 16) == 16 ||
-                (((U8DataObject)doBlockMode).Value & 8) == 8)
+            if ((doBlockMode.Value & 128) == 128 ||
+                (doBlockMode.Value & 64) == 64 ||
+                (doBlockMode.Value & 32) == 32 ||
+                (doBlockMode.Value & 16) == 16 ||
+                (doBlockMode.Value & 8) == 8)
             {
                 doHandling.IsDeviceWritable = true;
             }
@@ -221,11 +221,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // start of TRDEXP_BlockAlm_Unacknowledged_1 BlockMode Dependency
             Log.Debug(this, "Parameter: TRDEXP_BlockAlm_Unacknowledged_1 start BlockMode Dependency");
             calcInfo.CheckArgument(doBlockMode);
-            if ((((U8DataObject)doBlockMode).Value & 128) == 128 ||
-                (((U8DataObject)doBlockMode).Value & 64) == 64 ||
-                (((U8DataObject)doBlockMode).Value & 32) == 32 ||
-                (((U8DataObject)doBlockMode).Value & 16) == 16 ||
-                (((U8DataObject)doBlockMode).Value & 8) == 8)
+            if ((doBlockMode.Value & 128) == 128 ||
+                (doBlockMode.Value & 64) == 64 ||
+                (doBlockMode.Value & 32) == 32 ||
+                (doBlockMode.Value & 16) == 16 ||
+                (doBlockMode.Value & 8) == 8)
             {
                 doHandling.IsDeviceWritable = true;
             }
@@ -376,7 +376,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // The selection picks unit and range: 32940 limits the value to 1 to 100, 32938 and
             // 32949 allow about ±3e38, and 32939 or any other value leaves the previous unit and
             // range in place.
-            switch (((U16DataObject)doMeasurementMode).Value)
+            switch (doMeasurementMode.Value)
             {
                 case 32938:
                     doHandling.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "bebf0de9-0a1c-bcc7-71bd-ad0adae27445", " ", "UNIT", new object[0]);
@@ -414,8 +414,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             calcInfo.CheckArgument(doLockingState);
             // If either locking state bit 256 or 512 is set, the value is read-only
             // regardless of block mode.
-            if ((((U16DataObject)doLockingState).Value & 256) != 256 &&
-            (((U16DataObject)doLockingState).Value & 512) != 512)
+            if ((doLockingState.Value & 256) != 256 &&
+            (doLockingState.Value & 512) != 512)
             {
                 
                 // start of SB_UpperMediumFixDCExpert_1 BlockMode Dependency
@@ -423,7 +423,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                 calcInfo.CheckArgument(doTarget);
                 // Unlike the other rules, only bit 128 of the target mode allows writing here, and
                 // only while the parameter is online.
-                if ((((U8DataObject)doTarget).Value & 128) == 128)
+                if ((doTarget.Value & 128) == 128)
                 {
                     if (!calcInfo.IsParameterOnline(doHandling))
                     {
@@ -475,7 +475,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             calcInfo.CheckArgument(doTbrEopOn);
             // The parameter is shown and printed only when the mode selection equals 33431; any
             // other value hides it in both views.
-            if (((U16DataObject)doTbrEopOn).Value == 33431)
+            if (doTbrEopOn.Value == 33431)
             {
                 doHandling.IsVisible = true;
                 doHandling.IsPrintable = true;
@@ -496,18 +496,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             // Write access needs both locking state bits 256 and 512 clear, one of the block
             // mode bits 128, 64, 32, 16 or 8 set, and the parameter online; every other
             // combination makes it read-only.
-            if ((((U16DataObject)doLockingState).Value & 256) != 256 &&
-            (((U16DataObject)doLockingState).Value & 512) != 512)
+            if ((doLockingState.Value & 256) != 256 &&
+            (doLockingState.Value & 512) != 512)
             {
                 
                 // start of SB_UpperMediumDCValueDrag_1 BlockMode Dependency
                 Log.Debug(this, "Parameter: SB_UpperMediumDCValueDrag_1 start BlockMode Dependency");
                 calcInfo.CheckArgument(doTarget);
-                if ((((U8DataObject)doTarget).Value & 128) == 128 ||
-                (((U8DataObject)doTarget).Value & 64) == 64 ||
-                (((U8DataObject)doTarget).Value & 32) == 32 ||
-                (((U8DataObject)doTarget).Value & 16) == 16 ||
-                (((U8DataObject)doTarget).Value & 8) == 8)
+                if ((doTarget.Value & 128) == 128 ||
+                (doTarget.Value & 64) == 64 ||
+                (doTarget.Value & 32) == 32 ||
+                (doTarget.Value & 16) == 16 ||
+                (doTarget.Value & 8) == 8)
                 {
                     if (!calcInfo.IsParameterOnline(doHandling))
                     {
