@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             EDDEnumerated16DataObject objH4 = _arguments[4] as EDDEnumerated16DataObject;
             U16DataObject objO = _arguments[5] as U16DataObject;
             U16DataObject objO1 = _arguments[6] as U16DataObject;
-            EDDBitEnumerated8DataObject objW = _arguments[7] as EDDBitEnumerated8DataObject;
+            EDDBitEnumerated8DataObject objTargetMode = _arguments[7] as EDDBitEnumerated8DataObject;
 
             
                                    
@@ -233,12 +233,12 @@ else{
 
     calcInfo.CheckAttribute(objTemp , "Validity");
     Log.Debug(this, "Parameter: LE_ScndMinLev_Val_1 start BlockMode Dependency");
-        calcInfo.CheckArgument(objW); 
+        calcInfo.CheckArgument(objTargetMode); 
 
     
     // The mask bits 128, 64, 32, 16 and 8 together are 0xF8; any one of them set allows writing.
-    // For example objW 0x08 gives writable when online, 0x04 gives read-only.
-    if ( ( (objW.Value & 128) == 128  )  ||  ( (objW.Value & 64) == 64  )  ||  ( (objW.Value & 32) == 32  )  ||  ( (objW.Value & 16) == 16  )  ||  ( (objW.Value & 8) == 8  )  )
+    // For example objTargetMode 0x08 gives writable when online, 0x04 gives read-only.
+    if ( ( (objTargetMode.Value & 128) == 128  )  ||  ( (objTargetMode.Value & 64) == 64  )  ||  ( (objTargetMode.Value & 32) == 32  )  ||  ( (objTargetMode.Value & 16) == 16  )  ||  ( (objTargetMode.Value & 8) == 8  )  )
     {
         
             if (!calcInfo.IsParameterOnline(objTemp))
@@ -320,8 +320,8 @@ else{
             EDDEnumerated16DataObject objTemp = DataObject as EDDEnumerated16DataObject;
 
             EDDEnumerated16DataObject objH = _arguments[0] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject objWA = _arguments[1] as EDDBitEnumerated16DataObject;
-            EDDBitEnumerated8DataObject objW = _arguments[2] as EDDBitEnumerated8DataObject;
+            EDDBitEnumerated16DataObject objLockingState = _arguments[1] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated8DataObject objTargetMode = _arguments[2] as EDDBitEnumerated8DataObject;
 
             
                                   
@@ -333,17 +333,17 @@ else{
 
 
             Log.Debug(this, "Parameter: LE_ResetDragInd_1 start WriteProtection Dependency");
-        calcInfo.CheckArgument(objWA); 
+        calcInfo.CheckArgument(objLockingState); 
     
-    // Bit 256 of objWA blocks writing regardless of block mode; block mode is only looked at when
+    // Bit 256 of objLockingState blocks writing regardless of block mode; block mode is only looked at when
     // that bit is clear.
-    if ( (objWA.Value & 256) != 256  )
+    if ( (objLockingState.Value & 256) != 256  )
     {
         Log.Debug(this, "Parameter: LE_ResetDragInd_1 start BlockMode Dependency");
-        calcInfo.CheckArgument(objW); 
+        calcInfo.CheckArgument(objTargetMode); 
 
     
-        if ( ( (objW.Value & 128) == 128  )  ||  ( (objW.Value & 64) == 64  )  ||  ( (objW.Value & 32) == 32  )  ||  ( (objW.Value & 16) == 16  )  ||  ( (objW.Value & 8) == 8  )  )
+        if ( ( (objTargetMode.Value & 128) == 128  )  ||  ( (objTargetMode.Value & 64) == 64  )  ||  ( (objTargetMode.Value & 32) == 32  )  ||  ( (objTargetMode.Value & 16) == 16  )  ||  ( (objTargetMode.Value & 8) == 8  )  )
         {
         
             // Writing needs an allowed block-mode bit and the parameter to be online.
@@ -422,24 +422,24 @@ else{
 
             EDDU16DataObject objTemp = DataObject as EDDU16DataObject;
 
-            EDDBitEnumerated16DataObject objTA = _arguments[0] as EDDBitEnumerated16DataObject;
-            EDDBitEnumerated8DataObject objWA = _arguments[1] as EDDBitEnumerated8DataObject;
+            EDDBitEnumerated16DataObject objLockingState = _arguments[0] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated8DataObject objTargetMode = _arguments[1] as EDDBitEnumerated8DataObject;
 
             
                                    
             Log.Debug(this, "Parameter: SB_ApplicationParameterChangedFlags_1 start WriteProtection Dependency");
-        calcInfo.CheckArgument(objTA); 
+        calcInfo.CheckArgument(objLockingState); 
     
-    // Either bit 256 or bit 512 of objTA blocks writing; both must be clear before block mode is
+    // Either bit 256 or bit 512 of objLockingState blocks writing; both must be clear before block mode is
     // checked.
-    if ( ( (objTA.Value & 256) != 256  )  && ( (objTA.Value & 512) != 512  )  )
+    if ( ( (objLockingState.Value & 256) != 256  )  && ( (objLockingState.Value & 512) != 512  )  )
     {
         Log.Debug(this, "Parameter: SB_ApplicationParameterChangedFlags_1 start BlockMode Dependency");
-        calcInfo.CheckArgument(objWA); 
+        calcInfo.CheckArgument(objTargetMode); 
 
     
         // Same 0xF8 block-mode mask as the other rules: any of bits 8 to 128 set allows writing.
-        if ( ( (objWA.Value & 128) == 128  )  ||  ( (objWA.Value & 64) == 64  )  ||  ( (objWA.Value & 32) == 32  )  ||  ( (objWA.Value & 16) == 16  )  ||  ( (objWA.Value & 8) == 8  )  )
+        if ( ( (objTargetMode.Value & 128) == 128  )  ||  ( (objTargetMode.Value & 64) == 64  )  ||  ( (objTargetMode.Value & 32) == 32  )  ||  ( (objTargetMode.Value & 16) == 16  )  ||  ( (objTargetMode.Value & 8) == 8  )  )
         {
         
             objTemp.IsDeviceWritable = true;
