@@ -12,11 +12,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
     {
 
       // Must be an EDDFloatDataObject. Any other type yields null and the assignment throws.
-      EDDFloatDataObject attribue = this.DataObject as EDDFloatDataObject;
+      EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_FstateTime_1 start BlockMode Dependency");
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      Log.Debug(this, "Parameter: MDO_FstateTime_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(modeArgument);
       // Equivalent to (Value & 0xF8) != 0. Example: 0x10 is writable, but 0x03, with only lower
       // bits set, is not.
       if ((modeArgument.Value & 128) == 128 ||
@@ -24,10 +24,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
           (modeArgument.Value & 32) == 32 ||
           (modeArgument.Value & 16) == 16 ||
           (modeArgument.Value & 8) == 8)
-        attribue.IsDeviceWritable = true;
+        dataObject.IsDeviceWritable = true;
       else
-        attribue.IsDeviceWritable = false;
-      calcInfo.CheckAttribute(attribue, "Handling");
+        dataObject.IsDeviceWritable = false;
+      calcInfo.CheckAttribute(dataObject, "Handling");
     }
   }
 }

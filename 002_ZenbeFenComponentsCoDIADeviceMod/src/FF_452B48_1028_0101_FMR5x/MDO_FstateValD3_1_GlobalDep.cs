@@ -11,23 +11,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
     public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
 
-      EDDU8DataObject attribue = this.DataObject as EDDU8DataObject;
+      EDDU8DataObject dataObject = this.DataObject as EDDU8DataObject;
      
       // The first argument must be the bit-enumerated mode. If it is not, the cast gives null and
       // reading Value throws.
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_FstateValD3_1 start BlockMode Dependency");
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      Log.Debug(this, "Parameter: MDO_FstateValD3_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(modeArgument);
       // Any one of the five bits suffices. Example: 0x48 passes and 0x06 fails.
       if ((modeArgument.Value & 128) == 128 ||
           (modeArgument.Value & 64) == 64 ||
           (modeArgument.Value & 32) == 32 ||
           (modeArgument.Value & 16) == 16 ||
           (modeArgument.Value & 8) == 8)
-        attribue.IsDeviceWritable = true;
+        dataObject.IsDeviceWritable = true;
       else
-        attribue.IsDeviceWritable = false;
-      calcInfo.CheckAttribute(attribue, "Handling");
+        dataObject.IsDeviceWritable = false;
+      calcInfo.CheckAttribute(dataObject, "Handling");
     }
   }
 }

@@ -11,23 +11,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
     public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
 
-      EDDU8DataObject attribue = this.DataObject as EDDU8DataObject;
+      EDDU8DataObject dataObject = this.DataObject as EDDU8DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_FstateValD4_1 start BlockMode Dependency");
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      Log.Debug(this, "Parameter: MDO_FstateValD4_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(modeArgument);
       // Equivalent to (Value & 0xF8) != 0. Example: 0x08 alone passes and 0x05 fails.
       if ((modeArgument.Value & 128) == 128 ||
           (modeArgument.Value & 64) == 64 ||
           (modeArgument.Value & 32) == 32 ||
           (modeArgument.Value & 16) == 16 ||
           (modeArgument.Value & 8) == 8)
-        attribue.IsDeviceWritable = true;
+        dataObject.IsDeviceWritable = true;
       else
-        attribue.IsDeviceWritable = false;
+        dataObject.IsDeviceWritable = false;
       // Runs after the flag is assigned in both branches, so it sees this call's result rather
       // than a previous one.
-      calcInfo.CheckAttribute(attribue, "Handling");
+      calcInfo.CheckAttribute(dataObject, "Handling");
     }
   }
 }

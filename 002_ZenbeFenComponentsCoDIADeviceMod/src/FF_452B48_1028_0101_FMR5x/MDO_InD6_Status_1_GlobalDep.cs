@@ -13,11 +13,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 
       // Must be an EDDEnumerated8DataObject. Otherwise this is null and setting IsDeviceWritable
       // throws.
-      EDDEnumerated8DataObject attribue = this.DataObject as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_InD6_Status_1 start BlockMode Dependency");
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      Log.Debug(this, "Parameter: MDO_InD6_Status_1 start BlockMode Dependency");
+      calcInfo.CheckArgument(modeArgument);
       // Any one bit suffices, so this equals (Value & 0xF8) != 0. Example: 0x18 is writable, but
       // 0x05, with only lower bits set, is not.
       if ((modeArgument.Value & 128) == 128 ||
@@ -25,10 +25,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
           (modeArgument.Value & 32) == 32 ||
           (modeArgument.Value & 16) == 16 ||
           (modeArgument.Value & 8) == 8)
-        attribue.IsDeviceWritable = true;
+        dataObject.IsDeviceWritable = true;
       else
-        attribue.IsDeviceWritable = false;
-      calcInfo.CheckAttribute(attribue, "Handling");
+        dataObject.IsDeviceWritable = false;
+      calcInfo.CheckAttribute(dataObject, "Handling");
     }
   }
 }

@@ -11,12 +11,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
     public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
     {
 
-      EDDEnumerated8DataObject attribue = this.DataObject as EDDEnumerated8DataObject;
+      EDDEnumerated8DataObject dataObject = this.DataObject as EDDEnumerated8DataObject;
      
       EDDBitEnumerated8DataObject modeArgument = this._arguments[0] as EDDBitEnumerated8DataObject;
-      Log.Debug((object) this, "Parameter: MDO_InD8_Value_1 start BlockMode Dependency");
+      Log.Debug(this, "Parameter: MDO_InD8_Value_1 start BlockMode Dependency");
       // The mode argument is checked before its Value is read.
-      calcInfo.CheckArgument((IDataObjectBase) modeArgument);
+      calcInfo.CheckArgument(modeArgument);
       // Any one bit set suffices. Example: 0x90 is writable, but 0x04 is not. Both branches
       // assign, so the flag never keeps a stale value.
       if ((modeArgument.Value & 128) == 128 ||
@@ -24,10 +24,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
           (modeArgument.Value & 32) == 32 ||
           (modeArgument.Value & 16) == 16 ||
           (modeArgument.Value & 8) == 8)
-        attribue.IsDeviceWritable = true;
+        dataObject.IsDeviceWritable = true;
       else
-        attribue.IsDeviceWritable = false;
-      calcInfo.CheckAttribute(attribue, "Handling");
+        dataObject.IsDeviceWritable = false;
+      calcInfo.CheckAttribute(dataObject, "Handling");
     }
   }
 }
