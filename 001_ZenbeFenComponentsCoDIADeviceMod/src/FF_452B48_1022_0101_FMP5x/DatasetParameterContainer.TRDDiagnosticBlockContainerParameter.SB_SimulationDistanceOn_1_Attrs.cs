@@ -7,7 +7,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
             /// <summary>
             /// Attributes of SB_SimulationDistanceOn_1 in the diagnostic block, the same as the
             /// provider of the same name in TRDServiceSensorBlockContainerParameter
-            /// (DatasetParameterContainer.93.cs), which is private to that block.
+            /// (DatasetParameterContainer.TRDServiceSensorBlock.SB_DielectricConstantIsolationDebugAndSimulation.cs), which is private to that block.
             /// </summary>
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SB_SimulationDistanceOn_1_Attrs()
             {

@@ -6,7 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         {
             /// <summary>
             /// Attributes of the timestamp of diagnostic list item 3, built like items 1 and 2
-            /// (FF_PRINOZO_1022_0101_FMP5x/DatasetParameterContainer.9.cs): a change refreshes the
+            /// (DatasetParameterContainer.TRDDiagnosticBlock.TRDDIAG_XdErrorToSPV_DiagItem2Timestamp.cs): a change refreshes the
             /// event category and the code of item 3.
             /// </summary>
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPV_DiagItem3Timestamp_1_Attrs()

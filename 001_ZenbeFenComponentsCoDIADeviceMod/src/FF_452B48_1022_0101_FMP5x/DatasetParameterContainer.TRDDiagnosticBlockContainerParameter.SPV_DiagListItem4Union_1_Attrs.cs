@@ -6,7 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         {
             /// <summary>
             /// Attributes of diagnostic list item 4, built like items 1 and 2
-            /// (FF_PRINOZO_1022_0101_FMP5x/DatasetParameterContainer.9.cs), with its label as part 002
+            /// (DatasetParameterContainer.TRDDiagnosticBlock.TRDDIAG_XdErrorToSPV_DiagItem2Timestamp.cs), with its label as part 002
             /// gives it.
             /// </summary>
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SPV_DiagListItem4Union_1_Attrs()

@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
     {
         public partial class TRDHistoROMBlockContainerParameter
         {
-            // The providers of this block (FF_PRINOZO_1022_0101_FMP5x/DatasetParameterContainer.18.cs) give the
+            // The providers of this block (DatasetParameterContainer.TRDHistoROMBlock.SB_EchoThresholdAttenuationConstEEToBDT_DataTransferredCtrl.cs) give the
             // resource name, resource keys and ids and the starting unit and format of their dynamic parameters
             // through these members. They give what the sibling providers of the same parameters in the other
             // blocks write as constants ("DeviceModelResources", key, id, format "6.0f", unit key "_unit");

@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 
     public partial class DatasetParameterContainer
     {
-        // The members the constructors of this block (DatasetParameterContainer.93.cs) set the byte order or type code
+        // The members the constructors of this block (DatasetParameterContainer.TRDHistoROMBlock.ParameterFieldsAndConstructors.cs) set the byte order or type code
         // of. The block's tag description and the time stamps of UpdateEvt and BlockAlm stand in the other halves under
         // their own names, and the names the constructors use point to them. The others stand nowhere: each is written
         // here as a data object with only what the constructors set; those given the type code of an 8-long unsigned

@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
 	/// <summary>
 	/// Sequence rule of the commissioning wizard (Online_Commissioning_1721892083_0_1, 30 pages, see its
 	/// MenuItemsList). Its arguments are the 47 paths of the SequenceDependencyAttribute in
-	/// DatasetOnlineMenuContainer.17.cs; the page logic follows part 001's rule for the pages both parts share.
+	/// DatasetOnlineMenuContainer.DigitalOutputsExpertToEventLogBookExpert.cs; the page logic follows part 001's rule for the pages both parts share.
 	/// Each visibility dependency runs only when its own arguments are there.
 	/// </summary>
 	public class Online_Commissioning_1721892083_0_1_SequenceDep : SequenceRule
