@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         /// </summary>
         /// <param name="calcInfo">Is a class to store all temporary information which is needed for recalculating.</param>
         
-        #region Implementation for Change Issue WIB23
+        #region Implementation
         public override void DoCalculate(CalcInfo calcInfo)
         {
 
