@@ -20,48 +20,48 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         {
             // The length of 3 must match the number of slots filled below. An unfilled slot would
             // stay null, and an extra slot would throw IndexOutOfRangeException.
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom0 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom0[0] = new NoConstraintsAttribute();
-            dojdorattrcustom0[1] = new ConstantEDDImagePathAttribute("ImageResources", "5_4_All_SwitchOutputFunctionOff.gif");
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "5_4_All_SwitchOutputFunctionOff.gif");
             // The text after the colon is the parameter value that makes this picture visible.
             // This Off picture and the On and StateValue pictures below watch the same
             // PFS_StateMode_1 parameter with different values (33004, 33006, 183), so at most one
             // of the three shows at a time.
-            dojdorattrcustom0[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDAdvSetupBlockContainer.PFS_StateMode_1:33004");
-            return dojdorattrcustom0;
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDAdvSetupBlockContainer.PFS_StateMode_1:33004");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] OutputSettings3_956390946_1721892083_1_StateMode_Instance_1_On_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom1 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom1[0] = new NoConstraintsAttribute();
-            dojdorattrcustom1[1] = new ConstantEDDImagePathAttribute("ImageResources", "5_4_All_SwitchOutputOn.gif");
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "5_4_All_SwitchOutputOn.gif");
             // The value 33006 must stay different from the 33004 and 183 used by the sibling
             // StateMode pictures. If two of them shared a value, two pictures would show at once.
-            dojdorattrcustom1[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDAdvSetupBlockContainer.PFS_StateMode_1:33006");
-            return dojdorattrcustom1;
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDAdvSetupBlockContainer.PFS_StateMode_1:33006");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] OutputSettings3_956390946_1721892083_1_StateMode_Instance_1_StateValue_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom2 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom2[0] = new NoConstraintsAttribute();
-            dojdorattrcustom2[1] = new ConstantEDDImagePathAttribute("ImageResources", "5_4_All_SwitchOutputFunctionDigitalOutput.gif");
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "5_4_All_SwitchOutputFunctionDigitalOutput.gif");
             // Unlike its siblings, 183 is not in the 33000 range. It must still match the value
             // PFS_StateMode_1 actually takes for this choice, or the picture never appears.
-            dojdorattrcustom2[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDAdvSetupBlockContainer.PFS_StateMode_1:183");
-            return dojdorattrcustom2;
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDAdvSetupBlockContainer.PFS_StateMode_1:183");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] OutputSettings3_956390946_1721892083_1_StateValueSelector_Instance_1_Off_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom3 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom3[0] = new NoConstraintsAttribute();
-            dojdorattrcustom3[1] = new ConstantEDDImagePathAttribute("ImageResources", "5_4_All_AssignStatusOFF.gif");
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "5_4_All_AssignStatusOFF.gif");
             // The value 33004 here matches the Off value used for PFS_StateMode_1, but it refers
             // to a different parameter, PFS_StateValueSelector_1.
-            dojdorattrcustom3[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDAdvSetupBlockContainer.PFS_StateValueSelector_1:33004");
-            return dojdorattrcustom3;
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDAdvSetupBlockContainer.PFS_StateValueSelector_1:33004");
+            return attributes;
         }
         
         /// <summary>
@@ -70,63 +70,63 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_962751942_1721892083_1_Progress_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom4 = new DataObjectDecoratorAttributeBase[2];
-            dojdorattrcustom4[0] = new NoConstraintsAttribute();
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[2];
+            attributes[0] = new NoConstraintsAttribute();
             // The progress pictures number their steps: ProgressBar4 for measurement adjustments,
             // ProgressBar5 for output settings PAFF1a and ProgressBar6 for additional settings 4c.
             // Keep the number in step with the page's place in the sequence.
-            dojdorattrcustom4[1] = new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar6.png");
-            return dojdorattrcustom4;
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar6.png");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_962751942_1721892083_1_SimulatMode_Instance_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom5 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom5[0] = new NoConstraintsAttribute();
-            dojdorattrcustom5[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_3_All_MeasurementVariableFieldbus.gif");
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_3_All_MeasurementVariableFieldbus.gif");
             // The parameter reference has no value after a colon, so this entry names only the
             // parameter that the visibility is tied to.
-            dojdorattrcustom5[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDDiagnosticBlockContainer.LE_SimulatMode_1");
-            return dojdorattrcustom5;
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDDiagnosticBlockContainer.LE_SimulatMode_1");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_962751942_1721892083_1_SimulatValue_Instance_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom6 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom6[0] = new NoConstraintsAttribute();
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
             // SimulatMode and SimulatValue share the same picture. Only the visibility parameter
             // differs, so changing the file name affects only this entry.
-            dojdorattrcustom6[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_3_All_MeasurementVariableFieldbus.gif");
-            dojdorattrcustom6[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDDiagnosticBlockContainer.LE_SimulatValue_1");
-            return dojdorattrcustom6;
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_3_All_MeasurementVariableFieldbus.gif");
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDDiagnosticBlockContainer.LE_SimulatValue_1");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_962751942_1721892083_1_StateSimulationMode_Instance_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom7 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom7[0] = new NoConstraintsAttribute();
-            dojdorattrcustom7[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_3_All_SwitchOutputStatus.gif");
-            dojdorattrcustom7[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDDiagnosticBlockContainer.PFS_StateSimulationMode_1");
-            return dojdorattrcustom7;
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_3_All_SwitchOutputStatus.gif");
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDDiagnosticBlockContainer.PFS_StateSimulationMode_1");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] AdditionalSettings4c_962751942_1721892083_1_StateSimulationValue_Instance_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom8 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom8[0] = new NoConstraintsAttribute();
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
             // StateSimulationMode and StateSimulationValue also share one picture, each tied to
             // its own diagnostic-block parameter.
-            dojdorattrcustom8[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_3_All_SwitchOutputStatus.gif");
-            dojdorattrcustom8[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDDiagnosticBlockContainer.PFS_StateSimulationValue_1");
-            return dojdorattrcustom8;
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "6_3_All_SwitchOutputStatus.gif");
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.TRDDiagnosticBlockContainer.PFS_StateSimulationValue_1");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] SimulationPage1_963903459_2146429826_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom9 = new DataObjectDecoratorAttributeBase[2];
-            dojdorattrcustom9[0] = new NoConstraintsAttribute();
-            dojdorattrcustom9[1] = new ConstantEDDImagePathAttribute("ImageResources", "simulationPPFP.gif");
-            return dojdorattrcustom9;
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[2];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "simulationPPFP.gif");
+            return attributes;
         }
         
         /// <summary>
@@ -135,192 +135,192 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] StatusOutPageExpert_977023431_543276517_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom10 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom10[0] = new NoConstraintsAttribute();
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
             // The dynamic attribute stands in for the constant one used elsewhere. A constant path
             // here would stop the picture from following the fieldbus type.
-            dojdorattrcustom10[1] = new DynamicEDDImagePathAttribute("ImageResources", "Sens_out_com_PP_FP_outswitch.gif");
+            attributes[1] = new DynamicEDDImagePathAttribute("ImageResources", "Sens_out_com_PP_FP_outswitch.gif");
             // DependencyAttribute ties recalculation to STD_FieldbusType_1 through
             // StatusOutPageExpert_977023431_543276517_1_Image_GlobalDep. If the parameter path is
             // renamed, both must be changed together, or the picture no longer updates.
-            dojdorattrcustom10[2] = new DependencyAttribute(typeof(StatusOutPageExpert_977023431_543276517_1_Image_GlobalDep), "Parameters.TRDExpertBlockContainer.STD_FieldbusType_1");
-            return dojdorattrcustom10;
+            attributes[2] = new DependencyAttribute(typeof(StatusOutPageExpert_977023431_543276517_1_Image_GlobalDep), "Parameters.TRDExpertBlockContainer.STD_FieldbusType_1");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] SimulationPage2_987457891_2146429826_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom11 = new DataObjectDecoratorAttributeBase[2];
-            dojdorattrcustom11[0] = new NoConstraintsAttribute();
-            dojdorattrcustom11[1] = new ConstantEDDImagePathAttribute("ImageResources", "simulation_Schaltausgang.gif");
-            return dojdorattrcustom11;
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[2];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "simulation_Schaltausgang.gif");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] DeviceCheckExpertPage_1000971847_554285168_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom12 = new DataObjectDecoratorAttributeBase[2];
-            dojdorattrcustom12[0] = new NoConstraintsAttribute();
-            dojdorattrcustom12[1] = new ConstantEDDImagePathAttribute("ImageResources", "Diagnostic_devicecheck.gif");
-            return dojdorattrcustom12;
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[2];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "Diagnostic_devicecheck.gif");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] SimulationPage3_1011012324_2146429826_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom13 = new DataObjectDecoratorAttributeBase[2];
-            dojdorattrcustom13[0] = new NoConstraintsAttribute();
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[2];
+            attributes[0] = new NoConstraintsAttribute();
             // SimulationPage1 and SimulationPage3 show the same file, simulationPPFP.gif, so the
             // two pages share one resource.
-            dojdorattrcustom13[1] = new ConstantEDDImagePathAttribute("ImageResources", "simulationPPFP.gif");
-            return dojdorattrcustom13;
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "simulationPPFP.gif");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] LinearizationPage_Cylindrical_1015789636_1085615038_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom14 = new DataObjectDecoratorAttributeBase[2];
-            dojdorattrcustom14[0] = new NoConstraintsAttribute();
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[2];
+            attributes[0] = new NoConstraintsAttribute();
             // The method name says cylindrical, but the file shown is setuplinsphere.gif. The file
             // name is what is loaded, so go by it.
-            dojdorattrcustom14[1] = new ConstantEDDImagePathAttribute("ImageResources", "setuplinsphere.gif");
-            return dojdorattrcustom14;
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "setuplinsphere.gif");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] SimulationExpertPage2_1034965482_615456446_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom15 = new DataObjectDecoratorAttributeBase[2];
-            dojdorattrcustom15[0] = new NoConstraintsAttribute();
-            dojdorattrcustom15[1] = new ConstantEDDImagePathAttribute("ImageResources", "Diagnostic_simulation.gif");
-            return dojdorattrcustom15;
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[2];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "Diagnostic_simulation.gif");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] LevelPage_1035634767_2005041571_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom16 = new DataObjectDecoratorAttributeBase[2];
-            dojdorattrcustom16[0] = new NoConstraintsAttribute();
-            dojdorattrcustom16[1] = new ConstantEDDImagePathAttribute("ImageResources", "advsetuplevel.gif");
-            return dojdorattrcustom16;
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[2];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "advsetuplevel.gif");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] AdvancedSetupPage_1040572080_1376269021_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom17 = new DataObjectDecoratorAttributeBase[2];
-            dojdorattrcustom17[0] = new NoConstraintsAttribute();
-            dojdorattrcustom17[1] = new ConstantEDDImagePathAttribute("ImageResources", "advsetup.gif");
-            return dojdorattrcustom17;
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[2];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "advsetup.gif");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] OutputSettingsPAFF1a_1120330236_1721892083_1_Progress_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom18 = new DataObjectDecoratorAttributeBase[2];
-            dojdorattrcustom18[0] = new NoConstraintsAttribute();
-            dojdorattrcustom18[1] = new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar5.png");
-            return dojdorattrcustom18;
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[2];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar5.png");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] OutputSettingsPAFF1a_1120330236_1721892083_1_AssignAIChannels_Instance_1_No_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom19 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom19[0] = new NoConstraintsAttribute();
-            dojdorattrcustom19[1] = new ConstantEDDImagePathAttribute("ImageResources", "5_3_All_AssignAIQuestionNo.gif");
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "5_3_All_AssignAIQuestionNo.gif");
             // For AssignAIChannels, 32979 selects the No picture and 33138 the Yes picture. The
             // DistanceCorrect and RecordMapping pictures below use the same pair of values for No
             // and Yes.
-            dojdorattrcustom19[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_AssignAIChannels_1:32979");
-            return dojdorattrcustom19;
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_AssignAIChannels_1:32979");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] OutputSettingsPAFF1a_1120330236_1721892083_1_AssignAIChannels_Instance_1_Yes_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom20 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom20[0] = new NoConstraintsAttribute();
-            dojdorattrcustom20[1] = new ConstantEDDImagePathAttribute("ImageResources", "5_3_All_AssignAIQuestionYes.gif");
-            dojdorattrcustom20[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_AssignAIChannels_1:33138");
-            return dojdorattrcustom20;
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "5_3_All_AssignAIQuestionYes.gif");
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_AssignAIChannels_1:33138");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] PageDiagnosticList_1128524187_1498167994_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom21 = new DataObjectDecoratorAttributeBase[2];
-            dojdorattrcustom21[0] = new NoConstraintsAttribute();
-            dojdorattrcustom21[1] = new ConstantEDDImagePathAttribute("ImageResources", "diagnostic.gif");
-            return dojdorattrcustom21;
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[2];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "diagnostic.gif");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] LinPage_PyramidExpert_1136842493_867508818_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom22 = new DataObjectDecoratorAttributeBase[2];
-            dojdorattrcustom22[0] = new NoConstraintsAttribute();
-            dojdorattrcustom22[1] = new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_PP_FP_linear.gif");
-            return dojdorattrcustom22;
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[2];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "Sens_out_com_PP_FP_linear.gif");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_1153955879_1721892083_1_Progress_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom23 = new DataObjectDecoratorAttributeBase[2];
-            dojdorattrcustom23[0] = new NoConstraintsAttribute();
-            dojdorattrcustom23[1] = new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar4.png");
-            return dojdorattrcustom23;
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[2];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "ProgressBar4.png");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_1153955879_1721892083_1_DistanceToMediumSurface_Instance_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom24 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom24[0] = new NoConstraintsAttribute();
-            dojdorattrcustom24[1] = new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_DistanceToMediumSurface.gif");
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_DistanceToMediumSurface.gif");
             // Tied to a local parameter with no value after the colon, unlike the Yes and No
             // pictures on this page.
-            dojdorattrcustom24[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceToMediumSurface_1");
-            return dojdorattrcustom24;
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceToMediumSurface_1");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_1153955879_1721892083_1_FilteredDistance_Instance_1_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom25 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom25[0] = new NoConstraintsAttribute();
-            dojdorattrcustom25[1] = new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Distance.gif");
-            dojdorattrcustom25[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_FilteredDistance_1");
-            return dojdorattrcustom25;
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_Distance.gif");
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_FilteredDistance_1");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_1153955879_1721892083_1_DistanceCorrect_Instance_1_No_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom26 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom26[0] = new NoConstraintsAttribute();
-            dojdorattrcustom26[1] = new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_DisplayDistanceCorrectNo.gif");
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_DisplayDistanceCorrectNo.gif");
             // DistanceCorrect has three pictures keyed by 32979 (No), 451 (PleaseSelect) and 33138
             // (Yes). Each value must stay distinct so that exactly one picture matches the current
             // selection.
-            dojdorattrcustom26[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceCorrect_1:32979");
-            return dojdorattrcustom26;
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceCorrect_1:32979");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_1153955879_1721892083_1_DistanceCorrect_Instance_1_PleaseSelect_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom27 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom27[0] = new NoConstraintsAttribute();
-            dojdorattrcustom27[1] = new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_DisplayDistanceCorrect.gif");
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_DisplayDistanceCorrect.gif");
             // The value 451 selects the neutral PleaseSelect picture. A DistanceCorrect value
             // outside these three leaves no picture shown.
-            dojdorattrcustom27[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceCorrect_1:451");
-            return dojdorattrcustom27;
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceCorrect_1:451");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_1153955879_1721892083_1_DistanceCorrect_Instance_1_Yes_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom28 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom28[0] = new NoConstraintsAttribute();
-            dojdorattrcustom28[1] = new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_DisplayDistanceCorrectYes.gif");
-            dojdorattrcustom28[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceCorrect_1:33138");
-            return dojdorattrcustom28;
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_DisplayDistanceCorrectYes.gif");
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_DistanceCorrect_1:33138");
+            return attributes;
         }
         
         private static DataObjectDecoratorAttributeBase[] MeasurementAdjustments2LiqLevel_1153955879_1721892083_1_RecordMapping_Instance_1_No_Image_Attrs()
         {
-            DataObjectDecoratorAttributeBase[] dojdorattrcustom29 = new DataObjectDecoratorAttributeBase[3];
-            dojdorattrcustom29[0] = new NoConstraintsAttribute();
-            dojdorattrcustom29[1] = new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_RecordNewMapNo.gif");
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[3];
+            attributes[0] = new NoConstraintsAttribute();
+            attributes[1] = new ConstantEDDImagePathAttribute("ImageResources", "4_2_Liq_RecordNewMapNo.gif");
             // The same 32979 value as the other No pictures. RecordMapping's Yes counterpart, if
             // any, would need 33138 to stay consistent with the others.
-            dojdorattrcustom29[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_RecordMapping_1:32979");
-            return dojdorattrcustom29;
+            attributes[2] = new ParameterSelectedForVisibilityAttribute("Parameters.Local_RecordMapping_1:32979");
+            return attributes;
         }
     }
 }
