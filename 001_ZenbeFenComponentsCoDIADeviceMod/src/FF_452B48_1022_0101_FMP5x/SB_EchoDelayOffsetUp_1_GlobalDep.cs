@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
                     floatDataObject.Max = 99.999f;
                     break;
 
-                //| centiMeter  | cm
+                //| milliMeter  | mm
                 case 1013:
                     floatDataObject.Min = 0;
                     floatDataObject.Max = 99999f;
