@@ -27,8 +27,9 @@ returnValues[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Measuremen
 return returnValues;
  }
 /// <summary>
-/// Attributes for the wizard form of measurement adjustments. It shares the resource label and the
-/// item set's name pattern with the list form but uses the Wizard style.
+/// Attributes for the wizard form of measurement adjustments. It shares the item set's name
+/// pattern with the list form but uses the Wizard style and, unlike the list form, carries a label
+/// and a user level.
 /// </summary>
 static private DataObjectDecoratorAttributeBase[] Online_Wizard_MeasurementAdjustments3a1_794406471_1721892083_1_Attrs() {
 DataObjectDecoratorAttributeBase[] returnValues = new DataObjectDecoratorAttributeBase[7];

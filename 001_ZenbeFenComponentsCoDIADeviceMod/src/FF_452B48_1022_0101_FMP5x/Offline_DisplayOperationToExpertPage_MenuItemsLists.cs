@@ -3,6 +3,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.BasicDataTypes; 
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes; 
 using System.Drawing; 
+using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CoDIA.Infrastructure.Localization; 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x

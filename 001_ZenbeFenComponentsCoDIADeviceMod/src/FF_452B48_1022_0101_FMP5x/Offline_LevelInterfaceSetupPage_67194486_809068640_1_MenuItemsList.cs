@@ -1,6 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {
 	using System.Drawing;
+	using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 	using global::CoDIA.Infrastructure.Localization;
 	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;

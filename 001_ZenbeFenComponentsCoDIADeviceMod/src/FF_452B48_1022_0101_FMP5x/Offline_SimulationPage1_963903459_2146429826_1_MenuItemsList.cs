@@ -4,6 +4,7 @@ using CoDIA.Extension.DataTypes.DataTypes;
 using CoDIA.Services.Explorer;
 using CoDIA.BasicDataTypes;
 using System.Drawing;
+using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {

@@ -5,6 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x {
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Infrastructure.Localization;
     using System.Drawing;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
     using global::CoDIA.Services;
     
     

@@ -7,6 +7,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Infrastructure.Types;
     using System.Drawing;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     
     #region Online_FBus_ResourceBlock_Page2_296056465_407634635_1.MenuItemsList

@@ -4,6 +4,7 @@ using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Localization;
 using System.Drawing;
+using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 {

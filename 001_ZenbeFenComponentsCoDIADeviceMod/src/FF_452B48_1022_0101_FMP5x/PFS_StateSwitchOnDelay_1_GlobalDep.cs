@@ -26,7 +26,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1022_0101_FMP5x
 			Log.Debug(this, "IsVisible Dependency: IsStateModeLimitCheckAndNotOff");
 			calcInfo.CheckArgument(PFS_StateSwitchOnXUnit0_1111111111111101_argument0);
 			calcInfo.CheckArgument(PFS_StateSwitchOnValueType0_1111111111111101_argument0);
-			// Shown only when the X unit is not 0x80EC and the value type is 0xB5; either
+			// Shown only when argument 0, the limit check selector, is not Off (0x80EC) and argument 1,
+			// the state mode, is Limit check (0xB5); either
 			// condition failing hides the parameter and keeps it out of printouts.
 			if (PFS_StateSwitchOnXUnit0_1111111111111101_argument0.Value != 0x80EC && PFS_StateSwitchOnValueType0_1111111111111101_argument0.Value == 0xB5)
 			{

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       // Everything after this break lands in the second column, so the image must stay after it.
       retVal[10] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0);
       //column 2
-      retVal[11] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Mandatory, new DataObjectReferenceValue("DiagnosticListExpertPage_936810828_982390006_1_Image") );
+      retVal[11] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.InlineImage, new DataObjectReferenceValue("DiagnosticListExpertPage_936810828_982390006_1_Image") );
       return retVal;
     }
   }

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.FF_452B48_1028_0101_FMR5x
       // Starts the second column, which holds only the image.
       retVal[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0);
       //column 2
-      retVal[3] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem( 0, global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Mandatory, new DataObjectReferenceValue("SimulationPage1_963903459_2146429826_1_Image") );
+      retVal[3] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem( 0, global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.InlineImage, new DataObjectReferenceValue("SimulationPage1_963903459_2146429826_1_Image") );
       // A second break puts the heading and help texts in a third column after the image.
       retVal[4] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0);
 
